@@ -1,0 +1,12 @@
+using System.Data.Objects.DataClasses;
+using System.Data.SqlClient;
+
+namespace NORVETIA.Entity
+{
+	/// <summary>
+	/// Entidad de vista catalogo de cuentas de proveedores
+	/// </summary>
+	public partial class vwCuentaProveedor : EntityObject
+	{
+	}
+}
