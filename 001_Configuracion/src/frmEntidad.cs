@@ -11,7 +11,7 @@ using DevExpress.Utils.Taskbar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.IO;
 using System.Linq;
 using System.Windows;

@@ -5,10 +5,10 @@ namespace NORVETIA.Entity
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblCompraAnticipoProveedor")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblCompraAnticipoProveedor")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class tblCompraAnticipoProveedor : global::System.Data.Objects.DataClasses.EntityObject
+	public class tblCompraAnticipoProveedor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
     	#region Factory Method
     	
@@ -32,7 +32,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 CompraAnticipoProveedor
 		{
@@ -45,7 +45,7 @@ namespace NORVETIA.Entity
 				if (_CompraAnticipoProveedor != value)
 				{
 					ReportPropertyChanging("CompraAnticipoProveedor");
-					_CompraAnticipoProveedor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraAnticipoProveedor");
+					_CompraAnticipoProveedor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraAnticipoProveedor");
 					ReportPropertyChanged("CompraAnticipoProveedor");
 				}
 			}
@@ -55,7 +55,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 CompraId
 		{
@@ -66,7 +66,7 @@ namespace NORVETIA.Entity
 			set
 			{
 				ReportPropertyChanging("CompraId");
-				_CompraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
+				_CompraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
 				ReportPropertyChanged("CompraId");
 			}
 		}
@@ -75,7 +75,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 AnticipoProveedorId
 		{
@@ -86,7 +86,7 @@ namespace NORVETIA.Entity
 			set
 			{
 				ReportPropertyChanging("AnticipoProveedorId");
-				_AnticipoProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnticipoProveedorId");
+				_AnticipoProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnticipoProveedorId");
 				ReportPropertyChanged("AnticipoProveedorId");
 			}
 		}
@@ -100,16 +100,16 @@ namespace NORVETIA.Entity
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor")]
 		public tblAnticipoProveedor tblAnticipoProveedor
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor").Value = value;
 			}
 		}
 		/// <summary>
@@ -117,17 +117,17 @@ namespace NORVETIA.Entity
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<tblAnticipoProveedor> tblAnticipoProveedorReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblAnticipoProveedor> tblAnticipoProveedorReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblAnticipoProveedor>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblAnticipoProveedor", "tblAnticipoProveedor", value);
 				}
 			}
 		}
@@ -137,16 +137,16 @@ namespace NORVETIA.Entity
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra")]
 		public tblCompra tblCompra
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra").Value = value;
 			}
 		}
 		/// <summary>
@@ -154,17 +154,17 @@ namespace NORVETIA.Entity
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<tblCompra> tblCompraReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCompra> tblCompraReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraAnticipoProveedor_tblCompra", "tblCompra", value);
 				}
 			}
 		}
@@ -175,10 +175,10 @@ namespace NORVETIA.Entity
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblCompraFondoRevolvente")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblCompraFondoRevolvente")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class tblCompraFondoRevolvente : global::System.Data.Objects.DataClasses.EntityObject
+	public class tblCompraFondoRevolvente : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
     	#region Factory Method
     	
@@ -202,7 +202,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 CompraFondoRevolventeId
 		{
@@ -215,7 +215,7 @@ namespace NORVETIA.Entity
 				if (_CompraFondoRevolventeId != value)
 				{
 					ReportPropertyChanging("CompraFondoRevolventeId");
-					_CompraFondoRevolventeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraFondoRevolventeId");
+					_CompraFondoRevolventeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraFondoRevolventeId");
 					ReportPropertyChanged("CompraFondoRevolventeId");
 				}
 			}
@@ -225,7 +225,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 CompraId
 		{
@@ -236,7 +236,7 @@ namespace NORVETIA.Entity
 			set
 			{
 				ReportPropertyChanging("CompraId");
-				_CompraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
+				_CompraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
 				ReportPropertyChanged("CompraId");
 			}
 		}
@@ -245,7 +245,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 FondoRevolventeId
 		{
@@ -256,7 +256,7 @@ namespace NORVETIA.Entity
 			set
 			{
 				ReportPropertyChanging("FondoRevolventeId");
-				_FondoRevolventeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FondoRevolventeId");
+				_FondoRevolventeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FondoRevolventeId");
 				ReportPropertyChanged("FondoRevolventeId");
 			}
 		}
@@ -270,16 +270,16 @@ namespace NORVETIA.Entity
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente")]
 		public tblFondoRevolvente tblFondoRevolvente
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente").Value = value;
 			}
 		}
 		/// <summary>
@@ -287,17 +287,17 @@ namespace NORVETIA.Entity
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<tblFondoRevolvente> tblFondoRevolventeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblFondoRevolvente> tblFondoRevolventeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblFondoRevolvente", value);
 				}
 			}
 		}
@@ -307,16 +307,16 @@ namespace NORVETIA.Entity
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraFondoRevolvente_tblCompra", "tblCompra")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraFondoRevolvente_tblCompra", "tblCompra")]
 		public tblCompra tblCompra
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra").Value = value;
 			}
 		}
 		/// <summary>
@@ -324,17 +324,17 @@ namespace NORVETIA.Entity
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<tblCompra> tblCompraReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCompra> tblCompraReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblCompra", "tblCompra", value);
 				}
 			}
 		}

@@ -5,10 +5,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblConciliacion")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblConciliacion")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblConciliacion : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblConciliacion : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -48,7 +48,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 conciliacionId
         {
@@ -73,7 +73,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("conciliacionId");
                     // SetValidValue for a non-nullable value type returns the value unchanged. The
                     // call keeps the pattern the same for every scalar property.
-                    _conciliacionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "conciliacionId");
+                    _conciliacionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "conciliacionId");
                     ReportPropertyChanged("conciliacionId");
                     // The Changed hook runs only after the new value is stored and reported, so an
                     // implementation can read the updated field.
@@ -92,7 +92,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CuentaBancoId
         {
@@ -108,7 +108,7 @@ namespace NORVETIA.Entity
                 // next update.
                 OnCuentaBancoIdChanging(value);
                 ReportPropertyChanging("CuentaBancoId");
-                _CuentaBancoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
+                _CuentaBancoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
                 ReportPropertyChanged("CuentaBancoId");
                 OnCuentaBancoIdChanged();
             }
@@ -124,7 +124,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaInicio
         {
@@ -138,7 +138,7 @@ namespace NORVETIA.Entity
                 // reports a change and makes a tracked record count as modified.
                 OnFechaInicioChanging(value);
                 ReportPropertyChanging("FechaInicio");
-                _FechaInicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaInicio");
+                _FechaInicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaInicio");
                 ReportPropertyChanged("FechaInicio");
                 OnFechaInicioChanged();
             }
@@ -150,7 +150,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaFin
         {
@@ -162,7 +162,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaFinChanging(value);
                 ReportPropertyChanging("FechaFin");
-                _FechaFin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaFin");
+                _FechaFin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaFin");
                 ReportPropertyChanged("FechaFin");
                 OnFechaFinChanged();
             }
@@ -174,7 +174,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SaldoInicial
         {
@@ -188,7 +188,7 @@ namespace NORVETIA.Entity
                 // reloading balances into a tracked record marks it as modified.
                 OnSaldoInicialChanging(value);
                 ReportPropertyChanging("SaldoInicial");
-                _SaldoInicial = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoInicial");
+                _SaldoInicial = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoInicial");
                 ReportPropertyChanged("SaldoInicial");
                 OnSaldoInicialChanged();
             }
@@ -200,7 +200,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SaldoFinal
         {
@@ -212,7 +212,7 @@ namespace NORVETIA.Entity
             {
                 OnSaldoFinalChanging(value);
                 ReportPropertyChanging("SaldoFinal");
-                _SaldoFinal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoFinal");
+                _SaldoFinal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoFinal");
                 ReportPropertyChanged("SaldoFinal");
                 OnSaldoFinalChanged();
             }
@@ -224,7 +224,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ConciliacionExacta
         {
@@ -236,7 +236,7 @@ namespace NORVETIA.Entity
             {
                 OnConciliacionExactaChanging(value);
                 ReportPropertyChanging("ConciliacionExacta");
-                _ConciliacionExacta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ConciliacionExacta");
+                _ConciliacionExacta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ConciliacionExacta");
                 ReportPropertyChanged("ConciliacionExacta");
                 OnConciliacionExactaChanged();
             }
@@ -248,7 +248,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Registrada
         {
@@ -262,7 +262,7 @@ namespace NORVETIA.Entity
                 // change reporting, so a tracked record becomes modified whenever it is assigned.
                 OnRegistradaChanging(value);
                 ReportPropertyChanging("Registrada");
-                _Registrada = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Registrada");
+                _Registrada = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Registrada");
                 ReportPropertyChanged("Registrada");
                 OnRegistradaChanged();
             }
@@ -281,7 +281,7 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco")]
         public tblCuentaBanco tblCuentaBanco
         {
             get
@@ -289,13 +289,13 @@ namespace NORVETIA.Entity
                 // This reads Value from the relationship's EntityReference. It is null when the
                 // related account has not been loaded or attached, even if CuentaBancoId holds a
                 // value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco").Value;
             }
             // Setting the navigation property assigns the reference's Value. Assigning null
             // through this property clears the relationship, unlike the Reference setter below.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco").Value = value;
             }
         }
         /// <summary>
@@ -303,13 +303,13 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCuentaBanco> tblCuentaBancoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCuentaBanco> tblCuentaBancoReference
         {
             get
             {
                 // The RelationshipManager returns the EntityReference for this association.
                 // Callers can use it to check IsLoaded or call Load explicitly.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco");
             }
             set
             {
@@ -318,7 +318,7 @@ namespace NORVETIA.Entity
                 // account you set tblCuentaBanco to null instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaBanco>("NORVETIAModel.FK__tblConcil__Cuent__2BF5FEB3", "tblCuentaBanco", value);
                 }
             }
         }
@@ -328,15 +328,15 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblConcil__Conci__30BAB3D0", "tblConciliacionDetalle")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblConciliacionDetalle> tblConciliacionDetalle
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblConcil__Conci__30BAB3D0", "tblConciliacionDetalle")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblConciliacionDetalle> tblConciliacionDetalle
         {
             get
             {
                 // The collection comes from the RelationshipManager, so reading this property
                 // gives an EntityCollection rather than null. It may be empty until the details
                 // are loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblConciliacionDetalle>("NORVETIAModel.FK__tblConcil__Conci__30BAB3D0", "tblConciliacionDetalle");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblConciliacionDetalle>("NORVETIAModel.FK__tblConcil__Conci__30BAB3D0", "tblConciliacionDetalle");
             }
             set
             {
@@ -344,7 +344,7 @@ namespace NORVETIA.Entity
                 // InitializeRelatedCollection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblConciliacionDetalle>("NORVETIAModel.FK__tblConcil__Conci__30BAB3D0", "tblConciliacionDetalle", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblConciliacionDetalle>("NORVETIAModel.FK__tblConcil__Conci__30BAB3D0", "tblConciliacionDetalle", value);
                 }
             }
         }
@@ -356,17 +356,17 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblConciliacionConfigBanco")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblConciliacionConfigBanco")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblConciliacionConfigBanco : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblConciliacionConfigBanco : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
         /// <summary>
         /// Create a new tblConciliacionConfigBanco object.
         /// </summary>
-        /// <param name="extractoId">Initial value of the ExtractoId property.</param>
+        /// <param name="conciliacionConfigBancoId">Initial value of the ConciliacionConfigBancoId property.</param>
         /// <param name="bancoId">Initial value of the BancoId property.</param>
         /// <param name="tipoDocumento">Initial value of the TipoDocumento property.</param>
         /// <param name="cantidadColumnas">Initial value of the CantidadColumnas property.</param>
@@ -376,12 +376,12 @@ namespace NORVETIA.Entity
         /// <param name="colCargo">Initial value of the ColCargo property.</param>
         /// <param name="colAbono">Initial value of the ColAbono property.</param>
         /// <param name="colSaldo">Initial value of the ColSaldo property.</param>
-        public static tblConciliacionConfigBanco CreatetblConciliacionConfigBanco(global::System.Int32 extractoId, global::System.Int32 bancoId, global::System.String tipoDocumento, global::System.Int16 cantidadColumnas, global::System.Int16 encabezadoId, global::System.Int16 colFecha, global::System.Int16 colConcepto, global::System.Int16 colCargo, global::System.Int16 colAbono, global::System.Int16 colSaldo)
+        public static tblConciliacionConfigBanco CreatetblConciliacionConfigBanco(global::System.Int32 conciliacionConfigBancoId, global::System.Int32 bancoId, global::System.String tipoDocumento, global::System.Int16 cantidadColumnas, global::System.Int16 encabezadoId, global::System.Int16 colFecha, global::System.Int16 colConcepto, global::System.Int16 colCargo, global::System.Int16 colAbono, global::System.Int16 colSaldo)
         {
             // The factory sets only the non-nullable columns. Descripcion and CaracterSeparador
             // are not parameters, so they stay null until assigned.
             tblConciliacionConfigBanco tblConciliacionConfigBanco = new tblConciliacionConfigBanco();
-            tblConciliacionConfigBanco.ExtractoId = extractoId;
+            tblConciliacionConfigBanco.ConciliacionConfigBancoId = conciliacionConfigBancoId;
             tblConciliacionConfigBanco.BancoId = bancoId;
             // TipoDocumento is non-nullable, so a null argument to the factory throws at this
             // assignment, and no object is returned.
@@ -404,37 +404,77 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Int32 ExtractoId
+        public global::System.Int32 ConciliacionConfigBancoId
         {
             get
             {
-                return _ExtractoId;
+                return _ConciliacionConfigBancoId;
             }
             set
             {
                 // This guard works like the one on conciliacionId. Assigning the same key again is
                 // a no-op, but a different value on a tracked object is refused by
-                // ReportPropertyChanging, so ExtractoId must be set before the object is attached.
-                if (_ExtractoId != value)
+                // ReportPropertyChanging, so ConciliacionConfigBancoId must be set before the object is attached.
+                if (_ConciliacionConfigBancoId != value)
                 {
-                    OnExtractoIdChanging(value);
-                    ReportPropertyChanging("ExtractoId");
-                    _ExtractoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExtractoId");
-                    ReportPropertyChanged("ExtractoId");
-                    OnExtractoIdChanged();
+                    OnConciliacionConfigBancoIdChanging(value);
+                    ReportPropertyChanging("ConciliacionConfigBancoId");
+                    _ConciliacionConfigBancoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ConciliacionConfigBancoId");
+                    ReportPropertyChanged("ConciliacionConfigBancoId");
+                    OnConciliacionConfigBancoIdChanged();
                 }
             }
         }
-        private global::System.Int32 _ExtractoId;
-        partial void OnExtractoIdChanging(global::System.Int32 value);
-        partial void OnExtractoIdChanged();
+        private global::System.Int32 _ConciliacionConfigBancoId;
+        partial void OnConciliacionConfigBancoIdChanging(global::System.Int32 value);
+        partial void OnConciliacionConfigBancoIdChanged();
+
+        /// <summary>
+        /// Encabezado de la primera columna adicional del estado de cuenta; null cuando el banco no la trae.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String columnaDato1
+        {
+            get
+            {
+                return _columnaDato1;
+            }
+            set
+            {
+                ReportPropertyChanging("columnaDato1");
+                _columnaDato1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "columnaDato1");
+                ReportPropertyChanged("columnaDato1");
+            }
+        }
+        private global::System.String _columnaDato1;
+
+        /// <summary>
+        /// Encabezado de la segunda columna adicional del estado de cuenta; null cuando el banco no la trae.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String columnaDato2
+        {
+            get
+            {
+                return _columnaDato2;
+            }
+            set
+            {
+                ReportPropertyChanging("columnaDato2");
+                _columnaDato2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "columnaDato2");
+                ReportPropertyChanged("columnaDato2");
+            }
+        }
+        private global::System.String _columnaDato2;
     
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BancoId
         {
@@ -446,7 +486,7 @@ namespace NORVETIA.Entity
             {
                 OnBancoIdChanging(value);
                 ReportPropertyChanging("BancoId");
-                _BancoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BancoId");
+                _BancoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BancoId");
                 ReportPropertyChanged("BancoId");
                 OnBancoIdChanged();
             }
@@ -458,7 +498,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -472,7 +512,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Descripcion");
                 // Passing true lets SetValidValue accept null, so Descripcion may be left or set
                 // to null. That matches IsNullable=true.
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -484,7 +524,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoDocumento
         {
@@ -499,7 +539,7 @@ namespace NORVETIA.Entity
                 // Passing false makes SetValidValue reject null, so assigning null to
                 // TipoDocumento throws instead of storing it. That matches IsNullable=false on the
                 // column.
-                _TipoDocumento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoDocumento");
+                _TipoDocumento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoDocumento");
                 ReportPropertyChanged("TipoDocumento");
                 OnTipoDocumentoChanged();
             }
@@ -511,7 +551,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CaracterSeparador
         {
@@ -525,7 +565,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("CaracterSeparador");
                 // The separator is nullable, so null is accepted here. Whatever reads this layout
                 // has to cope with a missing separator.
-                _CaracterSeparador = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CaracterSeparador");
+                _CaracterSeparador = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CaracterSeparador");
                 ReportPropertyChanged("CaracterSeparador");
                 OnCaracterSeparadorChanged();
             }
@@ -537,7 +577,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 CantidadColumnas
         {
@@ -549,7 +589,7 @@ namespace NORVETIA.Entity
             {
                 OnCantidadColumnasChanging(value);
                 ReportPropertyChanging("CantidadColumnas");
-                _CantidadColumnas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CantidadColumnas");
+                _CantidadColumnas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CantidadColumnas");
                 ReportPropertyChanged("CantidadColumnas");
                 OnCantidadColumnasChanged();
             }
@@ -565,7 +605,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 EncabezadoId
         {
@@ -577,7 +617,7 @@ namespace NORVETIA.Entity
             {
                 OnEncabezadoIdChanging(value);
                 ReportPropertyChanging("EncabezadoId");
-                _EncabezadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EncabezadoId");
+                _EncabezadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EncabezadoId");
                 ReportPropertyChanged("EncabezadoId");
                 OnEncabezadoIdChanged();
             }
@@ -589,7 +629,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 ColFecha
         {
@@ -601,7 +641,7 @@ namespace NORVETIA.Entity
             {
                 OnColFechaChanging(value);
                 ReportPropertyChanging("ColFecha");
-                _ColFecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColFecha");
+                _ColFecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColFecha");
                 ReportPropertyChanged("ColFecha");
                 OnColFechaChanged();
             }
@@ -613,7 +653,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 ColConcepto
         {
@@ -625,7 +665,7 @@ namespace NORVETIA.Entity
             {
                 OnColConceptoChanging(value);
                 ReportPropertyChanging("ColConcepto");
-                _ColConcepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColConcepto");
+                _ColConcepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColConcepto");
                 ReportPropertyChanged("ColConcepto");
                 OnColConceptoChanged();
             }
@@ -637,7 +677,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 ColCargo
         {
@@ -649,7 +689,7 @@ namespace NORVETIA.Entity
             {
                 OnColCargoChanging(value);
                 ReportPropertyChanging("ColCargo");
-                _ColCargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColCargo");
+                _ColCargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColCargo");
                 ReportPropertyChanged("ColCargo");
                 OnColCargoChanged();
             }
@@ -661,7 +701,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 ColAbono
         {
@@ -673,7 +713,7 @@ namespace NORVETIA.Entity
             {
                 OnColAbonoChanging(value);
                 ReportPropertyChanging("ColAbono");
-                _ColAbono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColAbono");
+                _ColAbono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColAbono");
                 ReportPropertyChanged("ColAbono");
                 OnColAbonoChanged();
             }
@@ -685,7 +725,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int16 ColSaldo
         {
@@ -697,7 +737,7 @@ namespace NORVETIA.Entity
             {
                 OnColSaldoChanging(value);
                 ReportPropertyChanging("ColSaldo");
-                _ColSaldo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColSaldo");
+                _ColSaldo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ColSaldo");
                 ReportPropertyChanged("ColSaldo");
                 OnColSaldoChanged();
             }
@@ -716,7 +756,7 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblConcil__Banco__1F9027CE", "tblBanco")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblConcil__Banco__1F9027CE", "tblBanco")]
         public tblBanco tblBanco
         {
             get
@@ -724,13 +764,13 @@ namespace NORVETIA.Entity
                 // This reference and tblBanco1 belong to two different associations to tblBanco.
                 // Each has its own EntityReference, so setting or loading one leaves the other
                 // unchanged.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco").Value;
             }
             // Assigning null here clears only the FK__tblConcil__Banco__1F9027CE relationship. The
             // tblBanco1 relationship is unaffected.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco").Value = value;
             }
         }
         /// <summary>
@@ -738,11 +778,11 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblBanco> tblBancoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblBanco> tblBancoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco");
             }
             set
             {
@@ -750,7 +790,7 @@ namespace NORVETIA.Entity
                 // properties.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblBanco>("NORVETIAModel.FK__tblConcil__Banco__1F9027CE", "tblBanco", value);
                 }
             }
         }
@@ -760,7 +800,7 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblConciliacionConfigBanco_tblBanco", "tblBanco")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblConciliacionConfigBanco_tblBanco", "tblBanco")]
         public tblBanco tblBanco1
         {
             get
@@ -768,11 +808,11 @@ namespace NORVETIA.Entity
                 // This reads the FK_tblConciliacionConfigBanco_tblBanco association, which is
                 // separate from the one behind tblBanco. Its value is null until that relationship
                 // is loaded or set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco").Value = value;
             }
         }
         /// <summary>
@@ -780,18 +820,18 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblBanco> tblBanco1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblBanco> tblBanco1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco");
             }
             set
             {
                 // A null Reference is ignored. To clear this association, set tblBanco1 to null.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblBanco>("NORVETIAModel.FK_tblConciliacionConfigBanco_tblBanco", "tblBanco", value);
                 }
             }
         }
@@ -801,21 +841,21 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblConciliacionDocBanco_tblConciliacionConfigBanco", "tblConciliacionDocBanco")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblConciliacionDocBanco> tblConciliacionDocBanco
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblConciliacionDocBanco_tblConciliacionConfigBanco", "tblConciliacionDocBanco")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblConciliacionDocBanco> tblConciliacionDocBanco
         {
             get
             {
                 // The relationship manager supplies the documents linked to this layout as an
                 // EntityCollection. It is empty rather than null when nothing is loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblConciliacionDocBanco>("NORVETIAModel.FK_tblConciliacionDocBanco_tblConciliacionConfigBanco", "tblConciliacionDocBanco");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblConciliacionDocBanco>("NORVETIAModel.FK_tblConciliacionDocBanco_tblConciliacionConfigBanco", "tblConciliacionDocBanco");
             }
             set
             {
                 // A null collection is ignored here, so the existing collection stays attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblConciliacionDocBanco>("NORVETIAModel.FK_tblConciliacionDocBanco_tblConciliacionConfigBanco", "tblConciliacionDocBanco", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblConciliacionDocBanco>("NORVETIAModel.FK_tblConciliacionDocBanco_tblConciliacionConfigBanco", "tblConciliacionDocBanco", value);
                 }
             }
         }

@@ -3,9 +3,9 @@ using System;
 namespace NORVETIA.Entity
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoAnaliticoIngresosPresupuestalesRB_CP_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoAnaliticoIngresosPresupuestalesRB_CP_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class spRepEstadoAnaliticoIngresosPresupuestalesRB_CP_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class spRepEstadoAnaliticoIngresosPresupuestalesRB_CP_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private string _acomodo;
         private string _orden;
@@ -55,7 +55,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string acomodo
         {
@@ -66,14 +66,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("acomodo");
-                _acomodo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "acomodo");
+                _acomodo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "acomodo");
                 this.ReportPropertyChanged("acomodo");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string orden
         {
@@ -84,14 +84,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("orden");
-                _orden = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "orden");
+                _orden = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "orden");
                 this.ReportPropertyChanged("orden");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RubroIngresoId
         {
@@ -102,14 +102,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("RubroIngresoId");
-                _RubroIngresoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RubroIngresoId");
+                _RubroIngresoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RubroIngresoId");
                 this.ReportPropertyChanged("RubroIngresoId");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CuentaPresupuestalIng
         {
@@ -120,14 +120,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("CuentaPresupuestalIng");
-                _CuentaPresupuestalIng = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaPresupuestalIng");
+                _CuentaPresupuestalIng = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaPresupuestalIng");
                 this.ReportPropertyChanged("CuentaPresupuestalIng");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre
         {
@@ -138,14 +138,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                 this.ReportPropertyChanged("Nombre");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal IngresoEstimado
         {
@@ -156,14 +156,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("IngresoEstimado");
-                _IngresoEstimado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresoEstimado");
+                _IngresoEstimado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresoEstimado");
                 this.ReportPropertyChanged("IngresoEstimado");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Modificaciones
         {
@@ -174,14 +174,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Modificaciones");
-                _Modificaciones = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificaciones");
+                _Modificaciones = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificaciones");
                 this.ReportPropertyChanged("Modificaciones");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal PresupuestoVigente
         {
@@ -192,14 +192,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("PresupuestoVigente");
-                _PresupuestoVigente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
+                _PresupuestoVigente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
                 this.ReportPropertyChanged("PresupuestoVigente");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Devengado
         {
@@ -210,14 +210,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Devengado");
-                _Devengado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
+                _Devengado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
                 this.ReportPropertyChanged("Devengado");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Recaudado
         {
@@ -228,14 +228,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Recaudado");
-                _Recaudado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Recaudado");
+                _Recaudado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Recaudado");
                 this.ReportPropertyChanged("Recaudado");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal DevengadoPorRecaudar
         {
@@ -246,14 +246,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("DevengadoPorRecaudar");
-                _DevengadoPorRecaudar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DevengadoPorRecaudar");
+                _DevengadoPorRecaudar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DevengadoPorRecaudar");
                 this.ReportPropertyChanged("DevengadoPorRecaudar");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> PorcAvanceRecaudacion
         {
@@ -264,14 +264,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("PorcAvanceRecaudacion");
-                _PorcAvanceRecaudacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PorcAvanceRecaudacion");
+                _PorcAvanceRecaudacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PorcAvanceRecaudacion");
                 this.ReportPropertyChanged("PorcAvanceRecaudacion");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal IngresosExc
         {
@@ -282,16 +282,16 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("IngresosExc");
-                _IngresosExc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresosExc");
+                _IngresosExc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresosExc");
                 this.ReportPropertyChanged("IngresosExc");
             }
         }
     }
     
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoAnaliticoMensualIngresos_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoAnaliticoMensualIngresos_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class spRepEstadoAnaliticoMensualIngresos_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class spRepEstadoAnaliticoMensualIngresos_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private string _CuentaPresupuestalIng;
         private string _Nombre;
@@ -313,7 +313,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CuentaPresupuestalIng
         {
@@ -324,14 +324,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("CuentaPresupuestalIng");
-                _CuentaPresupuestalIng = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CuentaPresupuestalIng");
+                _CuentaPresupuestalIng = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CuentaPresupuestalIng");
                 this.ReportPropertyChanged("CuentaPresupuestalIng");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre
         {
@@ -342,14 +342,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nombre");
                 this.ReportPropertyChanged("Nombre");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> PresupuestoVigente
         {
@@ -360,14 +360,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("PresupuestoVigente");
-                _PresupuestoVigente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
+                _PresupuestoVigente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
                 this.ReportPropertyChanged("PresupuestoVigente");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Ene
         {
@@ -378,14 +378,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Ene");
-                _Ene = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ene");
+                _Ene = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ene");
                 this.ReportPropertyChanged("Ene");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Feb
         {
@@ -396,14 +396,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Feb");
-                _Feb = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Feb");
+                _Feb = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Feb");
                 this.ReportPropertyChanged("Feb");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Mar
         {
@@ -414,14 +414,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Mar");
-                _Mar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mar");
+                _Mar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mar");
                 this.ReportPropertyChanged("Mar");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Abr
         {
@@ -432,14 +432,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Abr");
-                _Abr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abr");
+                _Abr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abr");
                 this.ReportPropertyChanged("Abr");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> May
         {
@@ -450,14 +450,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("May");
-                _May = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "May");
+                _May = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "May");
                 this.ReportPropertyChanged("May");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Jun
         {
@@ -468,14 +468,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Jun");
-                _Jun = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jun");
+                _Jun = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jun");
                 this.ReportPropertyChanged("Jun");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Jul
         {
@@ -486,14 +486,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Jul");
-                _Jul = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jul");
+                _Jul = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jul");
                 this.ReportPropertyChanged("Jul");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Ago
         {
@@ -504,14 +504,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Ago");
-                _Ago = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ago");
+                _Ago = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ago");
                 this.ReportPropertyChanged("Ago");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Sep
         {
@@ -522,14 +522,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Sep");
-                _Sep = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sep");
+                _Sep = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sep");
                 this.ReportPropertyChanged("Sep");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Oct
         {
@@ -540,14 +540,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Oct");
-                _Oct = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Oct");
+                _Oct = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Oct");
                 this.ReportPropertyChanged("Oct");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Nov
         {
@@ -558,14 +558,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nov");
-                _Nov = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Nov");
+                _Nov = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Nov");
                 this.ReportPropertyChanged("Nov");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Dic
         {
@@ -576,14 +576,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Dic");
-                _Dic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Dic");
+                _Dic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Dic");
                 this.ReportPropertyChanged("Dic");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Total
         {
@@ -594,14 +594,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Total");
-                _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                 this.ReportPropertyChanged("Total");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Diferencia
         {
@@ -612,16 +612,16 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Diferencia");
-                _Diferencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
+                _Diferencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
                 this.ReportPropertyChanged("Diferencia");
             }
         }
     }
     
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoCambiosSituacionFinanciera_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoCambiosSituacionFinanciera_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class spRepEstadoCambiosSituacionFinanciera_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class spRepEstadoCambiosSituacionFinanciera_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private Nullable<int> _acomodo;
         private string _Nivel01;
@@ -653,7 +653,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> acomodo
         {
@@ -664,14 +664,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("acomodo");
-                _acomodo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "acomodo");
+                _acomodo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "acomodo");
                 this.ReportPropertyChanged("acomodo");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel01
         {
@@ -682,14 +682,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel01");
-                _Nivel01 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel01");
+                _Nivel01 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel01");
                 this.ReportPropertyChanged("Nivel01");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel02
         {
@@ -700,14 +700,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel02");
-                _Nivel02 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel02");
+                _Nivel02 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel02");
                 this.ReportPropertyChanged("Nivel02");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel03
         {
@@ -718,14 +718,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel03");
-                _Nivel03 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel03");
+                _Nivel03 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel03");
                 this.ReportPropertyChanged("Nivel03");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel04
         {
@@ -736,14 +736,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel04");
-                _Nivel04 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel04");
+                _Nivel04 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel04");
                 this.ReportPropertyChanged("Nivel04");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre
         {
@@ -754,14 +754,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                 this.ReportPropertyChanged("Nombre");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> SaldoPeriodo
         {
@@ -772,14 +772,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("SaldoPeriodo");
-                _SaldoPeriodo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodo");
+                _SaldoPeriodo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodo");
                 this.ReportPropertyChanged("SaldoPeriodo");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> SaldoPeriodoAnt
         {
@@ -790,14 +790,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("SaldoPeriodoAnt");
-                _SaldoPeriodoAnt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodoAnt");
+                _SaldoPeriodoAnt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodoAnt");
                 this.ReportPropertyChanged("SaldoPeriodoAnt");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Origen
         {
@@ -808,14 +808,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Origen");
-                _Origen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Origen");
+                _Origen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Origen");
                 this.ReportPropertyChanged("Origen");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Aplicacion
         {
@@ -826,14 +826,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Aplicacion");
-                _Aplicacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aplicacion");
+                _Aplicacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aplicacion");
                 this.ReportPropertyChanged("Aplicacion");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Visible
         {
@@ -844,16 +844,16 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Visible");
-                _Visible = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Visible");
+                _Visible = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Visible");
                 this.ReportPropertyChanged("Visible");
             }
         }
     }
     
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoDeActividades_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoDeActividades_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class spRepEstadoDeActividades_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class spRepEstadoDeActividades_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         private string _Nivel01;
         private string _Nivel02;
@@ -878,7 +878,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel01
         {
@@ -889,14 +889,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel01");
-                _Nivel01 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel01");
+                _Nivel01 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel01");
                 this.ReportPropertyChanged("Nivel01");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel02
         {
@@ -907,14 +907,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel02");
-                _Nivel02 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel02");
+                _Nivel02 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel02");
                 this.ReportPropertyChanged("Nivel02");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel03
         {
@@ -925,14 +925,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel03");
-                _Nivel03 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel03");
+                _Nivel03 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel03");
                 this.ReportPropertyChanged("Nivel03");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nivel04
         {
@@ -943,14 +943,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nivel04");
-                _Nivel04 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel04");
+                _Nivel04 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nivel04");
                 this.ReportPropertyChanged("Nivel04");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre
         {
@@ -961,14 +961,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                 this.ReportPropertyChanged("Nombre");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> SaldoPeriodo
         {
@@ -979,14 +979,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("SaldoPeriodo");
-                _SaldoPeriodo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodo");
+                _SaldoPeriodo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodo");
                 this.ReportPropertyChanged("SaldoPeriodo");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> SaldoPeriodoAnt
         {
@@ -997,14 +997,14 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("SaldoPeriodoAnt");
-                _SaldoPeriodoAnt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodoAnt");
+                _SaldoPeriodoAnt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPeriodoAnt");
                 this.ReportPropertyChanged("SaldoPeriodoAnt");
             }
         }
         /// <summary>
         /// Propiedades escalares primitivas
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Visible
         {
@@ -1015,7 +1015,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Visible");
-                _Visible = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Visible");
+                _Visible = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Visible");
                 this.ReportPropertyChanged("Visible");
             }
         }

@@ -8,9 +8,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagoProveedor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagoProveedor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class vwPagoProveedor : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class vwPagoProveedor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new vwPagoProveedor object.
@@ -52,7 +52,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PagoProveedorId
         {
@@ -66,7 +66,7 @@ namespace NORVETIA.Entity
                 {
                     OnPagoProveedorIdChanging(value);
                     ReportPropertyChanging("PagoProveedorId");
-                    _PagoProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PagoProveedorId");
+                    _PagoProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PagoProveedorId");
                     ReportPropertyChanged("PagoProveedorId");
                     OnPagoProveedorIdChanged();
                 }
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ProveedorId
         {
@@ -93,7 +93,7 @@ namespace NORVETIA.Entity
                 {
                     OnProveedorIdChanging(value);
                     ReportPropertyChanging("ProveedorId");
-                    _ProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
+                    _ProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
                     ReportPropertyChanged("ProveedorId");
                     OnProveedorIdChanged();
                 }
@@ -106,7 +106,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RazonSocial
         {
@@ -120,7 +120,7 @@ namespace NORVETIA.Entity
                 {
                     OnRazonSocialChanging(value);
                     ReportPropertyChanging("RazonSocial");
-                    _RazonSocial = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RazonSocial");
+                    _RazonSocial = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RazonSocial");
                     ReportPropertyChanged("RazonSocial");
                     OnRazonSocialChanged();
                 }
@@ -133,7 +133,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RFC
         {
@@ -145,7 +145,7 @@ namespace NORVETIA.Entity
             {
                 OnRFCChanging(value);
                 ReportPropertyChanging("RFC");
-                _RFC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RFC");
+                _RFC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RFC");
                 ReportPropertyChanged("RFC");
                 OnRFCChanged();
             }
@@ -157,7 +157,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TipoPagoId
         {
@@ -171,7 +171,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoPagoIdChanging(value);
                     ReportPropertyChanging("TipoPagoId");
-                    _TipoPagoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoPagoId");
+                    _TipoPagoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoPagoId");
                     ReportPropertyChanged("TipoPagoId");
                     OnTipoPagoIdChanged();
                 }
@@ -184,7 +184,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoPagoDescripcion
         {
@@ -198,7 +198,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoPagoDescripcionChanging(value);
                     ReportPropertyChanging("TipoPagoDescripcion");
-                    _TipoPagoDescripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPagoDescripcion");
+                    _TipoPagoDescripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPagoDescripcion");
                     ReportPropertyChanged("TipoPagoDescripcion");
                     OnTipoPagoDescripcionChanged();
                 }
@@ -211,7 +211,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CatalogoCuentaId
         {
@@ -225,7 +225,7 @@ namespace NORVETIA.Entity
                 {
                     OnCatalogoCuentaIdChanging(value);
                     ReportPropertyChanging("CatalogoCuentaId");
-                    _CatalogoCuentaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
+                    _CatalogoCuentaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
                     ReportPropertyChanged("CatalogoCuentaId");
                     OnCatalogoCuentaIdChanged();
                 }
@@ -238,7 +238,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FormaDePagoId
         {
@@ -252,7 +252,7 @@ namespace NORVETIA.Entity
                 {
                     OnFormaDePagoIdChanging(value);
                     ReportPropertyChanging("FormaDePagoId");
-                    _FormaDePagoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePagoId");
+                    _FormaDePagoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePagoId");
                     ReportPropertyChanged("FormaDePagoId");
                     OnFormaDePagoIdChanged();
                 }
@@ -265,7 +265,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FormaPagoNombre
         {
@@ -279,7 +279,7 @@ namespace NORVETIA.Entity
                 {
                     OnFormaPagoNombreChanging(value);
                     ReportPropertyChanging("FormaPagoNombre");
-                    _FormaPagoNombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaPagoNombre");
+                    _FormaPagoNombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaPagoNombre");
                     ReportPropertyChanged("FormaPagoNombre");
                     OnFormaPagoNombreChanged();
                 }
@@ -292,7 +292,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ejercicio
         {
@@ -306,7 +306,7 @@ namespace NORVETIA.Entity
                 {
                     OnEjercicioChanging(value);
                     ReportPropertyChanging("Ejercicio");
-                    _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                    _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                     ReportPropertyChanged("Ejercicio");
                     OnEjercicioChanged();
                 }
@@ -319,7 +319,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -333,7 +333,7 @@ namespace NORVETIA.Entity
                 {
                     OnFechaChanging(value);
                     ReportPropertyChanging("Fecha");
-                    _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                    _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                     ReportPropertyChanged("Fecha");
                     OnFechaChanged();
                 }
@@ -346,7 +346,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -360,7 +360,7 @@ namespace NORVETIA.Entity
                 {
                     OnStatusChanging(value);
                     ReportPropertyChanging("Status");
-                    _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                    _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                     ReportPropertyChanged("Status");
                     OnStatusChanged();
                 }
@@ -373,7 +373,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> RefCuentaBancoId
         {
@@ -385,7 +385,7 @@ namespace NORVETIA.Entity
             {
                 OnRefCuentaBancoIdChanging(value);
                 ReportPropertyChanging("RefCuentaBancoId");
-                _RefCuentaBancoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RefCuentaBancoId");
+                _RefCuentaBancoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RefCuentaBancoId");
                 ReportPropertyChanged("RefCuentaBancoId");
                 OnRefCuentaBancoIdChanged();
             }
@@ -397,7 +397,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Folio
         {
@@ -409,7 +409,7 @@ namespace NORVETIA.Entity
             {
                 OnFolioChanging(value);
                 ReportPropertyChanging("Folio");
-                _Folio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Folio");
+                _Folio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Folio");
                 ReportPropertyChanged("Folio");
                 OnFolioChanged();
             }
@@ -421,7 +421,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Concepto
         {
@@ -433,7 +433,7 @@ namespace NORVETIA.Entity
             {
                 OnConceptoChanging(value);
                 ReportPropertyChanging("Concepto");
-                _Concepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
+                _Concepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
                 ReportPropertyChanged("Concepto");
                 OnConceptoChanged();
             }
@@ -445,7 +445,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Total
         {
@@ -459,7 +459,7 @@ namespace NORVETIA.Entity
                 {
                     OnTotalChanging(value);
                     ReportPropertyChanging("Total");
-                    _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                    _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                     ReportPropertyChanged("Total");
                     OnTotalChanged();
                 }
@@ -472,7 +472,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> TotalDetalle
         {
@@ -484,7 +484,7 @@ namespace NORVETIA.Entity
             {
                 OnTotalDetalleChanging(value);
                 ReportPropertyChanging("TotalDetalle");
-                _TotalDetalle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalDetalle");
+                _TotalDetalle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalDetalle");
                 ReportPropertyChanged("TotalDetalle");
                 OnTotalDetalleChanged();
             }
@@ -496,7 +496,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Poliza
         {
@@ -508,7 +508,7 @@ namespace NORVETIA.Entity
             {
                 OnPolizaChanging(value);
                 ReportPropertyChanging("Poliza");
-                _Poliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poliza");
+                _Poliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poliza");
                 ReportPropertyChanged("Poliza");
                 OnPolizaChanged();
             }
@@ -520,7 +520,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PolizaCancelacion
         {
@@ -532,7 +532,7 @@ namespace NORVETIA.Entity
             {
                 OnPolizaCancelacionChanging(value);
                 ReportPropertyChanging("PolizaCancelacion");
-                _PolizaCancelacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PolizaCancelacion");
+                _PolizaCancelacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PolizaCancelacion");
                 ReportPropertyChanged("PolizaCancelacion");
                 OnPolizaCancelacionChanged();
             }
@@ -544,7 +544,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ImporteChequeDesglosado
         {
@@ -558,7 +558,7 @@ namespace NORVETIA.Entity
                 {
                     OnImporteChequeDesglosadoChanging(value);
                     ReportPropertyChanging("ImporteChequeDesglosado");
-                    _ImporteChequeDesglosado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ImporteChequeDesglosado");
+                    _ImporteChequeDesglosado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ImporteChequeDesglosado");
                     ReportPropertyChanged("ImporteChequeDesglosado");
                     OnImporteChequeDesglosadoChanged();
                 }
@@ -576,9 +576,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagosCompra")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagosCompra")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class vwPagosCompra : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class vwPagosCompra : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new vwPagosCompra object.
@@ -600,7 +600,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CompraId
         {
@@ -614,7 +614,7 @@ namespace NORVETIA.Entity
                 {
                     OnCompraIdChanging(value);
                     ReportPropertyChanging("CompraId");
-                    _CompraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
+                    _CompraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
                     ReportPropertyChanged("CompraId");
                     OnCompraIdChanged();
                 }
@@ -627,7 +627,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PagoProveedorId
         {
@@ -641,7 +641,7 @@ namespace NORVETIA.Entity
                 {
                     OnPagoProveedorIdChanging(value);
                     ReportPropertyChanging("PagoProveedorId");
-                    _PagoProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PagoProveedorId");
+                    _PagoProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PagoProveedorId");
                     ReportPropertyChanged("PagoProveedorId");
                     OnPagoProveedorIdChanged();
                 }
@@ -654,7 +654,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Importe
         {
@@ -668,7 +668,7 @@ namespace NORVETIA.Entity
                 {
                     OnImporteChanging(value);
                     ReportPropertyChanging("Importe");
-                    _Importe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
+                    _Importe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
                     ReportPropertyChanged("Importe");
                     OnImporteChanged();
                 }
@@ -686,9 +686,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagosGastoDevengado")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagosGastoDevengado")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class vwPagosGastoDevengado : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class vwPagosGastoDevengado : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new vwPagosGastoDevengado object.
@@ -710,7 +710,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GastoDevengadoId
         {
@@ -724,7 +724,7 @@ namespace NORVETIA.Entity
                 {
                     OnGastoDevengadoIdChanging(value);
                     ReportPropertyChanging("GastoDevengadoId");
-                    _GastoDevengadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoDevengadoId");
+                    _GastoDevengadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoDevengadoId");
                     ReportPropertyChanged("GastoDevengadoId");
                     OnGastoDevengadoIdChanged();
                 }
@@ -737,7 +737,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GastoPagadoId
         {
@@ -751,7 +751,7 @@ namespace NORVETIA.Entity
                 {
                     OnGastoPagadoIdChanging(value);
                     ReportPropertyChanging("GastoPagadoId");
-                    _GastoPagadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPagadoId");
+                    _GastoPagadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPagadoId");
                     ReportPropertyChanged("GastoPagadoId");
                     OnGastoPagadoIdChanged();
                 }
@@ -764,7 +764,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Importe
         {
@@ -778,7 +778,7 @@ namespace NORVETIA.Entity
                 {
                     OnImporteChanging(value);
                     ReportPropertyChanging("Importe");
-                    _Importe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
+                    _Importe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
                     ReportPropertyChanged("Importe");
                     OnImporteChanged();
                 }
@@ -796,9 +796,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagosObraPublica")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwPagosObraPublica")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class vwPagosObraPublica : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class vwPagosObraPublica : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new vwPagosObraPublica object.
@@ -840,7 +840,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AvanceDeObraId
         {
@@ -854,7 +854,7 @@ namespace NORVETIA.Entity
                 {
                     OnAvanceDeObraIdChanging(value);
                     ReportPropertyChanging("AvanceDeObraId");
-                    _AvanceDeObraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AvanceDeObraId");
+                    _AvanceDeObraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AvanceDeObraId");
                     ReportPropertyChanged("AvanceDeObraId");
                     OnAvanceDeObraIdChanged();
                 }
@@ -867,7 +867,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ObraPublicaId
         {
@@ -881,7 +881,7 @@ namespace NORVETIA.Entity
                 {
                     OnObraPublicaIdChanging(value);
                     ReportPropertyChanging("ObraPublicaId");
-                    _ObraPublicaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ObraPublicaId");
+                    _ObraPublicaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ObraPublicaId");
                     ReportPropertyChanged("ObraPublicaId");
                     OnObraPublicaIdChanged();
                 }
@@ -894,7 +894,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GastoPagadoId
         {
@@ -908,7 +908,7 @@ namespace NORVETIA.Entity
                 {
                     OnGastoPagadoIdChanging(value);
                     ReportPropertyChanging("GastoPagadoId");
-                    _GastoPagadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPagadoId");
+                    _GastoPagadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPagadoId");
                     ReportPropertyChanged("GastoPagadoId");
                     OnGastoPagadoIdChanged();
                 }
@@ -921,7 +921,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TipoPagoId
         {
@@ -935,7 +935,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoPagoIdChanging(value);
                     ReportPropertyChanging("TipoPagoId");
-                    _TipoPagoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoPagoId");
+                    _TipoPagoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoPagoId");
                     ReportPropertyChanged("TipoPagoId");
                     OnTipoPagoIdChanged();
                 }
@@ -948,7 +948,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FormaDePagoId
         {
@@ -962,7 +962,7 @@ namespace NORVETIA.Entity
                 {
                     OnFormaDePagoIdChanging(value);
                     ReportPropertyChanging("FormaDePagoId");
-                    _FormaDePagoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePagoId");
+                    _FormaDePagoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePagoId");
                     ReportPropertyChanged("FormaDePagoId");
                     OnFormaDePagoIdChanged();
                 }
@@ -975,7 +975,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CuentaBancoId
         {
@@ -989,7 +989,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaBancoIdChanging(value);
                     ReportPropertyChanging("CuentaBancoId");
-                    _CuentaBancoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
+                    _CuentaBancoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
                     ReportPropertyChanged("CuentaBancoId");
                     OnCuentaBancoIdChanged();
                 }
@@ -1002,7 +1002,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ejercicio
         {
@@ -1016,7 +1016,7 @@ namespace NORVETIA.Entity
                 {
                     OnEjercicioChanging(value);
                     ReportPropertyChanging("Ejercicio");
-                    _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                    _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                     ReportPropertyChanged("Ejercicio");
                     OnEjercicioChanged();
                 }
@@ -1029,7 +1029,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -1043,7 +1043,7 @@ namespace NORVETIA.Entity
                 {
                     OnFechaChanging(value);
                     ReportPropertyChanging("Fecha");
-                    _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                    _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                     ReportPropertyChanged("Fecha");
                     OnFechaChanged();
                 }
@@ -1056,7 +1056,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -1070,7 +1070,7 @@ namespace NORVETIA.Entity
                 {
                     OnStatusChanging(value);
                     ReportPropertyChanging("Status");
-                    _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                    _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                     ReportPropertyChanged("Status");
                     OnStatusChanged();
                 }
@@ -1083,7 +1083,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Folio
         {
@@ -1097,7 +1097,7 @@ namespace NORVETIA.Entity
                 {
                     OnFolioChanging(value);
                     ReportPropertyChanging("Folio");
-                    _Folio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Folio");
+                    _Folio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Folio");
                     ReportPropertyChanged("Folio");
                     OnFolioChanged();
                 }
@@ -1110,7 +1110,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Beneficiario
         {
@@ -1122,7 +1122,7 @@ namespace NORVETIA.Entity
             {
                 OnBeneficiarioChanging(value);
                 ReportPropertyChanging("Beneficiario");
-                _Beneficiario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Beneficiario");
+                _Beneficiario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Beneficiario");
                 ReportPropertyChanged("Beneficiario");
                 OnBeneficiarioChanged();
             }
@@ -1134,7 +1134,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Concepto
         {
@@ -1148,7 +1148,7 @@ namespace NORVETIA.Entity
                 {
                     OnConceptoChanging(value);
                     ReportPropertyChanging("Concepto");
-                    _Concepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Concepto");
+                    _Concepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Concepto");
                     ReportPropertyChanged("Concepto");
                     OnConceptoChanged();
                 }
@@ -1161,7 +1161,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Total
         {
@@ -1175,7 +1175,7 @@ namespace NORVETIA.Entity
                 {
                     OnTotalChanging(value);
                     ReportPropertyChanging("Total");
-                    _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                    _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                     ReportPropertyChanged("Total");
                     OnTotalChanged();
                 }
@@ -1188,7 +1188,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AnticipoObraPublicaId
         {
@@ -1202,7 +1202,7 @@ namespace NORVETIA.Entity
                 {
                     OnAnticipoObraPublicaIdChanging(value);
                     ReportPropertyChanging("AnticipoObraPublicaId");
-                    _AnticipoObraPublicaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnticipoObraPublicaId");
+                    _AnticipoObraPublicaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnticipoObraPublicaId");
                     ReportPropertyChanged("AnticipoObraPublicaId");
                     OnAnticipoObraPublicaIdChanged();
                 }

@@ -8,8 +8,8 @@ namespace NORVETIA.Entity
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblAdefas")]
-    public partial class tblAdefas : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblAdefas")]
+    public partial class tblAdefas : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -53,7 +53,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 AdefasId
         {
             get
@@ -66,7 +66,7 @@ namespace NORVETIA.Entity
                 {
                     OnAdefasIdChanging(value);
                     ReportPropertyChanging("AdefasId");
-                    _AdefasId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdefasId");
+                    _AdefasId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdefasId");
                     ReportPropertyChanged("AdefasId");
                     OnAdefasIdChanged();
                 }
@@ -80,7 +80,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Ejercicio
         {
             get
@@ -91,7 +91,7 @@ namespace NORVETIA.Entity
             {
                 OnEjercicioChanging(value);
                 ReportPropertyChanging("Ejercicio");
-                _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                 ReportPropertyChanged("Ejercicio");
                 OnEjercicioChanged();
             }
@@ -104,7 +104,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime Fecha
         {
             get
@@ -115,7 +115,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaChanging(value);
                 ReportPropertyChanging("Fecha");
-                _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                 ReportPropertyChanged("Fecha");
                 OnFechaChanged();
             }
@@ -128,7 +128,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Concepto
         {
             get
@@ -139,7 +139,7 @@ namespace NORVETIA.Entity
             {
                 OnConceptoChanging(value);
                 ReportPropertyChanging("Concepto");
-                _Concepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Concepto");
+                _Concepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Concepto");
                 ReportPropertyChanged("Concepto");
                 OnConceptoChanged();
             }
@@ -152,7 +152,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String FormaDePagoId
         {
             get
@@ -163,7 +163,7 @@ namespace NORVETIA.Entity
             {
                 OnFormaDePagoIdChanging(value);
                 ReportPropertyChanging("FormaDePagoId");
-                _FormaDePagoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePagoId");
+                _FormaDePagoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePagoId");
                 ReportPropertyChanged("FormaDePagoId");
                 OnFormaDePagoIdChanged();
             }
@@ -176,7 +176,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 CuentaBancoId
         {
             get
@@ -187,7 +187,7 @@ namespace NORVETIA.Entity
             {
                 OnCuentaBancoIdChanging(value);
                 ReportPropertyChanging("CuentaBancoId");
-                _CuentaBancoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
+                _CuentaBancoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
                 ReportPropertyChanged("CuentaBancoId");
                 OnCuentaBancoIdChanged();
             }
@@ -200,7 +200,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FolioCheque
         {
             get
@@ -211,7 +211,7 @@ namespace NORVETIA.Entity
             {
                 OnFolioChequeChanging(value);
                 ReportPropertyChanging("FolioCheque");
-                _FolioCheque = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FolioCheque");
+                _FolioCheque = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FolioCheque");
                 ReportPropertyChanged("FolioCheque");
                 OnFolioChequeChanged();
             }
@@ -224,7 +224,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Factura
         {
             get
@@ -235,7 +235,7 @@ namespace NORVETIA.Entity
             {
                 OnFacturaChanging(value);
                 ReportPropertyChanging("Factura");
-                _Factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Factura");
+                _Factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Factura");
                 ReportPropertyChanged("Factura");
                 OnFacturaChanged();
             }
@@ -248,7 +248,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Beneficiario
         {
             get
@@ -259,7 +259,7 @@ namespace NORVETIA.Entity
             {
                 OnBeneficiarioChanging(value);
                 ReportPropertyChanging("Beneficiario");
-                _Beneficiario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Beneficiario");
+                _Beneficiario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Beneficiario");
                 ReportPropertyChanged("Beneficiario");
                 OnBeneficiarioChanged();
             }
@@ -272,7 +272,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 CuentaPresupuestalEgrId
         {
             get
@@ -283,7 +283,7 @@ namespace NORVETIA.Entity
             {
                 OnCuentaPresupuestalEgrIdChanging(value);
                 ReportPropertyChanging("CuentaPresupuestalEgrId");
-                _CuentaPresupuestalEgrId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaPresupuestalEgrId");
+                _CuentaPresupuestalEgrId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaPresupuestalEgrId");
                 ReportPropertyChanged("CuentaPresupuestalEgrId");
                 OnCuentaPresupuestalEgrIdChanged();
             }
@@ -296,7 +296,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal SaldoAnteriorPasivo
         {
             get
@@ -307,7 +307,7 @@ namespace NORVETIA.Entity
             {
                 OnSaldoAnteriorPasivoChanging(value);
                 ReportPropertyChanging("SaldoAnteriorPasivo");
-                _SaldoAnteriorPasivo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoAnteriorPasivo");
+                _SaldoAnteriorPasivo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoAnteriorPasivo");
                 ReportPropertyChanged("SaldoAnteriorPasivo");
                 OnSaldoAnteriorPasivoChanged();
             }
@@ -320,7 +320,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal Importe
         {
             get
@@ -331,7 +331,7 @@ namespace NORVETIA.Entity
             {
                 OnImporteChanging(value);
                 ReportPropertyChanging("Importe");
-                _Importe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
+                _Importe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
                 ReportPropertyChanged("Importe");
                 OnImporteChanged();
             }
@@ -344,7 +344,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Status
         {
             get
@@ -355,7 +355,7 @@ namespace NORVETIA.Entity
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -368,7 +368,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean PasivoEnPSI
         {
             get
@@ -379,7 +379,7 @@ namespace NORVETIA.Entity
             {
                 OnPasivoEnPSIChanging(value);
                 ReportPropertyChanging("PasivoEnPSI");
-                _PasivoEnPSI = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PasivoEnPSI");
+                _PasivoEnPSI = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PasivoEnPSI");
                 ReportPropertyChanged("PasivoEnPSI");
                 OnPasivoEnPSIChanged();
             }
@@ -396,18 +396,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblAdefas", "tblAdefasDet")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblAdefasDet> tblAdefasDet
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblAdefas", "tblAdefasDet")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblAdefasDet> tblAdefasDet
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblAdefasDet>("NORVETIAModel.FK_tblAdefas", "tblAdefasDet");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblAdefasDet>("NORVETIAModel.FK_tblAdefas", "tblAdefasDet");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblAdefasDet>("NORVETIAModel.FK_tblAdefas", "tblAdefasDet", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblAdefasDet>("NORVETIAModel.FK_tblAdefas", "tblAdefasDet", value);
                 }
             }
         }
@@ -417,16 +417,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr")]
         public tblCuentaPresupuestalEgr tblCuentaPresupuestalEgr
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr").Value = value;
             }
         }
         /// <summary>
@@ -434,17 +434,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCuentaPresupuestalEgr> tblCuentaPresupuestalEgrReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCuentaPresupuestalEgr> tblCuentaPresupuestalEgrReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_tblCuentaPresupuestalEgr", "tblCuentaPresupuestalEgr", value);
                 }
             }
         }
@@ -454,16 +454,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblFormaDePago", "tblFormaDePago")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblFormaDePago", "tblFormaDePago")]
         public tblFormaDePago tblFormaDePago
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago").Value = value;
             }
         }
         /// <summary>
@@ -471,17 +471,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblFormaDePago> tblFormaDePagoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblFormaDePago> tblFormaDePagoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblFormaDePago>("NORVETIAModel.FK_tblFormaDePago", "tblFormaDePago", value);
                 }
             }
         }
@@ -491,16 +491,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCuentaBanco", "tblCuentaBanco")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCuentaBanco", "tblCuentaBanco")]
         public tblCuentaBanco tblCuentaBanco
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco").Value = value;
             }
         }
         /// <summary>
@@ -508,17 +508,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCuentaBanco> tblCuentaBancoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCuentaBanco> tblCuentaBancoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaBanco>("NORVETIAModel.FK_tblCuentaBanco", "tblCuentaBanco", value);
                 }
             }
         }
@@ -531,8 +531,8 @@ namespace NORVETIA.Entity
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblAdefasDet")]
-    public partial class tblAdefasDet : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblAdefasDet")]
+    public partial class tblAdefasDet : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -562,7 +562,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 AdefasDetId
         {
             get
@@ -575,7 +575,7 @@ namespace NORVETIA.Entity
                 {
                     OnAdefasDetIdChanging(value);
                     ReportPropertyChanging("AdefasDetId");
-                    _AdefasDetId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdefasDetId");
+                    _AdefasDetId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdefasDetId");
                     ReportPropertyChanged("AdefasDetId");
                     OnAdefasDetIdChanged();
                 }
@@ -589,7 +589,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 AdefasId
         {
             get
@@ -600,7 +600,7 @@ namespace NORVETIA.Entity
             {
                 OnAdefasIdChanging(value);
                 ReportPropertyChanging("AdefasId");
-                _AdefasId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdefasId");
+                _AdefasId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AdefasId");
                 ReportPropertyChanged("AdefasId");
                 OnAdefasIdChanged();
             }
@@ -613,7 +613,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 CatalogoCuentaId
         {
             get
@@ -624,7 +624,7 @@ namespace NORVETIA.Entity
             {
                 OnCatalogoCuentaIdChanging(value);
                 ReportPropertyChanging("CatalogoCuentaId");
-                _CatalogoCuentaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
+                _CatalogoCuentaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
                 ReportPropertyChanged("CatalogoCuentaId");
                 OnCatalogoCuentaIdChanged();
             }
@@ -637,7 +637,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal Cargo
         {
             get
@@ -648,7 +648,7 @@ namespace NORVETIA.Entity
             {
                 OnCargoChanging(value);
                 ReportPropertyChanging("Cargo");
-                _Cargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cargo");
+                _Cargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cargo");
                 ReportPropertyChanged("Cargo");
                 OnCargoChanged();
             }
@@ -661,7 +661,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal Abono
         {
             get
@@ -672,7 +672,7 @@ namespace NORVETIA.Entity
             {
                 OnAbonoChanging(value);
                 ReportPropertyChanging("Abono");
-                _Abono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abono");
+                _Abono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abono");
                 ReportPropertyChanged("Abono");
                 OnAbonoChanged();
             }
@@ -685,7 +685,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Concepto
         {
             get
@@ -696,7 +696,7 @@ namespace NORVETIA.Entity
             {
                 OnConceptoChanging(value);
                 ReportPropertyChanging("Concepto");
-                _Concepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
+                _Concepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
                 ReportPropertyChanged("Concepto");
                 OnConceptoChanged();
             }
@@ -709,7 +709,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Status
         {
             get
@@ -720,7 +720,7 @@ namespace NORVETIA.Entity
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -737,16 +737,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCatalogoCuenta", "tblCatalogoCuenta")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCatalogoCuenta", "tblCatalogoCuenta")]
         public tblCatalogoCuenta tblCatalogoCuenta
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
             }
         }
         /// <summary>
@@ -754,17 +754,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCatalogoCuenta> tblCatalogoCuentaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCatalogoCuenta> tblCatalogoCuentaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblCatalogoCuenta", "tblCatalogoCuenta", value);
                 }
             }
         }
@@ -774,16 +774,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblAdefas", "tblAdefas")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblAdefas", "tblAdefas")]
         public tblAdefas tblAdefas
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas").Value = value;
             }
         }
         /// <summary>
@@ -791,17 +791,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblAdefas> tblAdefasReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblAdefas> tblAdefasReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblAdefas>("NORVETIAModel.FK_tblAdefas", "tblAdefas", value);
                 }
             }
         }
@@ -814,8 +814,8 @@ namespace NORVETIA.Entity
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblAdministracionPeriodo")]
-    public partial class tblAdministracionPeriodo : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblAdministracionPeriodo")]
+    public partial class tblAdministracionPeriodo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -841,7 +841,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Ejercicio
         {
             get
@@ -854,7 +854,7 @@ namespace NORVETIA.Entity
                 {
                     OnEjercicioChanging(value);
                     ReportPropertyChanging("Ejercicio");
-                    _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                    _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                     ReportPropertyChanged("Ejercicio");
                     OnEjercicioChanged();
                 }
@@ -868,7 +868,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 Mes
         {
             get
@@ -881,7 +881,7 @@ namespace NORVETIA.Entity
                 {
                     OnMesChanging(value);
                     ReportPropertyChanging("Mes");
-                    _Mes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mes");
+                    _Mes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mes");
                     ReportPropertyChanged("Mes");
                     OnMesChanged();
                 }
@@ -895,7 +895,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String TipoPoliza
         {
             get
@@ -908,7 +908,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoPolizaChanging(value);
                     ReportPropertyChanging("TipoPoliza");
-                    _TipoPoliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPoliza");
+                    _TipoPoliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPoliza");
                     ReportPropertyChanged("TipoPoliza");
                     OnTipoPolizaChanged();
                 }
@@ -922,7 +922,7 @@ namespace NORVETIA.Entity
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Status
         {
             get
@@ -933,7 +933,7 @@ namespace NORVETIA.Entity
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Status");
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Status");
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }

@@ -1,8 +1,8 @@
 namespace NORVETIA.Entity
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Metadata.Edm;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Metadata.Edm;
     
     public partial class NORVETIAEntity : ObjectContext
     {

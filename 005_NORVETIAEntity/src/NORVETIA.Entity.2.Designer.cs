@@ -9,10 +9,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="VTtblViatico")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="VTtblViatico")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class VTtblViatico : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class VTtblViatico : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -52,7 +52,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ViaticoId
         {
@@ -66,7 +66,7 @@ namespace NORVETIA.Entity
                 {
                     OnViaticoIdChanging(value);
                     ReportPropertyChanging("ViaticoId");
-                    _ViaticoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ViaticoId");
+                    _ViaticoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ViaticoId");
                     ReportPropertyChanged("ViaticoId");
                     OnViaticoIdChanged();
                 }
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NumeroSolicitud
         {
@@ -91,7 +91,7 @@ namespace NORVETIA.Entity
             {
                 OnNumeroSolicitudChanging(value);
                 ReportPropertyChanging("NumeroSolicitud");
-                _NumeroSolicitud = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NumeroSolicitud");
+                _NumeroSolicitud = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NumeroSolicitud");
                 ReportPropertyChanged("NumeroSolicitud");
                 OnNumeroSolicitudChanged();
             }
@@ -103,7 +103,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DescripcionComision
         {
@@ -115,7 +115,7 @@ namespace NORVETIA.Entity
             {
                 OnDescripcionComisionChanging(value);
                 ReportPropertyChanging("DescripcionComision");
-                _DescripcionComision = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DescripcionComision");
+                _DescripcionComision = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DescripcionComision");
                 ReportPropertyChanged("DescripcionComision");
                 OnDescripcionComisionChanged();
             }
@@ -127,7 +127,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoOficio
         {
@@ -139,7 +139,7 @@ namespace NORVETIA.Entity
             {
                 OnNoOficioChanging(value);
                 ReportPropertyChanging("NoOficio");
-                _NoOficio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NoOficio");
+                _NoOficio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NoOficio");
                 ReportPropertyChanged("NoOficio");
                 OnNoOficioChanged();
             }
@@ -151,7 +151,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre
         {
@@ -163,7 +163,7 @@ namespace NORVETIA.Entity
             {
                 OnNombreChanging(value);
                 ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                 ReportPropertyChanged("Nombre");
                 OnNombreChanged();
             }
@@ -175,7 +175,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ApellidoPat
         {
@@ -187,7 +187,7 @@ namespace NORVETIA.Entity
             {
                 OnApellidoPatChanging(value);
                 ReportPropertyChanging("ApellidoPat");
-                _ApellidoPat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ApellidoPat");
+                _ApellidoPat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ApellidoPat");
                 ReportPropertyChanged("ApellidoPat");
                 OnApellidoPatChanged();
             }
@@ -199,7 +199,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ApellidoMat
         {
@@ -211,7 +211,7 @@ namespace NORVETIA.Entity
             {
                 OnApellidoMatChanging(value);
                 ReportPropertyChanging("ApellidoMat");
-                _ApellidoMat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ApellidoMat");
+                _ApellidoMat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ApellidoMat");
                 ReportPropertyChanged("ApellidoMat");
                 OnApellidoMatChanged();
             }
@@ -223,7 +223,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MontoTranferido
         {
@@ -235,7 +235,7 @@ namespace NORVETIA.Entity
             {
                 OnMontoTranferidoChanging(value);
                 ReportPropertyChanging("MontoTranferido");
-                _MontoTranferido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MontoTranferido");
+                _MontoTranferido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MontoTranferido");
                 ReportPropertyChanged("MontoTranferido");
                 OnMontoTranferidoChanged();
             }
@@ -247,7 +247,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MontoLiquidado
         {
@@ -259,7 +259,7 @@ namespace NORVETIA.Entity
             {
                 OnMontoLiquidadoChanging(value);
                 ReportPropertyChanging("MontoLiquidado");
-                _MontoLiquidado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MontoLiquidado");
+                _MontoLiquidado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MontoLiquidado");
                 ReportPropertyChanged("MontoLiquidado");
                 OnMontoLiquidadoChanged();
             }
@@ -271,7 +271,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Estatus
         {
@@ -283,7 +283,7 @@ namespace NORVETIA.Entity
             {
                 OnEstatusChanging(value);
                 ReportPropertyChanging("Estatus");
-                _Estatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Estatus");
+                _Estatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Estatus");
                 ReportPropertyChanged("Estatus");
                 OnEstatusChanged();
             }
@@ -295,7 +295,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaCreacion
         {
@@ -307,7 +307,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaCreacionChanging(value);
                 ReportPropertyChanging("FechaCreacion");
-                _FechaCreacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaCreacion");
+                _FechaCreacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaCreacion");
                 ReportPropertyChanged("FechaCreacion");
                 OnFechaCreacionChanged();
             }
@@ -319,7 +319,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaComprometido
         {
@@ -331,7 +331,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaComprometidoChanging(value);
                 ReportPropertyChanging("FechaComprometido");
-                _FechaComprometido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaComprometido");
+                _FechaComprometido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaComprometido");
                 ReportPropertyChanged("FechaComprometido");
                 OnFechaComprometidoChanged();
             }
@@ -343,7 +343,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaRegistro
         {
@@ -355,7 +355,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaRegistroChanging(value);
                 ReportPropertyChanging("FechaRegistro");
-                _FechaRegistro = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaRegistro");
+                _FechaRegistro = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaRegistro");
                 ReportPropertyChanged("FechaRegistro");
                 OnFechaRegistroChanged();
             }
@@ -367,7 +367,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaUltimaModificacion
         {
@@ -379,7 +379,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaUltimaModificacionChanging(value);
                 ReportPropertyChanging("FechaUltimaModificacion");
-                _FechaUltimaModificacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaUltimaModificacion");
+                _FechaUltimaModificacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaUltimaModificacion");
                 ReportPropertyChanged("FechaUltimaModificacion");
                 OnFechaUltimaModificacionChanged();
             }
@@ -391,7 +391,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaCancelacion
         {
@@ -403,7 +403,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaCancelacionChanging(value);
                 ReportPropertyChanging("FechaCancelacion");
-                _FechaCancelacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaCancelacion");
+                _FechaCancelacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaCancelacion");
                 ReportPropertyChanged("FechaCancelacion");
                 OnFechaCancelacionChanged();
             }
@@ -415,7 +415,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaSalida
         {
@@ -427,7 +427,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaSalidaChanging(value);
                 ReportPropertyChanging("FechaSalida");
-                _FechaSalida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaSalida");
+                _FechaSalida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaSalida");
                 ReportPropertyChanged("FechaSalida");
                 OnFechaSalidaChanged();
             }
@@ -439,7 +439,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SolicitudViaticoId
         {
@@ -451,7 +451,7 @@ namespace NORVETIA.Entity
             {
                 OnSolicitudViaticoIdChanging(value);
                 ReportPropertyChanging("SolicitudViaticoId");
-                _SolicitudViaticoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SolicitudViaticoId");
+                _SolicitudViaticoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SolicitudViaticoId");
                 ReportPropertyChanged("SolicitudViaticoId");
                 OnSolicitudViaticoIdChanged();
             }
@@ -463,7 +463,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EmpleadoId
         {
@@ -475,7 +475,7 @@ namespace NORVETIA.Entity
             {
                 OnEmpleadoIdChanging(value);
                 ReportPropertyChanging("EmpleadoId");
-                _EmpleadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmpleadoId");
+                _EmpleadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmpleadoId");
                 ReportPropertyChanged("EmpleadoId");
                 OnEmpleadoIdChanged();
             }
@@ -487,7 +487,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RamoId
         {
@@ -499,7 +499,7 @@ namespace NORVETIA.Entity
             {
                 OnRamoIdChanging(value);
                 ReportPropertyChanging("RamoId");
-                _RamoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
+                _RamoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
                 ReportPropertyChanged("RamoId");
                 OnRamoIdChanged();
             }
@@ -511,7 +511,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProyectoId
         {
@@ -523,7 +523,7 @@ namespace NORVETIA.Entity
             {
                 OnProyectoIdChanging(value);
                 ReportPropertyChanging("ProyectoId");
-                _ProyectoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ProyectoId");
+                _ProyectoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ProyectoId");
                 ReportPropertyChanged("ProyectoId");
                 OnProyectoIdChanged();
             }
@@ -535,7 +535,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DependenciaId
         {
@@ -547,7 +547,7 @@ namespace NORVETIA.Entity
             {
                 OnDependenciaIdChanging(value);
                 ReportPropertyChanging("DependenciaId");
-                _DependenciaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DependenciaId");
+                _DependenciaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DependenciaId");
                 ReportPropertyChanged("DependenciaId");
                 OnDependenciaIdChanged();
             }
@@ -559,7 +559,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PolizaIdCancelatoria
         {
@@ -571,7 +571,7 @@ namespace NORVETIA.Entity
             {
                 OnPolizaIdCancelatoriaChanging(value);
                 ReportPropertyChanging("PolizaIdCancelatoria");
-                _PolizaIdCancelatoria = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PolizaIdCancelatoria");
+                _PolizaIdCancelatoria = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PolizaIdCancelatoria");
                 ReportPropertyChanged("PolizaIdCancelatoria");
                 OnPolizaIdCancelatoriaChanged();
             }
@@ -583,7 +583,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> FechaRegreso
         {
@@ -595,7 +595,7 @@ namespace NORVETIA.Entity
             {
                 OnFechaRegresoChanging(value);
                 ReportPropertyChanging("FechaRegreso");
-                _FechaRegreso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaRegreso");
+                _FechaRegreso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaRegreso");
                 ReportPropertyChanged("FechaRegreso");
                 OnFechaRegresoChanged();
             }
@@ -607,7 +607,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CiudadDestinoNombre
         {
@@ -619,7 +619,7 @@ namespace NORVETIA.Entity
             {
                 OnCiudadDestinoNombreChanging(value);
                 ReportPropertyChanging("CiudadDestinoNombre");
-                _CiudadDestinoNombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CiudadDestinoNombre");
+                _CiudadDestinoNombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CiudadDestinoNombre");
                 ReportPropertyChanged("CiudadDestinoNombre");
                 OnCiudadDestinoNombreChanged();
             }
@@ -639,18 +639,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_VTtblViatico", "VTtblViaticoDet")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<VTtblViaticoDet> VTtblViaticoDet
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_VTtblViatico", "VTtblViaticoDet")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<VTtblViaticoDet> VTtblViaticoDet
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<VTtblViaticoDet>("NORVETIAModel.FK_VTtblViatico", "VTtblViaticoDet");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<VTtblViaticoDet>("NORVETIAModel.FK_VTtblViatico", "VTtblViaticoDet");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<VTtblViaticoDet>("NORVETIAModel.FK_VTtblViatico", "VTtblViaticoDet", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<VTtblViaticoDet>("NORVETIAModel.FK_VTtblViatico", "VTtblViaticoDet", value);
                 }
             }
         }
@@ -662,10 +662,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="VTtblViaticoDet")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="VTtblViaticoDet")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class VTtblViaticoDet : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class VTtblViaticoDet : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -695,7 +695,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ViaticoDetId
         {
@@ -709,7 +709,7 @@ namespace NORVETIA.Entity
                 {
                     OnViaticoDetIdChanging(value);
                     ReportPropertyChanging("ViaticoDetId");
-                    _ViaticoDetId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ViaticoDetId");
+                    _ViaticoDetId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ViaticoDetId");
                     ReportPropertyChanged("ViaticoDetId");
                     OnViaticoDetIdChanged();
                 }
@@ -722,7 +722,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ViaticoId
         {
@@ -734,7 +734,7 @@ namespace NORVETIA.Entity
             {
                 OnViaticoIdChanging(value);
                 ReportPropertyChanging("ViaticoId");
-                _ViaticoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ViaticoId");
+                _ViaticoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ViaticoId");
                 ReportPropertyChanged("ViaticoId");
                 OnViaticoIdChanged();
             }
@@ -746,7 +746,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CuentaPresupuestalEgrId
         {
@@ -758,7 +758,7 @@ namespace NORVETIA.Entity
             {
                 OnCuentaPresupuestalEgrIdChanging(value);
                 ReportPropertyChanging("CuentaPresupuestalEgrId");
-                _CuentaPresupuestalEgrId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaPresupuestalEgrId");
+                _CuentaPresupuestalEgrId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaPresupuestalEgrId");
                 ReportPropertyChanged("CuentaPresupuestalEgrId");
                 OnCuentaPresupuestalEgrIdChanged();
             }
@@ -770,7 +770,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ConceptoViaticoNombre
         {
@@ -782,7 +782,7 @@ namespace NORVETIA.Entity
             {
                 OnConceptoViaticoNombreChanging(value);
                 ReportPropertyChanging("ConceptoViaticoNombre");
-                _ConceptoViaticoNombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ConceptoViaticoNombre");
+                _ConceptoViaticoNombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ConceptoViaticoNombre");
                 ReportPropertyChanged("ConceptoViaticoNombre");
                 OnConceptoViaticoNombreChanged();
             }
@@ -794,7 +794,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Monto
         {
@@ -806,7 +806,7 @@ namespace NORVETIA.Entity
             {
                 OnMontoChanging(value);
                 ReportPropertyChanging("Monto");
-                _Monto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Monto");
+                _Monto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Monto");
                 ReportPropertyChanged("Monto");
                 OnMontoChanged();
             }
@@ -818,7 +818,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 QuienComprueba
         {
@@ -830,7 +830,7 @@ namespace NORVETIA.Entity
             {
                 OnQuienComprebaChanging(value);
                 ReportPropertyChanging("QuienComprueba");
-                _QuienComprueba = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuienComprueba");
+                _QuienComprueba = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "QuienComprueba");
                 ReportPropertyChanged("QuienComprueba");
                 OnQuienComprebaChanged();
             }
@@ -842,7 +842,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ConceptoViaticoId
         {
@@ -854,7 +854,7 @@ namespace NORVETIA.Entity
             {
                 OnConceptoViaticoIdChanging(value);
                 ReportPropertyChanging("ConceptoViaticoId");
-                _ConceptoViaticoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ConceptoViaticoId");
+                _ConceptoViaticoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ConceptoViaticoId");
                 ReportPropertyChanged("ConceptoViaticoId");
                 OnConceptoViaticoIdChanged();
             }
@@ -866,7 +866,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> CatalogoCuentaId
         {
@@ -878,7 +878,7 @@ namespace NORVETIA.Entity
             {
                 OnCatalogoCuentaIdChanging(value);
                 ReportPropertyChanging("CatalogoCuentaId");
-                _CatalogoCuentaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
+                _CatalogoCuentaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
                 ReportPropertyChanged("CatalogoCuentaId");
                 OnCatalogoCuentaIdChanged();
             }
@@ -898,16 +898,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta")]
         public tblCatalogoCuenta tblCatalogoCuenta
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
             }
         }
         /// <summary>
@@ -915,17 +915,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCatalogoCuenta> tblCatalogoCuentaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCatalogoCuenta> tblCatalogoCuentaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_vttblViaticoDet_tblCatalogoCuenta", "tblCatalogoCuenta", value);
                 }
             }
         }
@@ -936,16 +936,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr")]
         public tblCuentaPresupuestalEgr tblCuentaPresupuestalEgr
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr").Value = value;
             }
         }
         /// <summary>
@@ -953,17 +953,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCuentaPresupuestalEgr> tblCuentaPresupuestalEgrReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCuentaPresupuestalEgr> tblCuentaPresupuestalEgrReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCuentaPresupuestalEgr>("NORVETIAModel.FK_VTtblCuentaPresupuestal_id", "tblCuentaPresupuestalEgr", value);
                 }
             }
         }
@@ -974,16 +974,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_VTtblViatico", "VTtblViatico")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_VTtblViatico", "VTtblViatico")]
         public VTtblViatico VTtblViatico
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico").Value = value;
             }
         }
         /// <summary>
@@ -991,17 +991,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<VTtblViatico> VTtblViaticoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<VTtblViatico> VTtblViaticoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VTtblViatico>("NORVETIAModel.FK_VTtblViatico", "VTtblViatico", value);
                 }
             }
         }
@@ -1013,10 +1013,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="VTvwCuentaHabilitadaRM")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="VTvwCuentaHabilitadaRM")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class VTvwCuentaHabilitadaRM : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class VTvwCuentaHabilitadaRM : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1044,7 +1044,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> CuentaAsignadaRMPagoId
         {
@@ -1056,7 +1056,7 @@ namespace NORVETIA.Entity
             {
                 OnCuentaAsignadaRMPagoIdChanging(value);
                 ReportPropertyChanging("CuentaAsignadaRMPagoId");
-                _CuentaAsignadaRMPagoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaAsignadaRMPagoId");
+                _CuentaAsignadaRMPagoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaAsignadaRMPagoId");
                 ReportPropertyChanged("CuentaAsignadaRMPagoId");
                 OnCuentaAsignadaRMPagoIdChanged();
             }
@@ -1068,7 +1068,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CatalogoCuentaId
         {
@@ -1082,7 +1082,7 @@ namespace NORVETIA.Entity
                 {
                     OnCatalogoCuentaIdChanging(value);
                     ReportPropertyChanging("CatalogoCuentaId");
-                    _CatalogoCuentaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
+                    _CatalogoCuentaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
                     ReportPropertyChanged("CatalogoCuentaId");
                     OnCatalogoCuentaIdChanged();
                 }
@@ -1095,7 +1095,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Habilitada
         {
@@ -1109,7 +1109,7 @@ namespace NORVETIA.Entity
                 {
                     OnHabilitadaChanging(value);
                     ReportPropertyChanging("Habilitada");
-                    _Habilitada = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Habilitada");
+                    _Habilitada = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Habilitada");
                     ReportPropertyChanged("Habilitada");
                     OnHabilitadaChanged();
                 }
@@ -1122,7 +1122,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Cuenta
         {
@@ -1136,7 +1136,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaChanging(value);
                     ReportPropertyChanging("Cuenta");
-                    _Cuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta");
+                    _Cuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta");
                     ReportPropertyChanged("Cuenta");
                     OnCuentaChanged();
                 }
@@ -1149,7 +1149,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre
         {
@@ -1163,7 +1163,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombreChanging(value);
                     ReportPropertyChanging("Nombre");
-                    _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                    _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                     ReportPropertyChanged("Nombre");
                     OnNombreChanged();
                 }
@@ -1176,7 +1176,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoCuenta
         {
@@ -1188,7 +1188,7 @@ namespace NORVETIA.Entity
             {
                 OnTipoCuentaChanging(value);
                 ReportPropertyChanging("TipoCuenta");
-                _TipoCuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoCuenta");
+                _TipoCuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoCuenta");
                 ReportPropertyChanged("TipoCuenta");
                 OnTipoCuentaChanged();
             }

@@ -4,9 +4,9 @@ namespace NORVETIA.Entity
     
     using System;
     using System.Linq;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
@@ -14,7 +14,7 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadoc comments were found for this Entity Framework 4 Object Context version of the Entity Data Model.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoPago")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoPago")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class tblTipoPago : EntityObject
@@ -173,7 +173,7 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadoc comments were found for this Entity Framework 4 Object Context version of the Entity Data Model.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoProveedor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoProveedor")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class tblTipoProveedor : EntityObject
@@ -357,7 +357,7 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadoc comments were found for this Entity Framework 4 Object Context version of the Entity Data Model.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoServicio")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoServicio")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class tblTipoServicio : EntityObject
@@ -431,7 +431,7 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadoc comments were found for this Entity Framework 4 Object Context version of the Entity Data Model.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblUnidadDeMedida")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblUnidadDeMedida")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class tblUnidadDeMedida : EntityObject

@@ -5,9 +5,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblMovimientosAlmacen")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblMovimientosAlmacen")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblMovimientosAlmacen : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblMovimientosAlmacen : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -44,7 +44,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MovimientosAlmacenId
         {
@@ -70,7 +70,7 @@ namespace NORVETIA.Entity
                     // The inequality guard above keeps a write of the same key value from reaching
                     // change tracking. The Entity Framework rejects a key change on an entity that
                     // a context already tracks, so only a real change goes down this path.
-                    _MovimientosAlmacenId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MovimientosAlmacenId");
+                    _MovimientosAlmacenId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MovimientosAlmacenId");
                     ReportPropertyChanged("MovimientosAlmacenId");
                     OnMovimientosAlmacenIdChanged();
                 }
@@ -83,7 +83,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProductoId
         {
@@ -97,7 +97,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("ProductoId");
                 // Passing false marks the column as not nullable. A null ProductoId throws here,
                 // before the field changes, so the entity never holds a null product id.
-                _ProductoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProductoId");
+                _ProductoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProductoId");
                 ReportPropertyChanged("ProductoId");
                 OnProductoIdChanged();
             }
@@ -109,7 +109,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AlmacenId
         {
@@ -122,7 +122,7 @@ namespace NORVETIA.Entity
                 OnAlmacenIdChanging(value);
                 ReportPropertyChanging("AlmacenId");
                 // A null AlmacenId is rejected, matching IsNullable=false on the attribute.
-                _AlmacenId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AlmacenId");
+                _AlmacenId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AlmacenId");
                 ReportPropertyChanged("AlmacenId");
                 OnAlmacenIdChanged();
             }
@@ -134,7 +134,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Referencia
         {
@@ -148,7 +148,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Referencia");
                 // For value types SetValidValue returns the value unchanged. Referencia, Fecha and
                 // Cantidad therefore accept any value, including zero and negative values.
-                _Referencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Referencia");
+                _Referencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Referencia");
                 ReportPropertyChanged("Referencia");
                 OnReferenciaChanged();
             }
@@ -160,7 +160,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoMovimiento
         {
@@ -174,7 +174,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("TipoMovimiento");
                 // A null TipoMovimiento is rejected. An empty string is still accepted, because
                 // only null is checked.
-                _TipoMovimiento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoMovimiento");
+                _TipoMovimiento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoMovimiento");
                 ReportPropertyChanged("TipoMovimiento");
                 OnTipoMovimientoChanged();
             }
@@ -186,7 +186,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -200,7 +200,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Fecha");
                 // DateTime.MinValue is accepted here. Whether the store column can hold it is
                 // decided only when the change is saved.
-                _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                 ReportPropertyChanged("Fecha");
                 OnFechaChanged();
             }
@@ -212,7 +212,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double Cantidad
         {
@@ -226,7 +226,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Cantidad");
                 // Cantidad is a double, so fractional and negative quantities pass through
                 // unchecked. NaN is also accepted.
-                _Cantidad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad");
+                _Cantidad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad");
                 ReportPropertyChanged("Cantidad");
                 OnCantidadChanged();
             }
@@ -246,7 +246,7 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblMovimientosAlmacen_tblProducto", "tblProducto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblMovimientosAlmacen_tblProducto", "tblProducto")]
         public tblProducto tblProducto
         {
             // This property is hidden from XML and SOAP serialization but still part of the data
@@ -256,14 +256,14 @@ namespace NORVETIA.Entity
             {
                 // Reading Value does not load the product. It is null until the related entity is
                 // loaded or attached in the same context.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto").Value;
             }
             // Assigning Value links this movement to a product through the
             // FK_tblMovimientosAlmacen_tblProducto relationship. Assigning null removes the link,
             // and the ProductoId string stays as it was.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto").Value = value;
             }
         }
         /// <summary>
@@ -271,14 +271,14 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblProducto> tblProductoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblProducto> tblProductoReference
         {
             get
             {
                 // Every read returns the reference that the RelationshipManager tracks for this
                 // entity, so its Load and IsLoaded calls work on the same relationship as
                 // tblProducto.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto");
             }
             set
             {
@@ -288,7 +288,7 @@ namespace NORVETIA.Entity
                 // Value.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblProducto>("NORVETIAModel.FK_tblMovimientosAlmacen_tblProducto", "tblProducto", value);
                 }
             }
         }
@@ -299,20 +299,20 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen")]
         public tblAlmacen tblAlmacen
         {
             get
             {
                 // The value is null until the warehouse is loaded or attached. It is not fetched
                 // on this read.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen").Value;
             }
             // This setter changes the link to the warehouse, while AlmacenId keeps its own value.
             // Both may need to be set for them to agree.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NORVETIA.Entity.tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen").Value = value;
             }
         }
         /// <summary>
@@ -320,11 +320,11 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblAlmacen> tblAlmacenReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblAlmacen> tblAlmacenReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen");
             }
             set
             {
@@ -333,7 +333,7 @@ namespace NORVETIA.Entity
                 // deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblAlmacen>("NORVETIAModel.FK_tblMovimientosAlmacen_tblAlmacen", "tblAlmacen", value);
                 }
             }
         }
@@ -345,9 +345,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblNivelUsuario")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblNivelUsuario")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblNivelUsuario : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblNivelUsuario : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -371,7 +371,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NivelUsuarioId
         {
@@ -387,7 +387,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("NivelUsuarioId");
                     // The key guard above applies here as well. Changing NivelUsuarioId on a
                     // tracked level is rejected, while rewriting the same value does nothing.
-                    _NivelUsuarioId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "NivelUsuarioId");
+                    _NivelUsuarioId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "NivelUsuarioId");
                     ReportPropertyChanged("NivelUsuarioId");
                     OnNivelUsuarioIdChanged();
                 }
@@ -400,7 +400,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -414,7 +414,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Descripcion");
                 // Passing false rejects a null Descripcion with an exception. An empty description
                 // is allowed.
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -434,15 +434,15 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblPermiso_tblNivelUsuario", "tblPermiso")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblPermiso> tblPermiso
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblPermiso_tblNivelUsuario", "tblPermiso")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblPermiso> tblPermiso
         {
             get
             {
                 // The same EntityCollection instance is returned for this entity's relationship.
                 // Adding a tblPermiso here links that permission to this level through
                 // FK_tblPermiso_tblNivelUsuario.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NORVETIA.Entity.tblPermiso>("NORVETIAModel.FK_tblPermiso_tblNivelUsuario", "tblPermiso");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NORVETIA.Entity.tblPermiso>("NORVETIAModel.FK_tblPermiso_tblNivelUsuario", "tblPermiso");
             }
             set
             {
@@ -450,7 +450,7 @@ namespace NORVETIA.Entity
                 // to null. Remove items from the collection instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NORVETIA.Entity.tblPermiso>("NORVETIAModel.FK_tblPermiso_tblNivelUsuario", "tblPermiso", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NORVETIA.Entity.tblPermiso>("NORVETIAModel.FK_tblPermiso_tblNivelUsuario", "tblPermiso", value);
                 }
             }
         }
@@ -461,14 +461,14 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblUsuario_tblNivelUsuario", "tblUsuario")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblUsuario> tblUsuario
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblUsuario_tblNivelUsuario", "tblUsuario")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblUsuario> tblUsuario
         {
             get
             {
                 // Adding a tblUsuario links that user to this level. The collection only holds
                 // users loaded or attached in the same context, not every user in the store.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NORVETIA.Entity.tblUsuario>("NORVETIAModel.FK_tblUsuario_tblNivelUsuario", "tblUsuario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<NORVETIA.Entity.tblUsuario>("NORVETIAModel.FK_tblUsuario_tblNivelUsuario", "tblUsuario");
             }
             set
             {
@@ -477,7 +477,7 @@ namespace NORVETIA.Entity
                 // deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NORVETIA.Entity.tblUsuario>("NORVETIAModel.FK_tblUsuario_tblNivelUsuario", "tblUsuario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<NORVETIA.Entity.tblUsuario>("NORVETIAModel.FK_tblUsuario_tblNivelUsuario", "tblUsuario", value);
                 }
             }
         }

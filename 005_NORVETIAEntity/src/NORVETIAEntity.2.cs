@@ -1,6 +1,6 @@
 using System;
-using System.Data.Objects;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.EntityClient;
 using NORVETIA.GDALib;
 
 namespace NORVETIA.Entity
@@ -61,7 +61,9 @@ namespace NORVETIA.Entity
             String EntityConnectionString = DataSource.Entity + @"'" + DataSource.ConnectionSqlString + @"'";
             // This overwrites whatever the constructor argument or the config entry supplied. It
             // throws if the resulting string cannot be parsed as an entity connection string.
-            this.Connection.ConnectionString = EntityConnectionString;
+            // The metadata is already registered, so the entity connection admits no new string:
+            // its store connection takes the provider part.
+            ((EntityConnection)this.Connection).StoreConnection.ConnectionString = new EntityConnectionStringBuilder(EntityConnectionString).ProviderConnectionString;
         }
 
         /// <summary>

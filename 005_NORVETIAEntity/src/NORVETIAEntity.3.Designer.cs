@@ -8,9 +8,9 @@ namespace NORVETIA.Entity
 	/// No Metadata Documentation available.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwAdministracionPeriodo")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwAdministracionPeriodo")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public partial class vwAdministracionPeriodo : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class vwAdministracionPeriodo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
         #region Factory Method
 	
@@ -38,7 +38,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 Ejercicio
 		{
@@ -52,7 +52,7 @@ namespace NORVETIA.Entity
 				{
 					OnEjercicioChanging(value);
 					ReportPropertyChanging("Ejercicio");
-					_Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+					_Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
 					ReportPropertyChanged("Ejercicio");
 					OnEjercicioChanged();
 				}
@@ -65,7 +65,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 Mes
 		{
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
 				{
 					OnMesChanging(value);
 					ReportPropertyChanging("Mes");
-					_Mes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mes");
+					_Mes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mes");
 					ReportPropertyChanged("Mes");
 					OnMesChanged();
 				}
@@ -92,7 +92,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NombreMes
 		{
@@ -106,7 +106,7 @@ namespace NORVETIA.Entity
 				{
 					OnNombreMesChanging(value);
 					ReportPropertyChanging("NombreMes");
-					_NombreMes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreMes");
+					_NombreMes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreMes");
 					ReportPropertyChanged("NombreMes");
 					OnNombreMesChanged();
 				}
@@ -119,7 +119,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TipoPoliza
 		{
@@ -133,7 +133,7 @@ namespace NORVETIA.Entity
 				{
 					OnTipoPolizaChanging(value);
 					ReportPropertyChanging("TipoPoliza");
-					_TipoPoliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPoliza");
+					_TipoPoliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPoliza");
 					ReportPropertyChanged("TipoPoliza");
 					OnTipoPolizaChanged();
 				}
@@ -146,7 +146,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Status
 		{
@@ -158,7 +158,7 @@ namespace NORVETIA.Entity
 			{
 				OnStatusChanging(value);
 				ReportPropertyChanging("Status");
-				_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Status");
+				_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Status");
 				ReportPropertyChanged("Status");
 				OnStatusChanged();
 			}
@@ -170,7 +170,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NombreStatus
 		{
@@ -184,7 +184,7 @@ namespace NORVETIA.Entity
 				{
 					OnNombreStatusChanging(value);
 					ReportPropertyChanging("NombreStatus");
-					_NombreStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreStatus");
+					_NombreStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreStatus");
 					ReportPropertyChanged("NombreStatus");
 					OnNombreStatusChanged();
 				}
@@ -203,9 +203,9 @@ namespace NORVETIA.Entity
 	/// No Metadata Documentation available.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwAdministracionPeriodoRpt")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwAdministracionPeriodoRpt")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public partial class vwAdministracionPeriodoRpt : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class vwAdministracionPeriodoRpt : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
         #region Factory Method
 	
@@ -237,7 +237,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 Ejercicio
 		{
@@ -251,7 +251,7 @@ namespace NORVETIA.Entity
 				{
 					OnEjercicioChanging(value);
 					ReportPropertyChanging("Ejercicio");
-					_Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+					_Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
 					ReportPropertyChanged("Ejercicio");
 					OnEjercicioChanged();
 				}
@@ -264,7 +264,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Mes
 		{
@@ -278,7 +278,7 @@ namespace NORVETIA.Entity
 				{
 					OnMesChanging(value);
 					ReportPropertyChanging("Mes");
-					_Mes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Mes");
+					_Mes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Mes");
 					ReportPropertyChanged("Mes");
 					OnMesChanged();
 				}
@@ -291,7 +291,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CHEQUES
 		{
@@ -305,7 +305,7 @@ namespace NORVETIA.Entity
 				{
 					OnCHEQUESChanging(value);
 					ReportPropertyChanging("CHEQUES");
-					_CHEQUES = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CHEQUES");
+					_CHEQUES = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CHEQUES");
 					ReportPropertyChanged("CHEQUES");
 					OnCHEQUESChanged();
 				}
@@ -318,7 +318,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String DIARIO
 		{
@@ -332,7 +332,7 @@ namespace NORVETIA.Entity
 				{
 					OnDIARIOChanging(value);
 					ReportPropertyChanging("DIARIO");
-					_DIARIO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DIARIO");
+					_DIARIO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DIARIO");
 					ReportPropertyChanged("DIARIO");
 					OnDIARIOChanged();
 				}
@@ -345,7 +345,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String EGRESOS
 		{
@@ -359,7 +359,7 @@ namespace NORVETIA.Entity
 				{
 					OnEGRESOSChanging(value);
 					ReportPropertyChanging("EGRESOS");
-					_EGRESOS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "EGRESOS");
+					_EGRESOS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "EGRESOS");
 					ReportPropertyChanged("EGRESOS");
 					OnEGRESOSChanged();
 				}
@@ -372,7 +372,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String INGRESOS
 		{
@@ -386,7 +386,7 @@ namespace NORVETIA.Entity
 				{
 					OnINGRESOSChanging(value);
 					ReportPropertyChanging("INGRESOS");
-					_INGRESOS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "INGRESOS");
+					_INGRESOS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "INGRESOS");
 					ReportPropertyChanged("INGRESOS");
 					OnINGRESOSChanged();
 				}
@@ -399,7 +399,7 @@ namespace NORVETIA.Entity
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PRESUPUESTAL
 		{
@@ -413,7 +413,7 @@ namespace NORVETIA.Entity
 				{
 					OnPRESUPUESTALChanging(value);
 					ReportPropertyChanging("PRESUPUESTAL");
-					_PRESUPUESTAL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PRESUPUESTAL");
+					_PRESUPUESTAL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "PRESUPUESTAL");
 					ReportPropertyChanged("PRESUPUESTAL");
 					OnPRESUPUESTALChanged();
 				}

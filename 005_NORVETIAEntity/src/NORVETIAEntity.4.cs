@@ -1,9 +1,9 @@
 namespace NORVETIA.Entity
 {
-    using System.Data.EntityClient;
-    using System.Data.Metadata.Edm;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     public partial class NORVETIAEntity : ObjectContext
     {
@@ -13,7 +13,7 @@ namespace NORVETIA.Entity
         /// context instance keeps its own sets, and the null check has no locking, so a context
         /// must not be shared across threads.
         /// </summary>
-        public System.Data.Objects.ObjectSet<tblActivoDepreciacionesDet> tblActivoDepreciacionesDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblActivoDepreciacionesDet> tblActivoDepreciacionesDet
         {
             get
             {
@@ -35,7 +35,7 @@ namespace NORVETIA.Entity
         /// like reading tables, but the entity key is whatever the model declares for the view, so
         /// rows with duplicate key values can be merged when they are materialized.
         /// </summary>
-        public System.Data.Objects.ObjectSet<vwGastoComprometidoPorObraPublica> vwGastoComprometidoPorObraPublica
+        public System.Data.Entity.Core.Objects.ObjectSet<vwGastoComprometidoPorObraPublica> vwGastoComprometidoPorObraPublica
         {
             get
             {
@@ -53,7 +53,7 @@ namespace NORVETIA.Entity
         /// Report sets use the same lazy creation. Reads are tracked by this context unless the
         /// caller changes the merge option on the query.
         /// </summary>
-        public System.Data.Objects.ObjectSet<rptvwMatrizDeCuentasGD> rptvwMatrizDeCuentasGD
+        public System.Data.Entity.Core.Objects.ObjectSet<rptvwMatrizDeCuentasGD> rptvwMatrizDeCuentasGD
         {
             get
             {
@@ -64,7 +64,7 @@ namespace NORVETIA.Entity
                 return _rptvwMatrizDeCuentasGD;
             }
         }
-        public System.Data.Objects.ObjectSet<tblConceptoObra> tblConceptoObra
+        public System.Data.Entity.Core.Objects.ObjectSet<tblConceptoObra> tblConceptoObra
         {
             get
             {
@@ -75,7 +75,7 @@ namespace NORVETIA.Entity
                 return _tblConceptoObra;
             }
         }
-        public System.Data.Objects.ObjectSet<rptvwMatrizDeCuentasGP> rptvwMatrizDeCuentasGP
+        public System.Data.Entity.Core.Objects.ObjectSet<rptvwMatrizDeCuentasGP> rptvwMatrizDeCuentasGP
         {
             get
             {
@@ -86,7 +86,7 @@ namespace NORVETIA.Entity
                 return _rptvwMatrizDeCuentasGP;
             }
         }
-        public System.Data.Objects.ObjectSet<tblObraDetalle> tblObraDetalle
+        public System.Data.Entity.Core.Objects.ObjectSet<tblObraDetalle> tblObraDetalle
         {
             get
             {
@@ -97,7 +97,7 @@ namespace NORVETIA.Entity
                 return _tblObraDetalle;
             }
         }
-        public System.Data.Objects.ObjectSet<tblClasificacionAdministrativa_Rep> tblClasificacionAdministrativa_Rep
+        public System.Data.Entity.Core.Objects.ObjectSet<tblClasificacionAdministrativa_Rep> tblClasificacionAdministrativa_Rep
         {
             get
             {
@@ -108,7 +108,7 @@ namespace NORVETIA.Entity
                 return _tblClasificacionAdministrativa_Rep;
             }
         }
-        public System.Data.Objects.ObjectSet<tblDocumentosRef> tblDocumentosRef
+        public System.Data.Entity.Core.Objects.ObjectSet<tblDocumentosRef> tblDocumentosRef
         {
             get
             {
@@ -119,7 +119,7 @@ namespace NORVETIA.Entity
                 return _tblDocumentosRef;
             }
         }
-        public System.Data.Objects.ObjectSet<tblOrdenCompra> tblOrdenCompra
+        public System.Data.Entity.Core.Objects.ObjectSet<tblOrdenCompra> tblOrdenCompra
         {
             get
             {
@@ -134,7 +134,7 @@ namespace NORVETIA.Entity
         /// This set is built only on first access. A context that never touches it never creates
         /// it.
         /// </summary>
-        public System.Data.Objects.ObjectSet<vwOrdenCompra_GastoxComprobar> vwOrdenCompra_GastoxComprobar
+        public System.Data.Entity.Core.Objects.ObjectSet<vwOrdenCompra_GastoxComprobar> vwOrdenCompra_GastoxComprobar
         {
             get
             {
@@ -145,7 +145,7 @@ namespace NORVETIA.Entity
                 return _vwOrdenCompra_GastoxComprobar;
             }
         }
-        public System.Data.Objects.ObjectSet<tblConfiguracionEnte> tblConfiguracionEnte
+        public System.Data.Entity.Core.Objects.ObjectSet<tblConfiguracionEnte> tblConfiguracionEnte
         {
             get
             {
@@ -156,7 +156,7 @@ namespace NORVETIA.Entity
                 return _tblConfiguracionEnte;
             }
         }
-        public System.Data.Objects.ObjectSet<tblActivoDepreciaciones> tblActivoDepreciaciones
+        public System.Data.Entity.Core.Objects.ObjectSet<tblActivoDepreciaciones> tblActivoDepreciaciones
         {
             get
             {
@@ -167,7 +167,7 @@ namespace NORVETIA.Entity
                 return _tblActivoDepreciaciones;
             }
         }
-        public System.Data.Objects.ObjectSet<tblRevaluacionDet> tblRevaluacionDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblRevaluacionDet> tblRevaluacionDet
         {
             get
             {
@@ -178,7 +178,7 @@ namespace NORVETIA.Entity
                 return _tblRevaluacionDet;
             }
         }
-        public System.Data.Objects.ObjectSet<tblOrdenCompraDet> tblOrdenCompraDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblOrdenCompraDet> tblOrdenCompraDet
         {
             get
             {
@@ -189,7 +189,7 @@ namespace NORVETIA.Entity
                 return _tblOrdenCompraDet;
             }
         }
-        public System.Data.Objects.ObjectSet<tblCompraDet> tblCompraDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblCompraDet> tblCompraDet
         {
             get
             {
@@ -200,7 +200,7 @@ namespace NORVETIA.Entity
                 return _tblCompraDet;
             }
         }
-        public System.Data.Objects.ObjectSet<vwOrdenCompraDet> vwOrdenCompraDet
+        public System.Data.Entity.Core.Objects.ObjectSet<vwOrdenCompraDet> vwOrdenCompraDet
         {
             get
             {
@@ -214,7 +214,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Sets with the VT prefix are resolved by their full name as written, prefix included.
         /// </summary>
-        public System.Data.Objects.ObjectSet<VTtblCuentaAsignadaRMPago> VTtblCuentaAsignadaRMPago
+        public System.Data.Entity.Core.Objects.ObjectSet<VTtblCuentaAsignadaRMPago> VTtblCuentaAsignadaRMPago
         {
             get
             {
@@ -225,7 +225,7 @@ namespace NORVETIA.Entity
                 return _VTtblCuentaAsignadaRMPago;
             }
         }
-        public System.Data.Objects.ObjectSet<VTtblTarifaImpuestoIva> VTtblTarifaImpuestoIva
+        public System.Data.Entity.Core.Objects.ObjectSet<VTtblTarifaImpuestoIva> VTtblTarifaImpuestoIva
         {
             get
             {
@@ -236,7 +236,7 @@ namespace NORVETIA.Entity
                 return _VTtblTarifaImpuestoIva;
             }
         }
-        public System.Data.Objects.ObjectSet<VTvwCuentaHabilitadaRM> VTvwCuentaHabilitadaRM
+        public System.Data.Entity.Core.Objects.ObjectSet<VTvwCuentaHabilitadaRM> VTvwCuentaHabilitadaRM
         {
             get
             {
@@ -247,7 +247,7 @@ namespace NORVETIA.Entity
                 return _VTvwCuentaHabilitadaRM;
             }
         }
-        public System.Data.Objects.ObjectSet<VTvwProramaMasProyectos> VTvwProramaMasProyectos
+        public System.Data.Entity.Core.Objects.ObjectSet<VTvwProramaMasProyectos> VTvwProramaMasProyectos
         {
             get
             {
@@ -258,7 +258,7 @@ namespace NORVETIA.Entity
                 return _VTvwProramaMasProyectos;
             }
         }
-        public System.Data.Objects.ObjectSet<vwPagoDirectoProveedorDet> vwPagoDirectoProveedorDet
+        public System.Data.Entity.Core.Objects.ObjectSet<vwPagoDirectoProveedorDet> vwPagoDirectoProveedorDet
         {
             get
             {
@@ -269,7 +269,7 @@ namespace NORVETIA.Entity
                 return _vwPagoDirectoProveedorDet;
             }
         }
-        public System.Data.Objects.ObjectSet<tblCatalogoCuenta_Reportes> tblCatalogoCuenta_Reportes
+        public System.Data.Entity.Core.Objects.ObjectSet<tblCatalogoCuenta_Reportes> tblCatalogoCuenta_Reportes
         {
             get
             {
@@ -280,7 +280,7 @@ namespace NORVETIA.Entity
                 return _tblCatalogoCuenta_Reportes;
             }
         }
-        public System.Data.Objects.ObjectSet<tblClasificacionEconomica> tblClasificacionEconomica
+        public System.Data.Entity.Core.Objects.ObjectSet<tblClasificacionEconomica> tblClasificacionEconomica
         {
             get
             {
@@ -291,7 +291,7 @@ namespace NORVETIA.Entity
                 return _tblClasificacionEconomica;
             }
         }
-        public System.Data.Objects.ObjectSet<tblClasificacionEconomicaCto> tblClasificacionEconomicaCto
+        public System.Data.Entity.Core.Objects.ObjectSet<tblClasificacionEconomicaCto> tblClasificacionEconomicaCto
         {
             get
             {
@@ -302,7 +302,7 @@ namespace NORVETIA.Entity
                 return _tblClasificacionEconomicaCto;
             }
         }
-        public System.Data.Objects.ObjectSet<vwClasificacionEconomicaContable> vwClasificacionEconomicaContable
+        public System.Data.Entity.Core.Objects.ObjectSet<vwClasificacionEconomicaContable> vwClasificacionEconomicaContable
         {
             get
             {
@@ -313,7 +313,7 @@ namespace NORVETIA.Entity
                 return _vwClasificacionEconomicaContable;
             }
         }
-        public System.Data.Objects.ObjectSet<vwClasificacionEconomicaPresupuestal> vwClasificacionEconomicaPresupuestal
+        public System.Data.Entity.Core.Objects.ObjectSet<vwClasificacionEconomicaPresupuestal> vwClasificacionEconomicaPresupuestal
         {
             get
             {
@@ -324,7 +324,7 @@ namespace NORVETIA.Entity
                 return _vwClasificacionEconomicaPresupuestal;
             }
         }
-        public System.Data.Objects.ObjectSet<tblClasificacionAdministrativa> tblClasificacionAdministrativa
+        public System.Data.Entity.Core.Objects.ObjectSet<tblClasificacionAdministrativa> tblClasificacionAdministrativa
         {
             get
             {
@@ -339,7 +339,7 @@ namespace NORVETIA.Entity
         /// Rows added through this set become inserts when SaveChanges is called on this context.
         /// Creating the set writes nothing to the database.
         /// </summary>
-        public System.Data.Objects.ObjectSet<IGtblBitacoraAPI> IGtblBitacoraAPI
+        public System.Data.Entity.Core.Objects.ObjectSet<IGtblBitacoraAPI> IGtblBitacoraAPI
         {
             get
             {
@@ -350,7 +350,7 @@ namespace NORVETIA.Entity
                 return _IGtblBitacoraAPI;
             }
         }
-        public System.Data.Objects.ObjectSet<tblPolizaAPI> tblPolizaAPI
+        public System.Data.Entity.Core.Objects.ObjectSet<tblPolizaAPI> tblPolizaAPI
         {
             get
             {
@@ -361,7 +361,7 @@ namespace NORVETIA.Entity
                 return _tblPolizaAPI;
             }
         }
-        public System.Data.Objects.ObjectSet<tblConfiguracionCuentasResultado> tblConfiguracionCuentasResultado
+        public System.Data.Entity.Core.Objects.ObjectSet<tblConfiguracionCuentasResultado> tblConfiguracionCuentasResultado
         {
             get
             {
@@ -376,7 +376,7 @@ namespace NORVETIA.Entity
         /// The cached set reflects entities already tracked by this context. A long-lived context
         /// can therefore return stale tracked values unless a query asks for overwrite.
         /// </summary>
-        public System.Data.Objects.ObjectSet<tblParametros> tblParametros
+        public System.Data.Entity.Core.Objects.ObjectSet<tblParametros> tblParametros
         {
             get
             {
@@ -387,7 +387,7 @@ namespace NORVETIA.Entity
                 return _tblParametros;
             }
         }
-        public System.Data.Objects.ObjectSet<VTtblComprobacionDeGasto> VTtblComprobacionDeGasto
+        public System.Data.Entity.Core.Objects.ObjectSet<VTtblComprobacionDeGasto> VTtblComprobacionDeGasto
         {
             get
             {
@@ -398,7 +398,7 @@ namespace NORVETIA.Entity
                 return _VTtblComprobacionDeGasto;
             }
         }
-        public System.Data.Objects.ObjectSet<VTtblComprobacionDeGastoDet> VTtblComprobacionDeGastoDet
+        public System.Data.Entity.Core.Objects.ObjectSet<VTtblComprobacionDeGastoDet> VTtblComprobacionDeGastoDet
         {
             get
             {
@@ -409,7 +409,7 @@ namespace NORVETIA.Entity
                 return _VTtblComprobacionDeGastoDet;
             }
         }
-        public System.Data.Objects.ObjectSet<VTtblViatico> VTtblViatico
+        public System.Data.Entity.Core.Objects.ObjectSet<VTtblViatico> VTtblViatico
         {
             get
             {
@@ -420,7 +420,7 @@ namespace NORVETIA.Entity
                 return _VTtblViatico;
             }
         }
-        public System.Data.Objects.ObjectSet<tblBienInmueble> tblBienInmueble
+        public System.Data.Entity.Core.Objects.ObjectSet<tblBienInmueble> tblBienInmueble
         {
             get
             {
@@ -431,7 +431,7 @@ namespace NORVETIA.Entity
                 return _tblBienInmueble;
             }
         }
-        public System.Data.Objects.ObjectSet<tblBienInmuebleEstructura> tblBienInmuebleEstructura
+        public System.Data.Entity.Core.Objects.ObjectSet<tblBienInmuebleEstructura> tblBienInmuebleEstructura
         {
             get
             {
@@ -442,7 +442,7 @@ namespace NORVETIA.Entity
                 return _tblBienInmuebleEstructura;
             }
         }
-        public System.Data.Objects.ObjectSet<tblAlmacen> tblAlmacen
+        public System.Data.Entity.Core.Objects.ObjectSet<tblAlmacen> tblAlmacen
         {
             get
             {
@@ -453,7 +453,7 @@ namespace NORVETIA.Entity
                 return _tblAlmacen;
             }
         }
-        public System.Data.Objects.ObjectSet<vwRetenciones> vwRetenciones
+        public System.Data.Entity.Core.Objects.ObjectSet<vwRetenciones> vwRetenciones
         {
             get
             {
@@ -464,7 +464,7 @@ namespace NORVETIA.Entity
                 return _vwRetenciones;
             }
         }
-        public System.Data.Objects.ObjectSet<vwRetencionesCatalogoCuentas> vwRetencionesCatalogoCuentas
+        public System.Data.Entity.Core.Objects.ObjectSet<vwRetencionesCatalogoCuentas> vwRetencionesCatalogoCuentas
         {
             get
             {
@@ -475,7 +475,7 @@ namespace NORVETIA.Entity
                 return _vwRetencionesCatalogoCuentas;
             }
         }
-        public System.Data.Objects.ObjectSet<vwCompraDet> vwCompraDet
+        public System.Data.Entity.Core.Objects.ObjectSet<vwCompraDet> vwCompraDet
         {
             get
             {
@@ -486,7 +486,7 @@ namespace NORVETIA.Entity
                 return _vwCompraDet;
             }
         }
-        public System.Data.Objects.ObjectSet<tblListadoEntesConsolidacion> tblListadoEntesConsolidacion
+        public System.Data.Entity.Core.Objects.ObjectSet<tblListadoEntesConsolidacion> tblListadoEntesConsolidacion
         {
             get
             {
@@ -497,7 +497,7 @@ namespace NORVETIA.Entity
                 return _tblListadoEntesConsolidacion;
             }
         }
-        public System.Data.Objects.ObjectSet<tblActivoRamo> tblActivoRamo
+        public System.Data.Entity.Core.Objects.ObjectSet<tblActivoRamo> tblActivoRamo
         {
             get
             {
@@ -508,7 +508,7 @@ namespace NORVETIA.Entity
                 return _tblActivoRamo;
             }
         }
-        public System.Data.Objects.ObjectSet<tblUsuario> tblUsuario
+        public System.Data.Entity.Core.Objects.ObjectSet<tblUsuario> tblUsuario
         {
             get
             {
@@ -519,7 +519,7 @@ namespace NORVETIA.Entity
                 return _tblUsuario;
             }
         }
-        public System.Data.Objects.ObjectSet<tblComprobacionDeGastoDesglose> tblComprobacionDeGastoDesglose
+        public System.Data.Entity.Core.Objects.ObjectSet<tblComprobacionDeGastoDesglose> tblComprobacionDeGastoDesglose
         {
             get
             {
@@ -530,7 +530,7 @@ namespace NORVETIA.Entity
                 return _tblComprobacionDeGastoDesglose;
             }
         }
-        public System.Data.Objects.ObjectSet<tblGastoPagadoDesglose> tblGastoPagadoDesglose
+        public System.Data.Entity.Core.Objects.ObjectSet<tblGastoPagadoDesglose> tblGastoPagadoDesglose
         {
             get
             {
@@ -541,7 +541,7 @@ namespace NORVETIA.Entity
                 return _tblGastoPagadoDesglose;
             }
         }
-        public System.Data.Objects.ObjectSet<tblPagoProveedorDesglose> tblPagoProveedorDesglose
+        public System.Data.Entity.Core.Objects.ObjectSet<tblPagoProveedorDesglose> tblPagoProveedorDesglose
         {
             get
             {
@@ -552,7 +552,7 @@ namespace NORVETIA.Entity
                 return _tblPagoProveedorDesglose;
             }
         }
-        public System.Data.Objects.ObjectSet<vwTiposDeIngresosPorRegistrar> vwTiposDeIngresosPorRegistrar
+        public System.Data.Entity.Core.Objects.ObjectSet<vwTiposDeIngresosPorRegistrar> vwTiposDeIngresosPorRegistrar
         {
             get
             {
@@ -563,7 +563,7 @@ namespace NORVETIA.Entity
                 return _vwTiposDeIngresosPorRegistrar;
             }
         }
-        public System.Data.Objects.ObjectSet<VTvwPolizasViaticos> VTvwPolizasViaticos
+        public System.Data.Entity.Core.Objects.ObjectSet<VTvwPolizasViaticos> VTvwPolizasViaticos
         {
             get
             {
@@ -574,7 +574,7 @@ namespace NORVETIA.Entity
                 return _VTvwPolizasViaticos;
             }
         }
-        public System.Data.Objects.ObjectSet<tblIngresoDevengado> tblIngresoDevengado
+        public System.Data.Entity.Core.Objects.ObjectSet<tblIngresoDevengado> tblIngresoDevengado
         {
             get
             {
@@ -585,7 +585,7 @@ namespace NORVETIA.Entity
                 return _tblIngresoDevengado;
             }
         }
-        public System.Data.Objects.ObjectSet<tblTarifaImpuestoIng> tblTarifaImpuestoIng
+        public System.Data.Entity.Core.Objects.ObjectSet<tblTarifaImpuestoIng> tblTarifaImpuestoIng
         {
             get
             {
@@ -596,7 +596,7 @@ namespace NORVETIA.Entity
                 return _tblTarifaImpuestoIng;
             }
         }
-        public System.Data.Objects.ObjectSet<tblMatrizBienes> tblMatrizBienes
+        public System.Data.Entity.Core.Objects.ObjectSet<tblMatrizBienes> tblMatrizBienes
         {
             get
             {
@@ -607,7 +607,7 @@ namespace NORVETIA.Entity
                 return _tblMatrizBienes;
             }
         }
-        public System.Data.Objects.ObjectSet<tblActivoDatosAdicionalesInmuebles> tblActivoDatosAdicionalesInmuebles
+        public System.Data.Entity.Core.Objects.ObjectSet<tblActivoDatosAdicionalesInmuebles> tblActivoDatosAdicionalesInmuebles
         {
             get
             {
@@ -618,7 +618,7 @@ namespace NORVETIA.Entity
                 return _tblActivoDatosAdicionalesInmuebles;
             }
         }
-        public System.Data.Objects.ObjectSet<VTtblViaticoDet> VTtblViaticoDet
+        public System.Data.Entity.Core.Objects.ObjectSet<VTtblViaticoDet> VTtblViaticoDet
         {
             get
             {
@@ -629,7 +629,7 @@ namespace NORVETIA.Entity
                 return _VTtblViaticoDet;
             }
         }
-        public System.Data.Objects.ObjectSet<VTvwSolicitudViaticoTesoreria> VTvwSolicitudViaticoTesoreria
+        public System.Data.Entity.Core.Objects.ObjectSet<VTvwSolicitudViaticoTesoreria> VTvwSolicitudViaticoTesoreria
         {
             get
             {
@@ -640,7 +640,7 @@ namespace NORVETIA.Entity
                 return _VTvwSolicitudViaticoTesoreria;
             }
         }
-        public System.Data.Objects.ObjectSet<tblConciliacionConfigBanco> tblConciliacionConfigBanco
+        public System.Data.Entity.Core.Objects.ObjectSet<tblConciliacionConfigBanco> tblConciliacionConfigBanco
         {
             get
             {
@@ -651,7 +651,18 @@ namespace NORVETIA.Entity
                 return _tblConciliacionConfigBanco;
             }
         }
-        public System.Data.Objects.ObjectSet<tblConciliacion> tblConciliacion
+        public System.Data.Entity.Core.Objects.ObjectSet<tblConciliacionBancaria> tblConciliacionBancaria
+        {
+            get
+            {
+                if (_tblConciliacionBancaria == null)
+                {
+                    _tblConciliacionBancaria = base.CreateObjectSet<tblConciliacionBancaria>("tblConciliacionBancaria");
+                }
+                return _tblConciliacionBancaria;
+            }
+        }
+        public System.Data.Entity.Core.Objects.ObjectSet<tblConciliacion> tblConciliacion
         {
             get
             {
@@ -662,7 +673,7 @@ namespace NORVETIA.Entity
                 return _tblConciliacion;
             }
         }
-        public System.Data.Objects.ObjectSet<tblConciliacionDetalle> tblConciliacionDetalle
+        public System.Data.Entity.Core.Objects.ObjectSet<tblConciliacionDetalle> tblConciliacionDetalle
         {
             get
             {
@@ -673,7 +684,7 @@ namespace NORVETIA.Entity
                 return _tblConciliacionDetalle;
             }
         }
-        public System.Data.Objects.ObjectSet<tblGastoComprometidoCancelP> tblGastoComprometidoCancelP
+        public System.Data.Entity.Core.Objects.ObjectSet<tblGastoComprometidoCancelP> tblGastoComprometidoCancelP
         {
             get
             {
@@ -684,7 +695,7 @@ namespace NORVETIA.Entity
                 return _tblGastoComprometidoCancelP;
             }
         }
-        public System.Data.Objects.ObjectSet<tblGastoComprometidoCancelPDet> tblGastoComprometidoCancelPDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblGastoComprometidoCancelPDet> tblGastoComprometidoCancelPDet
         {
             get
             {
@@ -695,7 +706,7 @@ namespace NORVETIA.Entity
                 return _tblGastoComprometidoCancelPDet;
             }
         }
-        public System.Data.Objects.ObjectSet<vwGastoComprometidoPorCancelarParcial> vwGastoComprometidoPorCancelarParcial
+        public System.Data.Entity.Core.Objects.ObjectSet<vwGastoComprometidoPorCancelarParcial> vwGastoComprometidoPorCancelarParcial
         {
             get
             {
@@ -710,7 +721,7 @@ namespace NORVETIA.Entity
         /// The entity set name is used verbatim, including its suffix. Both the model and this
         /// string must agree character for character.
         /// </summary>
-        public System.Data.Objects.ObjectSet<tblIngresoRecaudadoPEFQuarira> tblIngresoRecaudadoPEFQuarira
+        public System.Data.Entity.Core.Objects.ObjectSet<tblIngresoRecaudadoPEFQuarira> tblIngresoRecaudadoPEFQuarira
         {
             get
             {
@@ -721,7 +732,7 @@ namespace NORVETIA.Entity
                 return _tblIngresoRecaudadoPEFQuarira;
             }
         }
-        public System.Data.Objects.ObjectSet<tblSaldoInicial> tblSaldoInicial
+        public System.Data.Entity.Core.Objects.ObjectSet<tblSaldoInicial> tblSaldoInicial
         {
             get
             {
@@ -732,7 +743,7 @@ namespace NORVETIA.Entity
                 return _tblSaldoInicial;
             }
         }
-        public System.Data.Objects.ObjectSet<tblSaldoInicialDet> tblSaldoInicialDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblSaldoInicialDet> tblSaldoInicialDet
         {
             get
             {
@@ -743,7 +754,7 @@ namespace NORVETIA.Entity
                 return _tblSaldoInicialDet;
             }
         }
-        public System.Data.Objects.ObjectSet<tblIngresoDevengadoDet> tblIngresoDevengadoDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblIngresoDevengadoDet> tblIngresoDevengadoDet
         {
             get
             {
@@ -754,7 +765,7 @@ namespace NORVETIA.Entity
                 return _tblIngresoDevengadoDet;
             }
         }
-        public System.Data.Objects.ObjectSet<tblIngresoRecaudadoDet> tblIngresoRecaudadoDet
+        public System.Data.Entity.Core.Objects.ObjectSet<tblIngresoRecaudadoDet> tblIngresoRecaudadoDet
         {
             get
             {
@@ -765,7 +776,7 @@ namespace NORVETIA.Entity
                 return _tblIngresoRecaudadoDet;
             }
         }
-        public System.Data.Objects.ObjectSet<tblPresupuestoModificadoConsecutivo> tblPresupuestoModificadoConsecutivo
+        public System.Data.Entity.Core.Objects.ObjectSet<tblPresupuestoModificadoConsecutivo> tblPresupuestoModificadoConsecutivo
         {
             get
             {
@@ -776,7 +787,7 @@ namespace NORVETIA.Entity
                 return _tblPresupuestoModificadoConsecutivo;
             }
         }
-        public System.Data.Objects.ObjectSet<vwPresupuestoModificado> vwPresupuestoModificado
+        public System.Data.Entity.Core.Objects.ObjectSet<vwPresupuestoModificado> vwPresupuestoModificado
         {
             get
             {
@@ -787,7 +798,7 @@ namespace NORVETIA.Entity
                 return _vwPresupuestoModificado;
             }
         }
-        public System.Data.Objects.ObjectSet<tblPresupuestoModificado> tblPresupuestoModificado
+        public System.Data.Entity.Core.Objects.ObjectSet<tblPresupuestoModificado> tblPresupuestoModificado
         {
             get
             {
@@ -798,7 +809,7 @@ namespace NORVETIA.Entity
                 return _tblPresupuestoModificado;
             }
         }
-        public System.Data.Objects.ObjectSet<VTtblGastoPorComprobar> VTtblGastoPorComprobar
+        public System.Data.Entity.Core.Objects.ObjectSet<VTtblGastoPorComprobar> VTtblGastoPorComprobar
         {
             get
             {
@@ -809,7 +820,7 @@ namespace NORVETIA.Entity
                 return _VTtblGastoPorComprobar;
             }
         }
-        public System.Data.Objects.ObjectSet<VTvwFuentesFinanciamiento> VTvwFuentesFinanciamiento
+        public System.Data.Entity.Core.Objects.ObjectSet<VTvwFuentesFinanciamiento> VTvwFuentesFinanciamiento
         {
             get
             {
@@ -820,7 +831,7 @@ namespace NORVETIA.Entity
                 return _VTvwFuentesFinanciamiento;
             }
         }
-        public System.Data.Objects.ObjectSet<tblTipoAdjudicacion> tblTipoAdjudicacion
+        public System.Data.Entity.Core.Objects.ObjectSet<tblTipoAdjudicacion> tblTipoAdjudicacion
         {
             get
             {
@@ -831,7 +842,7 @@ namespace NORVETIA.Entity
                 return _tblTipoAdjudicacion;
             }
         }
-        public System.Data.Objects.ObjectSet<tblPais> tblPais
+        public System.Data.Entity.Core.Objects.ObjectSet<tblPais> tblPais
         {
             get
             {
@@ -842,7 +853,7 @@ namespace NORVETIA.Entity
                 return _tblPais;
             }
         }
-        public System.Data.Objects.ObjectSet<tblPais_DIOT> tblPais_DIOT
+        public System.Data.Entity.Core.Objects.ObjectSet<tblPais_DIOT> tblPais_DIOT
         {
             get
             {
@@ -853,7 +864,7 @@ namespace NORVETIA.Entity
                 return _tblPais_DIOT;
             }
         }
-        public System.Data.Objects.ObjectSet<tblPagoProveedor> tblPagoProveedor
+        public System.Data.Entity.Core.Objects.ObjectSet<tblPagoProveedor> tblPagoProveedor
         {
             get
             {
@@ -864,7 +875,7 @@ namespace NORVETIA.Entity
                 return _tblPagoProveedor;
             }
         }
-        public System.Data.Objects.ObjectSet<tblRevaluacion> tblRevaluacion
+        public System.Data.Entity.Core.Objects.ObjectSet<tblRevaluacion> tblRevaluacion
         {
             get
             {
@@ -875,7 +886,7 @@ namespace NORVETIA.Entity
                 return _tblRevaluacion;
             }
         }
-        public System.Data.Objects.ObjectSet<tblActivoEtiquetas> tblActivoEtiquetas
+        public System.Data.Entity.Core.Objects.ObjectSet<tblActivoEtiquetas> tblActivoEtiquetas
         {
             get
             {
@@ -890,7 +901,7 @@ namespace NORVETIA.Entity
         /// tblActivo and tblActivoH are separate sets with separate caches. Adding to one never
         /// adds to the other.
         /// </summary>
-        public System.Data.Objects.ObjectSet<tblActivo> tblActivo
+        public System.Data.Entity.Core.Objects.ObjectSet<tblActivo> tblActivo
         {
             get
             {
@@ -901,7 +912,7 @@ namespace NORVETIA.Entity
                 return _tblActivo;
             }
         }
-        public System.Data.Objects.ObjectSet<tblActivoH> tblActivoH
+        public System.Data.Entity.Core.Objects.ObjectSet<tblActivoH> tblActivoH
         {
             get
             {

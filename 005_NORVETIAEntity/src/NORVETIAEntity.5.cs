@@ -1,5 +1,5 @@
-using System.Data.Objects;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.EntityClient;
 
 namespace NORVETIA.Entity
 {
@@ -823,6 +823,11 @@ namespace NORVETIA.Entity
         public void AddTotblConciliacionConfigBanco(tblConciliacionConfigBanco tblConciliacionConfigBanco)
         {
             base.AddObject("tblConciliacionConfigBanco", tblConciliacionConfigBanco);
+        }
+    
+        public void AddTotblConciliacionBancaria(tblConciliacionBancaria tblConciliacionBancaria)
+        {
+            base.AddObject("tblConciliacionBancaria", tblConciliacionBancaria);
         }
     
         public void AddTotblConciliacion(tblConciliacion tblConciliacion)

@@ -1,7 +1,7 @@
 namespace NORVETIA.Entity
 {
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     
     public partial class NORVETIAEntity : ObjectContext

@@ -2,8 +2,8 @@ namespace NORVETIA.Entity
 {
     #region Contextos
 
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
 
     public partial class NORVETIAEntity 
     {

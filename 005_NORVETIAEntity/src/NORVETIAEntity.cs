@@ -1,6 +1,6 @@
 namespace NORVETIA.Entity {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
     
     
@@ -351,6 +351,7 @@ namespace NORVETIA.Entity {
         private ObjectSet<VTtblViaticoDet> _VTtblViaticoDet;
         private ObjectSet<VTvwSolicitudViaticoTesoreria> _VTvwSolicitudViaticoTesoreria;
         private ObjectSet<tblConciliacionConfigBanco> _tblConciliacionConfigBanco;
+        private ObjectSet<tblConciliacionBancaria> _tblConciliacionBancaria;
         /// <summary>
         /// Bank reconciliation has its own header and detail sets (tblConciliacion and
         /// tblConciliacionDetalle), with per-bank settings in tblConciliacionConfigBanco. Entities

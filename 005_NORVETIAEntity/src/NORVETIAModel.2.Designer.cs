@@ -3,14 +3,14 @@ using System;
 namespace NORVETIA.Entity
 {
     #region Personalizado
-    [System.Data.Objects.DataClasses.EdmComplexType(NamespaceName = "NORVETIAModel", Name = "spRepAnaliticoEjercicioPresupuesto_FF_Result")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmComplexType(NamespaceName = "NORVETIAModel", Name = "spRepAnaliticoEjercicioPresupuesto_FF_Result")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [System.Serializable()]
-    public class spRepAnaliticoEjercicioPresupuesto_FF_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class spRepAnaliticoEjercicioPresupuesto_FF_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Propiedades primitivas
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RamoId
         {
@@ -21,13 +21,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("RamoId");
-                _RamoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
+                _RamoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
                 this.ReportPropertyChanged("RamoId");
             }
         }
         private string _RamoId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FuenteFin
         {
@@ -38,13 +38,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("FuenteFin");
-                _FuenteFin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FuenteFin");
+                _FuenteFin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FuenteFin");
                 this.ReportPropertyChanged("FuenteFin");
             }
         }
         private string _FuenteFin;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ObjetoGastoId
         {
@@ -55,13 +55,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("ObjetoGastoId");
-                _ObjetoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGastoId");
+                _ObjetoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGastoId");
                 this.ReportPropertyChanged("ObjetoGastoId");
             }
         }
         private string _ObjetoGastoId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre
         {
@@ -72,13 +72,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nombre");
                 this.ReportPropertyChanged("Nombre");
             }
         }
         private string _Nombre;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> PresupuestoVigente
         {
@@ -89,13 +89,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("PresupuestoVigente");
-                _PresupuestoVigente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
+                _PresupuestoVigente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
                 this.ReportPropertyChanged("PresupuestoVigente");
             }
         }
         private Nullable<decimal> _PresupuestoVigente;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Ene
         {
@@ -106,13 +106,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Ene");
-                _Ene = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ene");
+                _Ene = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ene");
                 this.ReportPropertyChanged("Ene");
             }
         }
         private Nullable<decimal> _Ene;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Feb
         {
@@ -123,13 +123,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Feb");
-                _Feb = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Feb");
+                _Feb = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Feb");
                 this.ReportPropertyChanged("Feb");
             }
         }
         private Nullable<decimal> _Feb;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Mar
         {
@@ -140,13 +140,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Mar");
-                _Mar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mar");
+                _Mar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mar");
                 this.ReportPropertyChanged("Mar");
             }
         }
         private Nullable<decimal> _Mar;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Abr
         {
@@ -157,13 +157,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Abr");
-                _Abr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abr");
+                _Abr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abr");
                 this.ReportPropertyChanged("Abr");
             }
         }
         private Nullable<decimal> _Abr;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> May
         {
@@ -174,13 +174,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("May");
-                _May = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "May");
+                _May = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "May");
                 this.ReportPropertyChanged("May");
             }
         }
         private Nullable<decimal> _May;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Jun
         {
@@ -191,13 +191,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Jun");
-                _Jun = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jun");
+                _Jun = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jun");
                 this.ReportPropertyChanged("Jun");
             }
         }
         private Nullable<decimal> _Jun;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Jul
         {
@@ -208,13 +208,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Jul");
-                _Jul = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jul");
+                _Jul = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jul");
                 this.ReportPropertyChanged("Jul");
             }
         }
         private Nullable<decimal> _Jul;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Ago
         {
@@ -225,13 +225,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Ago");
-                _Ago = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ago");
+                _Ago = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ago");
                 this.ReportPropertyChanged("Ago");
             }
         }
         private Nullable<decimal> _Ago;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Sep
         {
@@ -242,13 +242,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Sep");
-                _Sep = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sep");
+                _Sep = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sep");
                 this.ReportPropertyChanged("Sep");
             }
         }
         private Nullable<decimal> _Sep;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Oct
         {
@@ -259,13 +259,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Oct");
-                _Oct = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Oct");
+                _Oct = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Oct");
                 this.ReportPropertyChanged("Oct");
             }
         }
         private Nullable<decimal> _Oct;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Nov
         {
@@ -276,13 +276,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nov");
-                _Nov = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Nov");
+                _Nov = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Nov");
                 this.ReportPropertyChanged("Nov");
             }
         }
         private Nullable<decimal> _Nov;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Dic
         {
@@ -293,13 +293,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Dic");
-                _Dic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Dic");
+                _Dic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Dic");
                 this.ReportPropertyChanged("Dic");
             }
         }
         private Nullable<decimal> _Dic;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Total
         {
@@ -310,13 +310,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Total");
-                _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                 this.ReportPropertyChanged("Total");
             }
         }
         private Nullable<decimal> _Total;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Diferencia
         {
@@ -327,7 +327,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Diferencia");
-                _Diferencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
+                _Diferencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
                 this.ReportPropertyChanged("Diferencia");
             }
         }
@@ -338,14 +338,14 @@ namespace NORVETIA.Entity
     }
     #endregion
     #region Personalizado
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepAnaliticoEjercicioPresupuesto_PY_FF_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepAnaliticoEjercicioPresupuesto_PY_FF_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class spRepAnaliticoEjercicioPresupuesto_PY_FF_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public class spRepAnaliticoEjercicioPresupuesto_PY_FF_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Propiedades primitivas
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ProyectoId
         {
@@ -356,13 +356,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("ProyectoId");
-                _ProyectoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ProyectoId");
+                _ProyectoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ProyectoId");
                 this.ReportPropertyChanged("ProyectoId");
             }
         }
         private string _ProyectoId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Proyecto
         {
@@ -373,13 +373,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Proyecto");
-                _Proyecto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Proyecto");
+                _Proyecto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Proyecto");
                 this.ReportPropertyChanged("Proyecto");
             }
         }
         private string _Proyecto;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RamoId
         {
@@ -390,13 +390,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("RamoId");
-                _RamoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
+                _RamoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
                 this.ReportPropertyChanged("RamoId");
             }
         }
         private string _RamoId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FuenteFin
         {
@@ -407,13 +407,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("FuenteFin");
-                _FuenteFin = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FuenteFin");
+                _FuenteFin = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FuenteFin");
                 this.ReportPropertyChanged("FuenteFin");
             }
         }
         private string _FuenteFin;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ObjetoGastoId
         {
@@ -424,13 +424,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("ObjetoGastoId");
-                _ObjetoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGastoId");
+                _ObjetoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGastoId");
                 this.ReportPropertyChanged("ObjetoGastoId");
             }
         }
         private string _ObjetoGastoId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Nombre
         {
@@ -441,13 +441,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Nombre");
                 this.ReportPropertyChanged("Nombre");
             }
         }
         private string _Nombre;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> PresupuestoVigente
         {
@@ -458,13 +458,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("PresupuestoVigente");
-                _PresupuestoVigente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
+                _PresupuestoVigente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
                 this.ReportPropertyChanged("PresupuestoVigente");
             }
         }
         private Nullable<decimal> _PresupuestoVigente;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Ene
         {
@@ -475,13 +475,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Ene");
-                _Ene = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ene");
+                _Ene = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ene");
                 this.ReportPropertyChanged("Ene");
             }
         }
         private Nullable<decimal> _Ene;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Feb
         {
@@ -492,13 +492,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Feb");
-                _Feb = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Feb");
+                _Feb = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Feb");
                 this.ReportPropertyChanged("Feb");
             }
         }
         private Nullable<decimal> _Feb;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Mar
         {
@@ -509,13 +509,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Mar");
-                _Mar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mar");
+                _Mar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mar");
                 this.ReportPropertyChanged("Mar");
             }
         }
         private Nullable<decimal> _Mar;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Abr
         {
@@ -526,13 +526,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Abr");
-                _Abr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abr");
+                _Abr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abr");
                 this.ReportPropertyChanged("Abr");
             }
         }
         private Nullable<decimal> _Abr;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> May
         {
@@ -543,13 +543,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("May");
-                _May = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "May");
+                _May = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "May");
                 this.ReportPropertyChanged("May");
             }
         }
         private Nullable<decimal> _May;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Jun
         {
@@ -560,13 +560,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Jun");
-                _Jun = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jun");
+                _Jun = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jun");
                 this.ReportPropertyChanged("Jun");
             }
         }
         private Nullable<decimal> _Jun;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Jul
         {
@@ -577,13 +577,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Jul");
-                _Jul = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jul");
+                _Jul = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Jul");
                 this.ReportPropertyChanged("Jul");
             }
         }
         private Nullable<decimal> _Jul;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Ago
         {
@@ -594,13 +594,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Ago");
-                _Ago = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ago");
+                _Ago = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ago");
                 this.ReportPropertyChanged("Ago");
             }
         }
         private Nullable<decimal> _Ago;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Sep
         {
@@ -611,13 +611,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Sep");
-                _Sep = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sep");
+                _Sep = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Sep");
                 this.ReportPropertyChanged("Sep");
             }
         }
         private Nullable<decimal> _Sep;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Oct
         {
@@ -628,13 +628,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Oct");
-                _Oct = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Oct");
+                _Oct = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Oct");
                 this.ReportPropertyChanged("Oct");
             }
         }
         private Nullable<decimal> _Oct;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Nov
         {
@@ -645,13 +645,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Nov");
-                _Nov = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Nov");
+                _Nov = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Nov");
                 this.ReportPropertyChanged("Nov");
             }
         }
         private Nullable<decimal> _Nov;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Dic
         {
@@ -662,13 +662,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Dic");
-                _Dic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Dic");
+                _Dic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Dic");
                 this.ReportPropertyChanged("Dic");
             }
         }
         private Nullable<decimal> _Dic;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Total
         {
@@ -679,13 +679,13 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Total");
-                _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                 this.ReportPropertyChanged("Total");
             }
         }
         private Nullable<decimal> _Total;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Diferencia
         {
@@ -696,7 +696,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Diferencia");
-                _Diferencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
+                _Diferencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diferencia");
                 this.ReportPropertyChanged("Diferencia");
             }
         }

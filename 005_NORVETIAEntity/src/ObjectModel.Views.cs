@@ -4,10 +4,10 @@ namespace NORVETIA.Entity
 {
     #region Entities
 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwIngresoRecaudado")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwIngresoRecaudado")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class rptvwIngresoRecaudado : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class rptvwIngresoRecaudado : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -55,7 +55,7 @@ namespace NORVETIA.Entity
         /// changes its identity, and the ObjectContext rejects that with an
         /// InvalidOperationException.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IngresoRecaudadoId
         {
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("IngresoRecaudadoId");
                     // For value types this overload does no null check; the value passes straight
                     // through and the property name is used only in messages.
-                    _IngresoRecaudadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresoRecaudadoId");
+                    _IngresoRecaudadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresoRecaudadoId");
                     ReportPropertyChanged("IngresoRecaudadoId");
                     // The Changed hook runs last, after the tracker has been notified, so an
                     // implementation sees the new value already stored.
@@ -96,7 +96,7 @@ namespace NORVETIA.Entity
         partial void OnIngresoRecaudadoIdChanging(global::System.Int32 value);
         partial void OnIngresoRecaudadoIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ejercicio
         {
@@ -110,7 +110,7 @@ namespace NORVETIA.Entity
                 {
                     OnEjercicioChanging(value);
                     ReportPropertyChanging("Ejercicio");
-                    _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                    _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                     ReportPropertyChanged("Ejercicio");
                     OnEjercicioChanged();
                 }
@@ -120,7 +120,7 @@ namespace NORVETIA.Entity
         partial void OnEjercicioChanging(global::System.Int32 value);
         partial void OnEjercicioChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Referencia
         {
@@ -136,7 +136,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("Referencia");
                     // Passing false makes SetValidValue throw a ConstraintException on null. A
                     // null Referencia never reaches the field, and the object keeps its old value.
-                    _Referencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Referencia");
+                    _Referencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Referencia");
                     ReportPropertyChanged("Referencia");
                     OnReferenciaChanged();
                 }
@@ -146,7 +146,7 @@ namespace NORVETIA.Entity
         partial void OnReferenciaChanging(global::System.String value);
         partial void OnReferenciaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ReferenciaPago
         {
@@ -163,7 +163,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("ReferenciaPago");
                 // Passing true allows null, which matches IsNullable=true on the attribute. These
                 // two must be changed together, or loads and sets will disagree about null.
-                _ReferenciaPago = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReferenciaPago");
+                _ReferenciaPago = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReferenciaPago");
                 ReportPropertyChanged("ReferenciaPago");
                 OnReferenciaPagoChanged();
             }
@@ -172,7 +172,7 @@ namespace NORVETIA.Entity
         partial void OnReferenciaPagoChanging(global::System.String value);
         partial void OnReferenciaPagoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -188,7 +188,7 @@ namespace NORVETIA.Entity
                 {
                     OnFechaChanging(value);
                     ReportPropertyChanging("Fecha");
-                    _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                    _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                     ReportPropertyChanged("Fecha");
                     OnFechaChanged();
                 }
@@ -198,7 +198,7 @@ namespace NORVETIA.Entity
         partial void OnFechaChanging(global::System.DateTime value);
         partial void OnFechaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -212,7 +212,7 @@ namespace NORVETIA.Entity
                 {
                     OnStatusChanging(value);
                     ReportPropertyChanging("Status");
-                    _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                    _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                     ReportPropertyChanged("Status");
                     OnStatusChanged();
                 }
@@ -222,7 +222,7 @@ namespace NORVETIA.Entity
         partial void OnStatusChanging(global::System.String value);
         partial void OnStatusChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Total
         {
@@ -238,7 +238,7 @@ namespace NORVETIA.Entity
                 {
                     OnTotalChanging(value);
                     ReportPropertyChanging("Total");
-                    _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                    _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                     ReportPropertyChanged("Total");
                     OnTotalChanged();
                 }
@@ -248,7 +248,7 @@ namespace NORVETIA.Entity
         partial void OnTotalChanging(global::System.Decimal value);
         partial void OnTotalChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Observaciones
         {
@@ -260,7 +260,7 @@ namespace NORVETIA.Entity
             {
                 OnObservacionesChanging(value);
                 ReportPropertyChanging("Observaciones");
-                _Observaciones = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Observaciones");
+                _Observaciones = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Observaciones");
                 ReportPropertyChanged("Observaciones");
                 OnObservacionesChanged();
             }
@@ -269,7 +269,7 @@ namespace NORVETIA.Entity
         partial void OnObservacionesChanging(global::System.String value);
         partial void OnObservacionesChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FuenteRecaudacionId
         {
@@ -283,7 +283,7 @@ namespace NORVETIA.Entity
                 {
                     OnFuenteRecaudacionIdChanging(value);
                     ReportPropertyChanging("FuenteRecaudacionId");
-                    _FuenteRecaudacionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FuenteRecaudacionId");
+                    _FuenteRecaudacionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FuenteRecaudacionId");
                     ReportPropertyChanged("FuenteRecaudacionId");
                     OnFuenteRecaudacionIdChanged();
                 }
@@ -293,7 +293,7 @@ namespace NORVETIA.Entity
         partial void OnFuenteRecaudacionIdChanging(global::System.Int32 value);
         partial void OnFuenteRecaudacionIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FuenteRecaudacion
         {
@@ -307,7 +307,7 @@ namespace NORVETIA.Entity
                 {
                     OnFuenteRecaudacionChanging(value);
                     ReportPropertyChanging("FuenteRecaudacion");
-                    _FuenteRecaudacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FuenteRecaudacion");
+                    _FuenteRecaudacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FuenteRecaudacion");
                     ReportPropertyChanged("FuenteRecaudacion");
                     OnFuenteRecaudacionChanged();
                 }
@@ -317,7 +317,7 @@ namespace NORVETIA.Entity
         partial void OnFuenteRecaudacionChanging(global::System.String value);
         partial void OnFuenteRecaudacionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FormaDePago
         {
@@ -331,7 +331,7 @@ namespace NORVETIA.Entity
                 {
                     OnFormaDePagoChanging(value);
                     ReportPropertyChanging("FormaDePago");
-                    _FormaDePago = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePago");
+                    _FormaDePago = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FormaDePago");
                     ReportPropertyChanged("FormaDePago");
                     OnFormaDePagoChanged();
                 }
@@ -341,7 +341,7 @@ namespace NORVETIA.Entity
         partial void OnFormaDePagoChanging(global::System.String value);
         partial void OnFormaDePagoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DescripcionCuentaBanco
         {
@@ -355,7 +355,7 @@ namespace NORVETIA.Entity
                 {
                     OnDescripcionCuentaBancoChanging(value);
                     ReportPropertyChanging("DescripcionCuentaBanco");
-                    _DescripcionCuentaBanco = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DescripcionCuentaBanco");
+                    _DescripcionCuentaBanco = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DescripcionCuentaBanco");
                     ReportPropertyChanged("DescripcionCuentaBanco");
                     OnDescripcionCuentaBancoChanged();
                 }
@@ -365,7 +365,7 @@ namespace NORVETIA.Entity
         partial void OnDescripcionCuentaBancoChanging(global::System.String value);
         partial void OnDescripcionCuentaBancoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FolioCheque
         {
@@ -379,7 +379,7 @@ namespace NORVETIA.Entity
                 {
                     OnFolioChequeChanging(value);
                     ReportPropertyChanging("FolioCheque");
-                    _FolioCheque = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FolioCheque");
+                    _FolioCheque = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FolioCheque");
                     // FolioCheque is a non-nullable Int32 key column. A payment without a cheque
                     // still needs some integer value here; null cannot be represented.
                     ReportPropertyChanged("FolioCheque");
@@ -395,10 +395,10 @@ namespace NORVETIA.Entity
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwIngresoRecaudadoDet")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwIngresoRecaudadoDet")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class rptvwIngresoRecaudadoDet : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class rptvwIngresoRecaudadoDet : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -435,7 +435,7 @@ namespace NORVETIA.Entity
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IngresoRecaudadoId
         {
@@ -449,7 +449,7 @@ namespace NORVETIA.Entity
                 {
                     OnIngresoRecaudadoIdChanging(value);
                     ReportPropertyChanging("IngresoRecaudadoId");
-                    _IngresoRecaudadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresoRecaudadoId");
+                    _IngresoRecaudadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IngresoRecaudadoId");
                     ReportPropertyChanged("IngresoRecaudadoId");
                     OnIngresoRecaudadoIdChanged();
                 }
@@ -459,7 +459,7 @@ namespace NORVETIA.Entity
         partial void OnIngresoRecaudadoIdChanging(global::System.Int32 value);
         partial void OnIngresoRecaudadoIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ejercicio
         {
@@ -473,7 +473,7 @@ namespace NORVETIA.Entity
                 {
                     OnEjercicioChanging(value);
                     ReportPropertyChanging("Ejercicio");
-                    _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                    _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                     ReportPropertyChanged("Ejercicio");
                     OnEjercicioChanged();
                 }
@@ -483,7 +483,7 @@ namespace NORVETIA.Entity
         partial void OnEjercicioChanging(global::System.Int32 value);
         partial void OnEjercicioChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double Cantidad
         {
@@ -499,7 +499,7 @@ namespace NORVETIA.Entity
                 {
                     OnCantidadChanging(value);
                     ReportPropertyChanging("Cantidad");
-                    _Cantidad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad");
+                    _Cantidad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cantidad");
                     ReportPropertyChanged("Cantidad");
                     OnCantidadChanged();
                 }
@@ -509,7 +509,7 @@ namespace NORVETIA.Entity
         partial void OnCantidadChanging(global::System.Double value);
         partial void OnCantidadChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Costo
         {
@@ -523,7 +523,7 @@ namespace NORVETIA.Entity
                 {
                     OnCostoChanging(value);
                     ReportPropertyChanging("Costo");
-                    _Costo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Costo");
+                    _Costo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Costo");
                     ReportPropertyChanged("Costo");
                     OnCostoChanged();
                 }
@@ -533,7 +533,7 @@ namespace NORVETIA.Entity
         partial void OnCostoChanging(global::System.Decimal value);
         partial void OnCostoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -547,7 +547,7 @@ namespace NORVETIA.Entity
                 {
                     OnDescripcionChanging(value);
                     ReportPropertyChanging("Descripcion");
-                    _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
+                    _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
                     ReportPropertyChanged("Descripcion");
                     OnDescripcionChanged();
                 }
@@ -557,7 +557,7 @@ namespace NORVETIA.Entity
         partial void OnDescripcionChanging(global::System.String value);
         partial void OnDescripcionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Importe
         {
@@ -571,7 +571,7 @@ namespace NORVETIA.Entity
                 {
                     OnImporteChanging(value);
                     ReportPropertyChanging("Importe");
-                    _Importe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
+                    _Importe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
                     ReportPropertyChanged("Importe");
                     OnImporteChanged();
                 }
@@ -586,7 +586,7 @@ namespace NORVETIA.Entity
         /// rptvwIngresoRecaudado the same name is a non-nullable key column. Code copied between
         /// the two must not assume the same null rule.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Referencia
         {
@@ -598,7 +598,7 @@ namespace NORVETIA.Entity
             {
                 OnReferenciaChanging(value);
                 ReportPropertyChanging("Referencia");
-                _Referencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Referencia");
+                _Referencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Referencia");
                 ReportPropertyChanged("Referencia");
                 OnReferenciaChanged();
             }
@@ -607,7 +607,7 @@ namespace NORVETIA.Entity
         partial void OnReferenciaChanging(global::System.String value);
         partial void OnReferenciaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TipoIngresoId
         {
@@ -621,7 +621,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoIngresoIdChanging(value);
                     ReportPropertyChanging("TipoIngresoId");
-                    _TipoIngresoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoIngresoId");
+                    _TipoIngresoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoIngresoId");
                     ReportPropertyChanged("TipoIngresoId");
                     OnTipoIngresoIdChanged();
                 }
@@ -631,7 +631,7 @@ namespace NORVETIA.Entity
         partial void OnTipoIngresoIdChanging(global::System.Int32 value);
         partial void OnTipoIngresoIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoIngreso
         {
@@ -645,7 +645,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoIngresoChanging(value);
                     ReportPropertyChanging("TipoIngreso");
-                    _TipoIngreso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoIngreso");
+                    _TipoIngreso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoIngreso");
                     ReportPropertyChanged("TipoIngreso");
                     OnTipoIngresoChanged();
                 }
@@ -655,7 +655,7 @@ namespace NORVETIA.Entity
         partial void OnTipoIngresoChanging(global::System.String value);
         partial void OnTipoIngresoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FuenteRecaudacionId
         {
@@ -669,7 +669,7 @@ namespace NORVETIA.Entity
                 {
                     OnFuenteRecaudacionIdChanging(value);
                     ReportPropertyChanging("FuenteRecaudacionId");
-                    _FuenteRecaudacionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FuenteRecaudacionId");
+                    _FuenteRecaudacionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FuenteRecaudacionId");
                     ReportPropertyChanged("FuenteRecaudacionId");
                     OnFuenteRecaudacionIdChanged();
                 }
@@ -683,7 +683,7 @@ namespace NORVETIA.Entity
         /// FuenteRecaudacion is nullable and outside the key here, while FuenteRecaudacionId stays
         /// in the key. Rows can carry an id with no name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FuenteRecaudacion
         {
@@ -697,7 +697,7 @@ namespace NORVETIA.Entity
                 // sequence even when the value is unchanged.
                 OnFuenteRecaudacionChanging(value);
                 ReportPropertyChanging("FuenteRecaudacion");
-                _FuenteRecaudacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FuenteRecaudacion");
+                _FuenteRecaudacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FuenteRecaudacion");
                 ReportPropertyChanged("FuenteRecaudacion");
                 OnFuenteRecaudacionChanged();
             }
@@ -710,10 +710,10 @@ namespace NORVETIA.Entity
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwMatrizDeCuentasGD")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwMatrizDeCuentasGD")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class rptvwMatrizDeCuentasGD : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class rptvwMatrizDeCuentasGD : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -751,7 +751,7 @@ namespace NORVETIA.Entity
         /// Partida is nullable, so it is excluded from the entity key. Rows that differ only in
         /// Partida collapse to one entity when loaded into the same context.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Partida
         {
@@ -763,7 +763,7 @@ namespace NORVETIA.Entity
             {
                 OnPartidaChanging(value);
                 ReportPropertyChanging("Partida");
-                _Partida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Partida");
+                _Partida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Partida");
                 ReportPropertyChanged("Partida");
                 OnPartidaChanged();
             }
@@ -772,7 +772,7 @@ namespace NORVETIA.Entity
         partial void OnPartidaChanging(global::System.String value);
         partial void OnPartidaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombrePartida
         {
@@ -788,7 +788,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombrePartidaChanging(value);
                     ReportPropertyChanging("NombrePartida");
-                    _NombrePartida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombrePartida");
+                    _NombrePartida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombrePartida");
                     ReportPropertyChanged("NombrePartida");
                     OnNombrePartidaChanged();
                 }
@@ -798,7 +798,7 @@ namespace NORVETIA.Entity
         partial void OnNombrePartidaChanging(global::System.String value);
         partial void OnNombrePartidaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoGastoId
         {
@@ -815,7 +815,7 @@ namespace NORVETIA.Entity
                     // TipoGastoId is a string in this view, not the Int32 used for the ids in the
                     // revenue views. Values are compared as text, so "07" and "7" are different
                     // keys.
-                    _TipoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGastoId");
+                    _TipoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGastoId");
                     ReportPropertyChanged("TipoGastoId");
                     OnTipoGastoIdChanged();
                 }
@@ -825,7 +825,7 @@ namespace NORVETIA.Entity
         partial void OnTipoGastoIdChanging(global::System.String value);
         partial void OnTipoGastoIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoGasto
         {
@@ -839,7 +839,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoGastoChanging(value);
                     ReportPropertyChanging("TipoGasto");
-                    _TipoGasto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGasto");
+                    _TipoGasto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGasto");
                     ReportPropertyChanged("TipoGasto");
                     OnTipoGastoChanged();
                 }
@@ -849,7 +849,7 @@ namespace NORVETIA.Entity
         partial void OnTipoGastoChanging(global::System.String value);
         partial void OnTipoGastoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Caracteristicas
         {
@@ -863,7 +863,7 @@ namespace NORVETIA.Entity
                 {
                     OnCaracteristicasChanging(value);
                     ReportPropertyChanging("Caracteristicas");
-                    _Caracteristicas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Caracteristicas");
+                    _Caracteristicas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Caracteristicas");
                     ReportPropertyChanged("Caracteristicas");
                     OnCaracteristicasChanged();
                 }
@@ -873,7 +873,7 @@ namespace NORVETIA.Entity
         partial void OnCaracteristicasChanging(global::System.String value);
         partial void OnCaracteristicasChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CuentaCargo
         {
@@ -887,7 +887,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaCargoChanging(value);
                     ReportPropertyChanging("CuentaCargo");
-                    _CuentaCargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaCargo");
+                    _CuentaCargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaCargo");
                     ReportPropertyChanged("CuentaCargo");
                     OnCuentaCargoChanged();
                 }
@@ -897,7 +897,7 @@ namespace NORVETIA.Entity
         partial void OnCuentaCargoChanging(global::System.String value);
         partial void OnCuentaCargoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombreCuentaCargo
         {
@@ -911,7 +911,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombreCuentaCargoChanging(value);
                     ReportPropertyChanging("NombreCuentaCargo");
-                    _NombreCuentaCargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaCargo");
+                    _NombreCuentaCargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaCargo");
                     ReportPropertyChanged("NombreCuentaCargo");
                     OnNombreCuentaCargoChanged();
                 }
@@ -921,7 +921,7 @@ namespace NORVETIA.Entity
         partial void OnNombreCuentaCargoChanging(global::System.String value);
         partial void OnNombreCuentaCargoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CuentaAbono
         {
@@ -935,7 +935,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaAbonoChanging(value);
                     ReportPropertyChanging("CuentaAbono");
-                    _CuentaAbono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaAbono");
+                    _CuentaAbono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaAbono");
                     ReportPropertyChanged("CuentaAbono");
                     OnCuentaAbonoChanged();
                 }
@@ -945,7 +945,7 @@ namespace NORVETIA.Entity
         partial void OnCuentaAbonoChanging(global::System.String value);
         partial void OnCuentaAbonoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombreCuentaAbono
         {
@@ -959,7 +959,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombreCuentaAbonoChanging(value);
                     ReportPropertyChanging("NombreCuentaAbono");
-                    _NombreCuentaAbono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaAbono");
+                    _NombreCuentaAbono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaAbono");
                     ReportPropertyChanged("NombreCuentaAbono");
                     OnNombreCuentaAbonoChanged();
                 }
@@ -973,10 +973,10 @@ namespace NORVETIA.Entity
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwMatrizDeCuentasGP")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="rptvwMatrizDeCuentasGP")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class rptvwMatrizDeCuentasGP : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class rptvwMatrizDeCuentasGP : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1015,7 +1015,7 @@ namespace NORVETIA.Entity
         /// As in rptvwMatrizDeCuentasGD, Partida is the single nullable, non-key column. Rows that
         /// differ only in Partida become the same entity.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Partida
         {
@@ -1027,7 +1027,7 @@ namespace NORVETIA.Entity
             {
                 OnPartidaChanging(value);
                 ReportPropertyChanging("Partida");
-                _Partida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Partida");
+                _Partida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Partida");
                 ReportPropertyChanged("Partida");
                 OnPartidaChanged();
             }
@@ -1036,7 +1036,7 @@ namespace NORVETIA.Entity
         partial void OnPartidaChanging(global::System.String value);
         partial void OnPartidaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombrePartida
         {
@@ -1050,7 +1050,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombrePartidaChanging(value);
                     ReportPropertyChanging("NombrePartida");
-                    _NombrePartida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombrePartida");
+                    _NombrePartida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombrePartida");
                     ReportPropertyChanged("NombrePartida");
                     OnNombrePartidaChanged();
                 }
@@ -1060,7 +1060,7 @@ namespace NORVETIA.Entity
         partial void OnNombrePartidaChanging(global::System.String value);
         partial void OnNombrePartidaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoGastoId
         {
@@ -1074,7 +1074,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoGastoIdChanging(value);
                     ReportPropertyChanging("TipoGastoId");
-                    _TipoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGastoId");
+                    _TipoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGastoId");
                     ReportPropertyChanged("TipoGastoId");
                     OnTipoGastoIdChanged();
                 }
@@ -1084,7 +1084,7 @@ namespace NORVETIA.Entity
         partial void OnTipoGastoIdChanging(global::System.String value);
         partial void OnTipoGastoIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Caracteristicas
         {
@@ -1098,7 +1098,7 @@ namespace NORVETIA.Entity
                 {
                     OnCaracteristicasChanging(value);
                     ReportPropertyChanging("Caracteristicas");
-                    _Caracteristicas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Caracteristicas");
+                    _Caracteristicas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Caracteristicas");
                     ReportPropertyChanged("Caracteristicas");
                     OnCaracteristicasChanged();
                 }
@@ -1108,7 +1108,7 @@ namespace NORVETIA.Entity
         partial void OnCaracteristicasChanging(global::System.String value);
         partial void OnCaracteristicasChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MedioPago
         {
@@ -1126,7 +1126,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("MedioPago");
                     // False makes SetValidValue throw on null, and the factory calls this setter.
                     // A null medioPago argument aborts CreaterptvwMatrizDeCuentasGP.
-                    _MedioPago = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "MedioPago");
+                    _MedioPago = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "MedioPago");
                     ReportPropertyChanged("MedioPago");
                     OnMedioPagoChanged();
                 }
@@ -1136,7 +1136,7 @@ namespace NORVETIA.Entity
         partial void OnMedioPagoChanging(global::System.String value);
         partial void OnMedioPagoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CuentaCargo
         {
@@ -1150,7 +1150,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaCargoChanging(value);
                     ReportPropertyChanging("CuentaCargo");
-                    _CuentaCargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaCargo");
+                    _CuentaCargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaCargo");
                     ReportPropertyChanged("CuentaCargo");
                     OnCuentaCargoChanged();
                 }
@@ -1160,7 +1160,7 @@ namespace NORVETIA.Entity
         partial void OnCuentaCargoChanging(global::System.String value);
         partial void OnCuentaCargoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombreCuentaCargo
         {
@@ -1174,7 +1174,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombreCuentaCargoChanging(value);
                     ReportPropertyChanging("NombreCuentaCargo");
-                    _NombreCuentaCargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaCargo");
+                    _NombreCuentaCargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaCargo");
                     ReportPropertyChanged("NombreCuentaCargo");
                     OnNombreCuentaCargoChanged();
                 }
@@ -1184,7 +1184,7 @@ namespace NORVETIA.Entity
         partial void OnNombreCuentaCargoChanging(global::System.String value);
         partial void OnNombreCuentaCargoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CuentaAbono
         {
@@ -1198,7 +1198,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaAbonoChanging(value);
                     ReportPropertyChanging("CuentaAbono");
-                    _CuentaAbono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaAbono");
+                    _CuentaAbono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaAbono");
                     ReportPropertyChanged("CuentaAbono");
                     OnCuentaAbonoChanged();
                 }
@@ -1208,7 +1208,7 @@ namespace NORVETIA.Entity
         partial void OnCuentaAbonoChanging(global::System.String value);
         partial void OnCuentaAbonoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombreCuentaAbono
         {
@@ -1222,7 +1222,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombreCuentaAbonoChanging(value);
                     ReportPropertyChanging("NombreCuentaAbono");
-                    _NombreCuentaAbono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaAbono");
+                    _NombreCuentaAbono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaAbono");
                     ReportPropertyChanged("NombreCuentaAbono");
                     OnNombreCuentaAbonoChanged();
                 }

@@ -6,9 +6,9 @@ namespace NORVETIA.Entity
     /// it is written once and referenced afterwards.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="scmCopo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="scmCopo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class scmCopo : global::System.Data.Objects.DataClasses.EntityObject {
+    public class scmCopo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new scmCopo object.
         /// </summary>
@@ -29,7 +29,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FECHA
         {
@@ -44,7 +44,7 @@ namespace NORVETIA.Entity
                 // the next save.
                 this.ReportPropertyChanging("FECHA");
                 // For a nullable DateTime, SetValidValue accepts null, so FECHA may be left empty.
-                _FECHA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FECHA");
+                _FECHA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FECHA");
                 this.ReportPropertyChanged("FECHA");
             }
         }
@@ -53,7 +53,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string POLIZA
         {
@@ -68,7 +68,7 @@ namespace NORVETIA.Entity
                 // column. If the model ever makes this column required, change this argument to
                 // false along with the attribute, so null is rejected here instead of at save
                 // time.
-                _POLIZA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "POLIZA");
+                _POLIZA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "POLIZA");
                 this.ReportPropertyChanged("POLIZA");
             }
         }
@@ -77,7 +77,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EDO
         {
@@ -88,7 +88,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("EDO");
-                _EDO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "EDO");
+                _EDO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "EDO");
                 this.ReportPropertyChanged("EDO");
             }
         }
@@ -97,7 +97,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Alta
         {
@@ -121,7 +121,7 @@ namespace NORVETIA.Entity
                     this.ReportPropertyChanging("Alta");
                     // SetValidValue for a non-nullable bool just returns the value. The
                     // notification pair around it is what lets the context record the change.
-                    _Alta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Alta");
+                    _Alta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Alta");
                     this.ReportPropertyChanged("Alta");
                 }
             }
@@ -131,7 +131,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> F_Alta
         {
@@ -144,7 +144,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("F_Alta");
                 // F_Alta is independent of Alta. Nothing here sets or clears the date when the
                 // flag changes, so callers must keep the two consistent themselves.
-                _F_Alta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Alta");
+                _F_Alta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Alta");
                 this.ReportPropertyChanged("F_Alta");
             }
         }
@@ -153,7 +153,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Cambio
         {
@@ -166,7 +166,7 @@ namespace NORVETIA.Entity
                 if (_Cambio != value)
                 {
                     this.ReportPropertyChanging("Cambio");
-                    _Cambio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cambio");
+                    _Cambio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cambio");
                     this.ReportPropertyChanged("Cambio");
                 }
             }
@@ -176,7 +176,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> F_Cambio
         {
@@ -188,7 +188,7 @@ namespace NORVETIA.Entity
             {
                 this.ReportPropertyChanging("F_Cambio");
                 // F_Cambio is not tied to Cambio; setting one never updates the other.
-                _F_Cambio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Cambio");
+                _F_Cambio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Cambio");
                 this.ReportPropertyChanged("F_Cambio");
             }
         }
@@ -197,7 +197,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Cancela
         {
@@ -210,7 +210,7 @@ namespace NORVETIA.Entity
                 if (_Cancela != value)
                 {
                     this.ReportPropertyChanging("Cancela");
-                    _Cancela = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cancela");
+                    _Cancela = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cancela");
                     this.ReportPropertyChanged("Cancela");
                 }
             }
@@ -220,7 +220,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> F_Cancela
         {
@@ -232,7 +232,7 @@ namespace NORVETIA.Entity
             {
                 this.ReportPropertyChanging("F_Cancela");
                 // F_Cancela is not tied to Cancela; setting one never updates the other.
-                _F_Cancela = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Cancela");
+                _F_Cancela = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Cancela");
                 this.ReportPropertyChanged("F_Cancela");
             }
         }
@@ -241,7 +241,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Aplicada
         {
@@ -254,7 +254,7 @@ namespace NORVETIA.Entity
                 if (_Aplicada != value)
                 {
                     this.ReportPropertyChanging("Aplicada");
-                    _Aplicada = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aplicada");
+                    _Aplicada = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aplicada");
                     this.ReportPropertyChanged("Aplicada");
                 }
             }
@@ -264,7 +264,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> F_Aplicada
         {
@@ -276,7 +276,7 @@ namespace NORVETIA.Entity
             {
                 this.ReportPropertyChanging("F_Aplicada");
                 // F_Aplicada is not tied to Aplicada; setting one never updates the other.
-                _F_Aplicada = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Aplicada");
+                _F_Aplicada = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "F_Aplicada");
                 this.ReportPropertyChanged("F_Aplicada");
             }
         }
@@ -285,7 +285,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CONCEPTO
         {
@@ -296,7 +296,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("CONCEPTO");
-                _CONCEPTO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CONCEPTO");
+                _CONCEPTO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CONCEPTO");
                 this.ReportPropertyChanged("CONCEPTO");
             }
         }
@@ -305,7 +305,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CHEQUE
         {
@@ -316,7 +316,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("CHEQUE");
-                _CHEQUE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CHEQUE");
+                _CHEQUE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CHEQUE");
                 this.ReportPropertyChanged("CHEQUE");
             }
         }
@@ -325,7 +325,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TIPO
         {
@@ -336,7 +336,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("TIPO");
-                _TIPO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TIPO");
+                _TIPO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TIPO");
                 this.ReportPropertyChanged("TIPO");
             }
         }
@@ -345,7 +345,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string POLIZA_LIGA
         {
@@ -358,7 +358,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("POLIZA_LIGA");
                 // POLIZA_LIGA holds the linked voucher as free text. No check here ties it to an
                 // existing POLIZA value, and null is accepted.
-                _POLIZA_LIGA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "POLIZA_LIGA");
+                _POLIZA_LIGA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "POLIZA_LIGA");
                 this.ReportPropertyChanged("POLIZA_LIGA");
             }
         }
@@ -367,7 +367,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> CARGO
         {
@@ -382,7 +382,7 @@ namespace NORVETIA.Entity
                 // Binary floating point cannot hold most decimal fractions exactly. For example,
                 // 0.1 + 0.2 gives 0.30000000000000004, so compare or sum charges with a tolerance
                 // or after rounding.
-                _CARGO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CARGO");
+                _CARGO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CARGO");
                 this.ReportPropertyChanged("CARGO");
             }
         }
@@ -391,7 +391,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> ABONO
         {
@@ -405,7 +405,7 @@ namespace NORVETIA.Entity
                 // ABONO has the same nullable double behaviour as CARGO. Null is not zero, and
                 // totals can drift by tiny fractions, so round before comparing a credit against a
                 // charge.
-                _ABONO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ABONO");
+                _ABONO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ABONO");
                 this.ReportPropertyChanged("ABONO");
             }
         }
@@ -414,7 +414,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RFC
         {
@@ -425,7 +425,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("RFC");
-                _RFC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RFC");
+                _RFC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RFC");
                 this.ReportPropertyChanged("RFC");
             }
         }
@@ -434,7 +434,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string OFICIO
         {
@@ -445,7 +445,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("OFICIO");
-                _OFICIO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "OFICIO");
+                _OFICIO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "OFICIO");
                 this.ReportPropertyChanged("OFICIO");
             }
         }

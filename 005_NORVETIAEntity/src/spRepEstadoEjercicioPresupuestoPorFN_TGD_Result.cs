@@ -7,10 +7,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoEjercicioPresupuestoPorFN_TGD_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoEjercicioPresupuestoPorFN_TGD_Result")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class spRepEstadoEjercicioPresupuestoPorFN_TGD_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class spRepEstadoEjercicioPresupuestoPorFN_TGD_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
         
@@ -61,7 +61,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasificadorFuncionalId
         {
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
                 // assignment throws before the field is written. ReportPropertyChanging has
                 // already run by then, but ReportPropertyChanged is never raised, which leaves the
                 // previous value in place.
-                _ClasificadorFuncionalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificadorFuncionalId");
+                _ClasificadorFuncionalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificadorFuncionalId");
                 // This is raised only after the new value is stored. Moving it above the
                 // assignment would announce a change while the old value is still in the field.
                 this.ReportPropertyChanged("ClasificadorFuncionalId");
@@ -94,7 +94,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasificadorFuncional
         {
@@ -107,7 +107,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("ClasificadorFuncional");
                 // Null is rejected here under the same rule as ClasificadorFuncionalId. The setter
                 // checks only for null, not for content.
-                _ClasificadorFuncional = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificadorFuncional");
+                _ClasificadorFuncional = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificadorFuncional");
                 this.ReportPropertyChanged("ClasificadorFuncional");
             }
         }
@@ -116,7 +116,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Aprobado
         {
@@ -129,7 +129,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("Aprobado");
                 // SetValidValue on a decimal returns the value unchanged and applies no range
                 // check. Zero and negative amounts are stored exactly as given.
-                _Aprobado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aprobado");
+                _Aprobado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aprobado");
                 this.ReportPropertyChanged("Aprobado");
             }
         }
@@ -142,7 +142,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Modificaciones
         {
@@ -153,7 +153,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Modificaciones");
-                _Modificaciones = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificaciones");
+                _Modificaciones = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificaciones");
                 this.ReportPropertyChanged("Modificaciones");
             }
         }
@@ -162,7 +162,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PresupuestoVigente
         {
@@ -176,7 +176,7 @@ namespace NORVETIA.Entity
                 // No relation to Aprobado or Modificaciones is enforced here. Each amount is
                 // stored independently, and keeping them consistent is up to whoever fills the
                 // row.
-                _PresupuestoVigente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
+                _PresupuestoVigente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
                 this.ReportPropertyChanged("PresupuestoVigente");
             }
         }
@@ -185,7 +185,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Comprometido
         {
@@ -196,7 +196,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Comprometido");
-                _Comprometido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Comprometido");
+                _Comprometido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Comprometido");
                 this.ReportPropertyChanged("Comprometido");
             }
         }
@@ -205,7 +205,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PresupuestoDisponible
         {
@@ -218,7 +218,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("PresupuestoDisponible");
                 // The setter does not check that this value matches the other amounts in the row.
                 // It stores whatever it receives, including a negative balance.
-                _PresupuestoDisponible = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoDisponible");
+                _PresupuestoDisponible = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoDisponible");
                 this.ReportPropertyChanged("PresupuestoDisponible");
             }
         }
@@ -227,7 +227,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Devengado
         {
@@ -238,7 +238,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Devengado");
-                _Devengado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
+                _Devengado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
                 this.ReportPropertyChanged("Devengado");
             }
         }
@@ -247,7 +247,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PresupuestoSinDevengar
         {
@@ -260,7 +260,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("PresupuestoSinDevengar");
                 // Like the other amounts, this is taken as given and is not computed from
                 // Devengado or PresupuestoVigente.
-                _PresupuestoSinDevengar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoSinDevengar");
+                _PresupuestoSinDevengar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoSinDevengar");
                 this.ReportPropertyChanged("PresupuestoSinDevengar");
             }
         }
@@ -269,7 +269,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ComprometidoNoDevengado
         {
@@ -280,7 +280,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("ComprometidoNoDevengado");
-                _ComprometidoNoDevengado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprometidoNoDevengado");
+                _ComprometidoNoDevengado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprometidoNoDevengado");
                 this.ReportPropertyChanged("ComprometidoNoDevengado");
             }
         }
@@ -289,7 +289,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Ejercido
         {
@@ -300,7 +300,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Ejercido");
-                _Ejercido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercido");
+                _Ejercido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercido");
                 this.ReportPropertyChanged("Ejercido");
             }
         }
@@ -309,7 +309,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Pagado
         {
@@ -320,7 +320,7 @@ namespace NORVETIA.Entity
             set
             {
                 this.ReportPropertyChanging("Pagado");
-                _Pagado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pagado");
+                _Pagado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pagado");
                 this.ReportPropertyChanged("Pagado");
             }
         }
@@ -329,7 +329,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal CuentasPorPagar
         {
@@ -342,7 +342,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("CuentasPorPagar");
                 // This is stored without comparison to Devengado or Pagado, so a mismatch between
                 // them passes through unchanged.
-                _CuentasPorPagar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentasPorPagar");
+                _CuentasPorPagar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentasPorPagar");
                 this.ReportPropertyChanged("CuentasPorPagar");
             }
         }
@@ -351,7 +351,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipogastoDestinoId
         {
@@ -364,7 +364,7 @@ namespace NORVETIA.Entity
                 this.ReportPropertyChanging("TipogastoDestinoId");
                 // A null destination id throws under the same rule as the other string properties
                 // and leaves the previous value.
-                _TipogastoDestinoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipogastoDestinoId");
+                _TipogastoDestinoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipogastoDestinoId");
                 this.ReportPropertyChanged("TipogastoDestinoId");
             }
         }

@@ -4,10 +4,10 @@ namespace NORVETIA.Entity
 {
     #region Base class
 
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoEjercicioPresupuesto_Excel_Result")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoEjercicioPresupuesto_Excel_Result")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class spRepEstadoEjercicioPresupuesto_Excel_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    public partial class spRepEstadoEjercicioPresupuesto_Excel_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Factory Method
     
@@ -82,7 +82,7 @@ namespace NORVETIA.Entity
         /// setter. The attribute describes the model, and the call enforces it on every assignment.
         /// Complex types carry no key, so EntityKeyProperty stays false on every member.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasificAdminConac
         {
@@ -105,7 +105,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("ClasificAdminConac");
                 // With the flag set to true, null is stored as is. No trimming, length or format
                 // check is done on the text.
-                _ClasificAdminConac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClasificAdminConac");
+                _ClasificAdminConac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClasificAdminConac");
                 // This is raised only after the field holds the new value, so listeners that read
                 // the property get the updated text.
                 ReportPropertyChanged("ClasificAdminConac");
@@ -126,7 +126,7 @@ namespace NORVETIA.Entity
         partial void OnClasificAdminConacChanging(global::System.String value);
         partial void OnClasificAdminConacChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ente
         {
@@ -138,7 +138,7 @@ namespace NORVETIA.Entity
             {
                 OnEnteChanging(value);
                 ReportPropertyChanging("Ente");
-                _Ente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Ente");
+                _Ente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Ente");
                 ReportPropertyChanged("Ente");
                 OnEnteChanged();
             }
@@ -151,7 +151,7 @@ namespace NORVETIA.Entity
         /// Ramo is non-nullable. The setter rejects null but accepts any other string, including
         /// one with no characters.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ramo
         {
@@ -167,7 +167,7 @@ namespace NORVETIA.Entity
                 // field changes. The changing notification has already been raised by then, but
                 // the changed notification has not. Deserialization also goes through this setter,
                 // so a serialized null for this member fails here.
-                _Ramo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Ramo");
+                _Ramo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Ramo");
                 ReportPropertyChanged("Ramo");
                 OnRamoChanged();
             }
@@ -180,7 +180,7 @@ namespace NORVETIA.Entity
         /// DependenciaId follows the same rule as Ramo: it is required, and it is a factory
         /// parameter.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DependenciaId
         {
@@ -192,7 +192,7 @@ namespace NORVETIA.Entity
             {
                 OnDependenciaIdChanging(value);
                 ReportPropertyChanging("DependenciaId");
-                _DependenciaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DependenciaId");
+                _DependenciaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DependenciaId");
                 ReportPropertyChanged("DependenciaId");
                 OnDependenciaIdChanged();
             }
@@ -205,7 +205,7 @@ namespace NORVETIA.Entity
         /// Finalidad, Funcion and Sub_Funcion are nullable while FuncionEsp is required, so a row
         /// can carry FuncionEsp with all three of them null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Finalidad
         {
@@ -217,7 +217,7 @@ namespace NORVETIA.Entity
             {
                 OnFinalidadChanging(value);
                 ReportPropertyChanging("Finalidad");
-                _Finalidad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Finalidad");
+                _Finalidad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Finalidad");
                 ReportPropertyChanged("Finalidad");
                 OnFinalidadChanged();
             }
@@ -226,7 +226,7 @@ namespace NORVETIA.Entity
         partial void OnFinalidadChanging(global::System.String value);
         partial void OnFinalidadChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Funcion
         {
@@ -238,7 +238,7 @@ namespace NORVETIA.Entity
             {
                 OnFuncionChanging(value);
                 ReportPropertyChanging("Funcion");
-                _Funcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Funcion");
+                _Funcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Funcion");
                 ReportPropertyChanged("Funcion");
                 OnFuncionChanged();
             }
@@ -247,7 +247,7 @@ namespace NORVETIA.Entity
         partial void OnFuncionChanging(global::System.String value);
         partial void OnFuncionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Sub_Funcion
         {
@@ -259,7 +259,7 @@ namespace NORVETIA.Entity
             {
                 OnSub_FuncionChanging(value);
                 ReportPropertyChanging("Sub_Funcion");
-                _Sub_Funcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Sub_Funcion");
+                _Sub_Funcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Sub_Funcion");
                 ReportPropertyChanged("Sub_Funcion");
                 OnSub_FuncionChanged();
             }
@@ -271,7 +271,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Required, like the other factory string parameters.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FuncionEsp
         {
@@ -283,7 +283,7 @@ namespace NORVETIA.Entity
             {
                 OnFuncionEspChanging(value);
                 ReportPropertyChanging("FuncionEsp");
-                _FuncionEsp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FuncionEsp");
+                _FuncionEsp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FuncionEsp");
                 ReportPropertyChanged("FuncionEsp");
                 OnFuncionEspChanged();
             }
@@ -296,7 +296,7 @@ namespace NORVETIA.Entity
         /// ProyectoId is required and must be non-null both in the factory and on any later
         /// assignment.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProyectoId
         {
@@ -308,7 +308,7 @@ namespace NORVETIA.Entity
             {
                 OnProyectoIdChanging(value);
                 ReportPropertyChanging("ProyectoId");
-                _ProyectoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProyectoId");
+                _ProyectoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProyectoId");
                 ReportPropertyChanged("ProyectoId");
                 OnProyectoIdChanged();
             }
@@ -321,7 +321,7 @@ namespace NORVETIA.Entity
         /// Programa_Conac may be null even when ProgramaGobiernoId and SubProgramaGobiernoId, which
         /// are both required, hold values.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Programa_Conac
         {
@@ -333,7 +333,7 @@ namespace NORVETIA.Entity
             {
                 OnPrograma_ConacChanging(value);
                 ReportPropertyChanging("Programa_Conac");
-                _Programa_Conac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Programa_Conac");
+                _Programa_Conac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Programa_Conac");
                 ReportPropertyChanged("Programa_Conac");
                 OnPrograma_ConacChanged();
             }
@@ -342,7 +342,7 @@ namespace NORVETIA.Entity
         partial void OnPrograma_ConacChanging(global::System.String value);
         partial void OnPrograma_ConacChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProgramaGobiernoId
         {
@@ -354,7 +354,7 @@ namespace NORVETIA.Entity
             {
                 OnProgramaGobiernoIdChanging(value);
                 ReportPropertyChanging("ProgramaGobiernoId");
-                _ProgramaGobiernoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProgramaGobiernoId");
+                _ProgramaGobiernoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProgramaGobiernoId");
                 ReportPropertyChanged("ProgramaGobiernoId");
                 OnProgramaGobiernoIdChanged();
             }
@@ -363,7 +363,7 @@ namespace NORVETIA.Entity
         partial void OnProgramaGobiernoIdChanging(global::System.String value);
         partial void OnProgramaGobiernoIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubProgramaGobiernoId
         {
@@ -375,7 +375,7 @@ namespace NORVETIA.Entity
             {
                 OnSubProgramaGobiernoIdChanging(value);
                 ReportPropertyChanging("SubProgramaGobiernoId");
-                _SubProgramaGobiernoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SubProgramaGobiernoId");
+                _SubProgramaGobiernoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SubProgramaGobiernoId");
                 ReportPropertyChanged("SubProgramaGobiernoId");
                 OnSubProgramaGobiernoIdChanged();
             }
@@ -388,7 +388,7 @@ namespace NORVETIA.Entity
         /// ClasificacionGeograficaId is optional and is not a factory parameter, so a newly created
         /// row has it null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasificacionGeograficaId
         {
@@ -400,7 +400,7 @@ namespace NORVETIA.Entity
             {
                 OnClasificacionGeograficaIdChanging(value);
                 ReportPropertyChanging("ClasificacionGeograficaId");
-                _ClasificacionGeograficaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClasificacionGeograficaId");
+                _ClasificacionGeograficaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClasificacionGeograficaId");
                 ReportPropertyChanged("ClasificacionGeograficaId");
                 OnClasificacionGeograficaIdChanged();
             }
@@ -414,7 +414,7 @@ namespace NORVETIA.Entity
         /// DataMember sets no Name, as the serialized member name. Changing its case changes all
         /// three.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> anio
         {
@@ -428,7 +428,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("anio");
                 // The nullable Int32 overload takes no nullability flag, so both null and any
                 // integer are stored unchanged.
-                _anio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "anio");
+                _anio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "anio");
                 ReportPropertyChanged("anio");
                 OnanioChanged();
             }
@@ -441,7 +441,7 @@ namespace NORVETIA.Entity
         /// FuenteFinanciamientoCONACId is required while TipoFuente is optional, so a row can name
         /// a funding source without a source type.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FuenteFinanciamientoCONACId
         {
@@ -453,7 +453,7 @@ namespace NORVETIA.Entity
             {
                 OnFuenteFinanciamientoCONACIdChanging(value);
                 ReportPropertyChanging("FuenteFinanciamientoCONACId");
-                _FuenteFinanciamientoCONACId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FuenteFinanciamientoCONACId");
+                _FuenteFinanciamientoCONACId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FuenteFinanciamientoCONACId");
                 ReportPropertyChanged("FuenteFinanciamientoCONACId");
                 OnFuenteFinanciamientoCONACIdChanged();
             }
@@ -466,7 +466,7 @@ namespace NORVETIA.Entity
         /// ClasifRamo and RamoId are both required and are set separately from Ramo. Nothing here
         /// keeps the three in agreement.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasifRamo
         {
@@ -478,7 +478,7 @@ namespace NORVETIA.Entity
             {
                 OnClasifRamoChanging(value);
                 ReportPropertyChanging("ClasifRamo");
-                _ClasifRamo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasifRamo");
+                _ClasifRamo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasifRamo");
                 ReportPropertyChanged("ClasifRamo");
                 OnClasifRamoChanged();
             }
@@ -487,7 +487,7 @@ namespace NORVETIA.Entity
         partial void OnClasifRamoChanging(global::System.String value);
         partial void OnClasifRamoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RamoId
         {
@@ -499,7 +499,7 @@ namespace NORVETIA.Entity
             {
                 OnRamoIdChanging(value);
                 ReportPropertyChanging("RamoId");
-                _RamoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RamoId");
+                _RamoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RamoId");
                 ReportPropertyChanged("RamoId");
                 OnRamoIdChanged();
             }
@@ -511,7 +511,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// TipoFuente is optional and defaults to null on rows built by the factory.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoFuente
         {
@@ -523,7 +523,7 @@ namespace NORVETIA.Entity
             {
                 OnTipoFuenteChanging(value);
                 ReportPropertyChanging("TipoFuente");
-                _TipoFuente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoFuente");
+                _TipoFuente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoFuente");
                 ReportPropertyChanged("TipoFuente");
                 OnTipoFuenteChanged();
             }
@@ -536,7 +536,7 @@ namespace NORVETIA.Entity
         /// Capitulo, Concepto and PartidaGca are optional, while ObjetoGastoId is required.
         /// Consumers grouping by these levels must handle null in the upper ones.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Capitulo
         {
@@ -548,7 +548,7 @@ namespace NORVETIA.Entity
             {
                 OnCapituloChanging(value);
                 ReportPropertyChanging("Capitulo");
-                _Capitulo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Capitulo");
+                _Capitulo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Capitulo");
                 ReportPropertyChanged("Capitulo");
                 OnCapituloChanged();
             }
@@ -557,7 +557,7 @@ namespace NORVETIA.Entity
         partial void OnCapituloChanging(global::System.String value);
         partial void OnCapituloChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Concepto
         {
@@ -569,7 +569,7 @@ namespace NORVETIA.Entity
             {
                 OnConceptoChanging(value);
                 ReportPropertyChanging("Concepto");
-                _Concepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
+                _Concepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
                 ReportPropertyChanged("Concepto");
                 OnConceptoChanged();
             }
@@ -578,7 +578,7 @@ namespace NORVETIA.Entity
         partial void OnConceptoChanging(global::System.String value);
         partial void OnConceptoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartidaGca
         {
@@ -590,7 +590,7 @@ namespace NORVETIA.Entity
             {
                 OnPartidaGcaChanging(value);
                 ReportPropertyChanging("PartidaGca");
-                _PartidaGca = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PartidaGca");
+                _PartidaGca = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PartidaGca");
                 ReportPropertyChanged("PartidaGca");
                 OnPartidaGcaChanged();
             }
@@ -602,7 +602,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// ObjetoGastoId is required, like the other identifier strings passed to the factory.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ObjetoGastoId
         {
@@ -614,7 +614,7 @@ namespace NORVETIA.Entity
             {
                 OnObjetoGastoIdChanging(value);
                 ReportPropertyChanging("ObjetoGastoId");
-                _ObjetoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ObjetoGastoId");
+                _ObjetoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ObjetoGastoId");
                 ReportPropertyChanged("ObjetoGastoId");
                 OnObjetoGastoIdChanged();
             }
@@ -626,7 +626,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// TipoGastoId is required and is a factory parameter.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoGastoId
         {
@@ -638,7 +638,7 @@ namespace NORVETIA.Entity
             {
                 OnTipoGastoIdChanging(value);
                 ReportPropertyChanging("TipoGastoId");
-                _TipoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGastoId");
+                _TipoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoGastoId");
                 ReportPropertyChanged("TipoGastoId");
                 OnTipoGastoIdChanged();
             }
@@ -650,7 +650,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// NomPartida is optional, so a row can have an ObjetoGastoId with no name text.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NomPartida
         {
@@ -662,7 +662,7 @@ namespace NORVETIA.Entity
             {
                 OnNomPartidaChanging(value);
                 ReportPropertyChanging("NomPartida");
-                _NomPartida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NomPartida");
+                _NomPartida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NomPartida");
                 ReportPropertyChanged("NomPartida");
                 OnNomPartidaChanged();
             }
@@ -675,7 +675,7 @@ namespace NORVETIA.Entity
         /// This is the only integer among the factory parameters. On an instance built with new
         /// rather than through the factory, it reads 0 until assigned.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CuentaPresupuestalEgrId
         {
@@ -689,7 +689,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("CuentaPresupuestalEgrId");
                 // The Int32 overload returns the value unchanged, so there is no range check on
                 // this identifier.
-                _CuentaPresupuestalEgrId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaPresupuestalEgrId");
+                _CuentaPresupuestalEgrId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaPresupuestalEgrId");
                 ReportPropertyChanged("CuentaPresupuestalEgrId");
                 OnCuentaPresupuestalEgrIdChanged();
             }
@@ -702,7 +702,7 @@ namespace NORVETIA.Entity
         /// The decimal amounts that are required hold 0 until set when the instance is built with
         /// new rather than through the factory.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Aprobado
         {
@@ -716,7 +716,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Aprobado");
                 // The decimal overload stores the value unchanged, with no rounding or scale
                 // adjustment at this point.
-                _Aprobado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aprobado");
+                _Aprobado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aprobado");
                 ReportPropertyChanged("Aprobado");
                 OnAprobadoChanged();
             }
@@ -728,7 +728,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Modificaciones may be negative. The setter does not restrict its sign.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Modificaciones
         {
@@ -740,7 +740,7 @@ namespace NORVETIA.Entity
             {
                 OnModificacionesChanging(value);
                 ReportPropertyChanging("Modificaciones");
-                _Modificaciones = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificaciones");
+                _Modificaciones = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificaciones");
                 ReportPropertyChanged("Modificaciones");
                 OnModificacionesChanged();
             }
@@ -753,7 +753,7 @@ namespace NORVETIA.Entity
         /// PresupuestoVigente is nullable, unlike Aprobado and Modificaciones. Null here means no
         /// value was supplied and is distinct from zero.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> PresupuestoVigente
         {
@@ -767,7 +767,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("PresupuestoVigente");
                 // Null is kept as null. Summing with lifted operators propagates it: 100m plus a
                 // null decimal? yields null, not 100.
-                _PresupuestoVigente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
+                _PresupuestoVigente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoVigente");
                 ReportPropertyChanged("PresupuestoVigente");
                 OnPresupuestoVigenteChanged();
             }
@@ -780,7 +780,7 @@ namespace NORVETIA.Entity
         /// Comprometido is a required factory parameter, stored without checking it against
         /// Aprobado or PresupuestoDisponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Comprometido
         {
@@ -792,7 +792,7 @@ namespace NORVETIA.Entity
             {
                 OnComprometidoChanging(value);
                 ReportPropertyChanging("Comprometido");
-                _Comprometido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Comprometido");
+                _Comprometido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Comprometido");
                 ReportPropertyChanged("Comprometido");
                 OnComprometidoChanged();
             }
@@ -805,7 +805,7 @@ namespace NORVETIA.Entity
         /// PresupuestoDisponible is required and is never computed inside this class. It holds only
         /// what the caller or the materializer assigns.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PresupuestoDisponible
         {
@@ -817,7 +817,7 @@ namespace NORVETIA.Entity
             {
                 OnPresupuestoDisponibleChanging(value);
                 ReportPropertyChanging("PresupuestoDisponible");
-                _PresupuestoDisponible = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoDisponible");
+                _PresupuestoDisponible = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoDisponible");
                 ReportPropertyChanged("PresupuestoDisponible");
                 OnPresupuestoDisponibleChanged();
             }
@@ -829,7 +829,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Devengado is required, and nothing here compares it with Comprometido.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Devengado
         {
@@ -841,7 +841,7 @@ namespace NORVETIA.Entity
             {
                 OnDevengadoChanging(value);
                 ReportPropertyChanging("Devengado");
-                _Devengado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
+                _Devengado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
                 ReportPropertyChanged("Devengado");
                 OnDevengadoChanged();
             }
@@ -854,7 +854,7 @@ namespace NORVETIA.Entity
         /// ComprometidoNoDevengado is nullable and independent of Comprometido and Devengado. The
         /// class never fills it in from those two.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> ComprometidoNoDevengado
         {
@@ -866,7 +866,7 @@ namespace NORVETIA.Entity
             {
                 OnComprometidoNoDevengadoChanging(value);
                 ReportPropertyChanging("ComprometidoNoDevengado");
-                _ComprometidoNoDevengado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprometidoNoDevengado");
+                _ComprometidoNoDevengado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprometidoNoDevengado");
                 ReportPropertyChanged("ComprometidoNoDevengado");
                 OnComprometidoNoDevengadoChanged();
             }
@@ -879,7 +879,7 @@ namespace NORVETIA.Entity
         /// PresupuestoSinDevengar is optional. A null here must be handled separately from zero
         /// when the column is totalled.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> PresupuestoSinDevengar
         {
@@ -891,7 +891,7 @@ namespace NORVETIA.Entity
             {
                 OnPresupuestoSinDevengarChanging(value);
                 ReportPropertyChanging("PresupuestoSinDevengar");
-                _PresupuestoSinDevengar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoSinDevengar");
+                _PresupuestoSinDevengar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoSinDevengar");
                 ReportPropertyChanged("PresupuestoSinDevengar");
                 OnPresupuestoSinDevengarChanged();
             }
@@ -903,7 +903,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// Ejercido is required, like the other execution amounts passed to the factory.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Ejercido
         {
@@ -915,7 +915,7 @@ namespace NORVETIA.Entity
             {
                 OnEjercidoChanging(value);
                 ReportPropertyChanging("Ejercido");
-                _Ejercido = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercido");
+                _Ejercido = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercido");
                 ReportPropertyChanged("Ejercido");
                 OnEjercidoChanged();
             }
@@ -928,7 +928,7 @@ namespace NORVETIA.Entity
         /// Pagado is the last factory parameter. It is required and stored without any comparison
         /// to Ejercido.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Pagado
         {
@@ -940,7 +940,7 @@ namespace NORVETIA.Entity
             {
                 OnPagadoChanging(value);
                 ReportPropertyChanging("Pagado");
-                _Pagado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pagado");
+                _Pagado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pagado");
                 ReportPropertyChanged("Pagado");
                 OnPagadoChanged();
             }
@@ -953,7 +953,7 @@ namespace NORVETIA.Entity
         /// CuentasPorPagar is nullable and not a factory parameter, so rows built by the factory
         /// start with it null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> CuentasPorPagar
         {
@@ -965,7 +965,7 @@ namespace NORVETIA.Entity
             {
                 OnCuentasPorPagarChanging(value);
                 ReportPropertyChanging("CuentasPorPagar");
-                _CuentasPorPagar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentasPorPagar");
+                _CuentasPorPagar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentasPorPagar");
                 ReportPropertyChanged("CuentasPorPagar");
                 OnCuentasPorPagarChanged();
             }
@@ -978,7 +978,7 @@ namespace NORVETIA.Entity
         /// Subejercicio is the last optional amount. It stays null unless assigned, and a null
         /// propagates through any lifted arithmetic that uses it.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Subejercicio
         {
@@ -990,7 +990,7 @@ namespace NORVETIA.Entity
             {
                 OnSubejercicioChanging(value);
                 ReportPropertyChanging("Subejercicio");
-                _Subejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Subejercicio");
+                _Subejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Subejercicio");
                 ReportPropertyChanged("Subejercicio");
                 OnSubejercicioChanged();
             }

@@ -1,16 +1,16 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace NORVETIA.Entity
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoEjercicioPresupuesto_GobiernoSector_Result")]
-    public class spRepEstadoEjercicioPresupuesto_GobiernoSector_Result : global::System.Data.Objects.DataClasses.ComplexObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepEstadoEjercicioPresupuesto_GobiernoSector_Result")]
+    public class spRepEstadoEjercicioPresupuesto_GobiernoSector_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
     {
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> Numero
         {
@@ -27,7 +27,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<long> _Numero;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre
         {
@@ -44,7 +44,7 @@ namespace NORVETIA.Entity
         }
         private string _Nombre;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Aprobado
         {
@@ -61,7 +61,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _Aprobado;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Modificaciones
         {
@@ -78,7 +78,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _Modificaciones;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> PresupuestoVigente
         {
@@ -95,7 +95,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _PresupuestoVigente;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Comprometido
         {
@@ -112,7 +112,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _Comprometido;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> PresupuestoDisponible
         {
@@ -129,7 +129,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _PresupuestoDisponible;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Devengado
         {
@@ -146,7 +146,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _Devengado;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> ComprometidoNoDevengado
         {
@@ -163,7 +163,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _ComprometidoNoDevengado;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> PresupuestoSinDevengar
         {
@@ -180,7 +180,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _PresupuestoSinDevengar;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Ejercido
         {
@@ -197,7 +197,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _Ejercido;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Pagado
         {
@@ -214,7 +214,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _Pagado;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> CuentasPorPagar
         {
@@ -231,7 +231,7 @@ namespace NORVETIA.Entity
         }
         private Nullable<decimal> _CuentasPorPagar;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Subejercicio
         {

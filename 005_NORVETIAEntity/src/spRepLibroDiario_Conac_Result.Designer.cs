@@ -3,9 +3,9 @@ namespace NORVETIA.Entity
     #region Contextos
 
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
 

@@ -3,8 +3,8 @@ using System;
 namespace NORVETIA.Entity {
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [System.Serializable()]
-    [System.Data.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepViaticosQuarira_Result")]
-    public partial class spRepViaticosQuarira_Result : global::System.Data.Objects.DataClasses.ComplexObject {
+    [System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="NORVETIAModel", Name="spRepViaticosQuarira_Result")]
+    public partial class spRepViaticosQuarira_Result : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject {
         #region Miembros de Factory
         /// <summary>
         /// Cree un nuevo objeto spRepViaticosQuarira_Result.
@@ -25,7 +25,7 @@ namespace NORVETIA.Entity {
         }
         #endregion
         #region Propiedades primitivas
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Cuenta {
             get {
@@ -34,7 +34,7 @@ namespace NORVETIA.Entity {
             set {
                 OncuentaChanging(value);
                 ReportPropertyChanging("Cuenta");
-                _Cuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta");
+                _Cuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta");
                 ReportPropertyChanged("Cuenta");
                 OncuentaChanged();
             }
@@ -43,7 +43,7 @@ namespace NORVETIA.Entity {
         partial void OncuentaChanging(global::System.String value);
         partial void OncuentaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Coordinacion {
             get {
@@ -52,7 +52,7 @@ namespace NORVETIA.Entity {
             set {
                 OncoordinacionChanging(value);
                 ReportPropertyChanging("Coordinacion");
-                _Coordinacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Coordinacion");
+                _Coordinacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Coordinacion");
                 ReportPropertyChanged("Coordinacion");
                 OncoordinacionChanged();
             }
@@ -61,7 +61,7 @@ namespace NORVETIA.Entity {
         partial void OncoordinacionChanging(global::System.String value);
         partial void OncoordinacionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Empleado {
             get {
@@ -70,7 +70,7 @@ namespace NORVETIA.Entity {
             set {
                 OnempleadoChanging(value);
                 ReportPropertyChanging("Empleado");
-                _Empleado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Empleado");
+                _Empleado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Empleado");
                 ReportPropertyChanged("Empleado");
                 OnempleadoChanged();
             }
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity {
         partial void OnempleadoChanging(global::System.String value);
         partial void OnempleadoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre {
             get {
@@ -88,7 +88,7 @@ namespace NORVETIA.Entity {
             set {
                 OnnombreChanging(value);
                 ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                 ReportPropertyChanged("Nombre");
                 OnnombreChanged();
             }
@@ -97,7 +97,7 @@ namespace NORVETIA.Entity {
         partial void OnnombreChanging(global::System.String value);
         partial void OnnombreChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha {
             get {
@@ -106,7 +106,7 @@ namespace NORVETIA.Entity {
             set {
                 OnfechaChanging(value);
                 ReportPropertyChanging("Fecha");
-                _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                 ReportPropertyChanged("Fecha");
                 OnfechaChanged();
             }
@@ -115,7 +115,7 @@ namespace NORVETIA.Entity {
         partial void OnfechaChanging(global::System.DateTime value);
         partial void OnfechaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> GastoPorComprobarId {
             get {
@@ -124,7 +124,7 @@ namespace NORVETIA.Entity {
             set {
                 OnidGastoPorComprobarChanging(value);
                 ReportPropertyChanging("GastoPorComprobarId");
-                _GastoPorComprobarId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPorComprobarId");
+                _GastoPorComprobarId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPorComprobarId");
                 ReportPropertyChanged("GastoPorComprobarId");
                 OnidGastoPorComprobarChanged();
             }
@@ -133,7 +133,7 @@ namespace NORVETIA.Entity {
         partial void OnidGastoPorComprobarChanging(Nullable<global::System.Int32> value);
         partial void OnidGastoPorComprobarChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion {
             get {
@@ -142,7 +142,7 @@ namespace NORVETIA.Entity {
             set {
                 OndescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OndescripcionChanged();
             }
@@ -151,7 +151,7 @@ namespace NORVETIA.Entity {
         partial void OndescripcionChanging(global::System.String value);
         partial void OndescripcionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C37104 {
             get {
@@ -160,7 +160,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC37104Changing(value);
                 ReportPropertyChanging("C37104");
-                _C37104 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37104");
+                _C37104 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37104");
                 ReportPropertyChanged("C37104");
                 OnC37104Changed();
             }
@@ -169,7 +169,7 @@ namespace NORVETIA.Entity {
         partial void OnC37104Changing(Nullable<global::System.Decimal> value);
         partial void OnC37104Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C37304 {
             get {
@@ -178,7 +178,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC37304Changing(value);
                 ReportPropertyChanging("C37304");
-                _C37304 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37304");
+                _C37304 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37304");
                 ReportPropertyChanged("C37304");
                 OnC37304Changed();
             }
@@ -187,7 +187,7 @@ namespace NORVETIA.Entity {
         partial void OnC37304Changing(Nullable<global::System.Decimal> value);
         partial void OnC37304Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C37511 {
             get {
@@ -196,7 +196,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC37511Changing(value);
                 ReportPropertyChanging("C37511");
-                _C37511 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37511");
+                _C37511 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37511");
                 ReportPropertyChanged("C37511");
                 OnC37511Changed();
             }
@@ -205,7 +205,7 @@ namespace NORVETIA.Entity {
         partial void OnC37511Changing(Nullable<global::System.Decimal> value);
         partial void OnC37511Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C37512 {
             get {
@@ -214,7 +214,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC37512Changing(value);
                 ReportPropertyChanging("C37512");
-                _C37512 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37512");
+                _C37512 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37512");
                 ReportPropertyChanged("C37512");
                 OnC37512Changed();
             }
@@ -223,7 +223,7 @@ namespace NORVETIA.Entity {
         partial void OnC37512Changing(Nullable<global::System.Decimal> value);
         partial void OnC37512Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C26104 {
             get {
@@ -232,7 +232,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC26104Changing(value);
                 ReportPropertyChanging("C26104");
-                _C26104 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C26104");
+                _C26104 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C26104");
                 ReportPropertyChanged("C26104");
                 OnC26104Changed();
             }
@@ -241,7 +241,7 @@ namespace NORVETIA.Entity {
         partial void OnC26104Changing(Nullable<global::System.Decimal> value);
         partial void OnC26104Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C37986 {
             get {
@@ -250,7 +250,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC37986Changing(value);
                 ReportPropertyChanging("C37986");
-                _C37986 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37986");
+                _C37986 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37986");
                 ReportPropertyChanged("C37986");
                 OnC37986Changed();
             }
@@ -259,7 +259,7 @@ namespace NORVETIA.Entity {
         partial void OnC37986Changing(Nullable<global::System.Decimal> value);
         partial void OnC37986Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C37513 {
             get {
@@ -268,7 +268,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC37513Changing(value);
                 ReportPropertyChanging("C37513");
-                _C37513 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37513");
+                _C37513 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C37513");
                 ReportPropertyChanged("C37513");
                 OnC37513Changed();
             }
@@ -277,7 +277,7 @@ namespace NORVETIA.Entity {
         partial void OnC37513Changing(Nullable<global::System.Decimal> value);
         partial void OnC37513Changed();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> C25301 {
             get {
@@ -286,7 +286,7 @@ namespace NORVETIA.Entity {
             set {
                 OnC25301Changing(value);
                 ReportPropertyChanging("C25301");
-                _C25301 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "C25301");
+                _C25301 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "C25301");
                 ReportPropertyChanged("C25301");
                 OnC25301Changed();
             }

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -52,7 +52,7 @@ namespace NORVETIA.Entity
             {
                 dbContext.sp_CreaHistoricoActivo(ActivoId);
                 dbContext.tblActivo.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
                 dbContext.tblActivo.Detach(this);
                 return true;
@@ -68,7 +68,7 @@ namespace NORVETIA.Entity
             try
             {
                 dbContext.tblActivo.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
                 dbContext.tblActivo.Detach(this);
                 return true;
@@ -83,9 +83,9 @@ namespace NORVETIA.Entity
         {
             try
             {
-                dbContext.tblActivo.MergeOption = global::System.Data.Objects.MergeOption.NoTracking;
+                dbContext.tblActivo.MergeOption = global::System.Data.Entity.Core.Objects.MergeOption.NoTracking;
                 var registros = dbContext.tblActivo.Where(tblActivos => tblActivos.ActivoId == activoId);
-                dbContext.tblActivo.MergeOption = global::System.Data.Objects.MergeOption.AppendOnly;
+                dbContext.tblActivo.MergeOption = global::System.Data.Entity.Core.Objects.MergeOption.AppendOnly;
                 if (registros.Any())
                 {
                     objActivo = registros.First();
@@ -121,7 +121,7 @@ namespace NORVETIA.Entity
             }
             catch (global::System.Exception e)
             {
-                dbContext.tblActivo.MergeOption = global::System.Data.Objects.MergeOption.AppendOnly;
+                dbContext.tblActivo.MergeOption = global::System.Data.Entity.Core.Objects.MergeOption.AppendOnly;
                 throw e;
             }
         }
@@ -130,9 +130,9 @@ namespace NORVETIA.Entity
         {
             try
             {
-                dbContext.tblActivoDatosAdicionalesInmuebles.MergeOption = global::System.Data.Objects.MergeOption.NoTracking;
+                dbContext.tblActivoDatosAdicionalesInmuebles.MergeOption = global::System.Data.Entity.Core.Objects.MergeOption.NoTracking;
                 var registros = dbContext.tblActivoDatosAdicionalesInmuebles.Where(tblActivoDatosAdicionalesInmuebles => tblActivoDatosAdicionalesInmuebles.ActivoId == activoId);
-                dbContext.tblActivoDatosAdicionalesInmuebles.MergeOption = global::System.Data.Objects.MergeOption.AppendOnly;
+                dbContext.tblActivoDatosAdicionalesInmuebles.MergeOption = global::System.Data.Entity.Core.Objects.MergeOption.AppendOnly;
 
                 if (registros.Any())
                 {
@@ -146,7 +146,7 @@ namespace NORVETIA.Entity
             }
             catch (global::System.Exception e)
             {
-                dbContext.tblActivoDatosAdicionalesInmuebles.MergeOption = global::System.Data.Objects.MergeOption.AppendOnly;
+                dbContext.tblActivoDatosAdicionalesInmuebles.MergeOption = global::System.Data.Entity.Core.Objects.MergeOption.AppendOnly;
                 throw e;
             }
         }

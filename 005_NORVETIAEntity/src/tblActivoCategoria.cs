@@ -5,7 +5,7 @@ using System.Linq;
 using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace NORVETIA.Entity
 {
@@ -35,7 +35,7 @@ namespace NORVETIA.Entity
                 this.FechaUltimaModificacion = dbContext.ExecuteStoreQuery<DateTime>("SELECT GETDATE()").AsEnumerable().First();
 
                 dbContext.tblActivoCategoria.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
                 dbContext.tblActivoCategoria.Detach(this);
             }
@@ -54,7 +54,7 @@ namespace NORVETIA.Entity
                 this.FechaUltimaModificacion = dbContext.ExecuteStoreQuery<DateTime>("SELECT GETDATE()").AsEnumerable().First();
 
                 dbContext.tblActivoCategoria.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
 				dbContext.tblActivoCategoria.Detach(this);
             }

@@ -1,9 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
+using System.Linq.Dynamic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using NORVETIA.GDALib;
@@ -52,7 +53,7 @@ namespace NORVETIA.Entity
                 ObjectResult<DateTime> fechaServidor = dbContext.ExecuteStoreQuery<DateTime>("SELECT GETDATE()");
                 FechaUltimaModificacion = fechaServidor.AsEnumerable().First();
                 dbContext.tblActivoConfiguracionAdicional.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
                 dbContext.tblActivoConfiguracionAdicional.Detach(this);
             }

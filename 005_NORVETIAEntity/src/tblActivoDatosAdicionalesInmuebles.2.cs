@@ -2,14 +2,14 @@ namespace NORVETIA.Entity
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
     /// <summary>
     /// No documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblActivoDatosAdicionalesInmuebles")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblActivoDatosAdicionalesInmuebles")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class tblActivoDatosAdicionalesInmuebles : EntityObject

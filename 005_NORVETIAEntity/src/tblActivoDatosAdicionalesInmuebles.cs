@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace NORVETIA.Entity
 {
@@ -49,7 +49,7 @@ namespace NORVETIA.Entity
                 dbContext.tblActivoDatosAdicionalesInmuebles.Attach(this); 
                 // Without forcing Modified, SaveChanges would see no changes and write nothing.
                 // Forcing it sends every scalar property in the update, including nulls.
-                dbContext.ObjectStateManager.ChangeObjectState(this, EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges(); 
                 dbContext.tblActivoDatosAdicionalesInmuebles.Detach(this); 
                

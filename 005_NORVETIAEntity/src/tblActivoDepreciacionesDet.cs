@@ -8,10 +8,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblActivoDepreciacionesDet")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblActivoDepreciacionesDet")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.SerializableAttribute()]
-    public class tblActivoDepreciacionesDet : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblActivoDepreciacionesDet : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Inserts this detail line through the caller's context and saves at once. The context is
@@ -97,7 +97,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DetalleId
         {
@@ -113,7 +113,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
                 if (_DetalleId != value)
                 {
                     ReportPropertyChanging("DetalleId");
-                    _DetalleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DetalleId");
+                    _DetalleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DetalleId");
                     ReportPropertyChanged("DetalleId");
                 }
             }
@@ -127,7 +127,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DepreciacionId
         {
@@ -140,7 +140,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
                 ReportPropertyChanging("DepreciacionId");
                 // The value passes through SetValidValue between the changing and changed
                 // notifications, so change tracking sees the old and new values in that order.
-                _DepreciacionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DepreciacionId");
+                _DepreciacionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DepreciacionId");
                 ReportPropertyChanged("DepreciacionId");
             }
         }
@@ -149,7 +149,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ActivoId
         {
@@ -160,7 +160,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
             set
             {
                 ReportPropertyChanging("ActivoId");
-                _ActivoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ActivoId");
+                _ActivoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ActivoId");
                 ReportPropertyChanged("ActivoId");
             }
         }
@@ -169,7 +169,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MontoDepreciado
         {
@@ -180,7 +180,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
             set
             {
                 ReportPropertyChanging("MontoDepreciado");
-                _MontoDepreciado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MontoDepreciado");
+                _MontoDepreciado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MontoDepreciado");
                 ReportPropertyChanged("MontoDepreciado");
             }
         }
@@ -189,7 +189,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaDepreciacion
         {
@@ -200,7 +200,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
             set
             {
                 ReportPropertyChanging("FechaDepreciacion");
-                _FechaDepreciacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaDepreciacion");
+                _FechaDepreciacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaDepreciacion");
                 ReportPropertyChanged("FechaDepreciacion");
             }
         }
@@ -209,7 +209,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> EjercicioAnterior
         {
@@ -221,7 +221,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
             {
                 ReportPropertyChanging("EjercicioAnterior");
                 // Null is allowed here and is a separate state from false.
-                _EjercicioAnterior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EjercicioAnterior");
+                _EjercicioAnterior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EjercicioAnterior");
                 ReportPropertyChanged("EjercicioAnterior");
             }
         }
@@ -230,7 +230,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> RevaluacionDetId
         {
@@ -242,7 +242,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
             {
                 ReportPropertyChanging("RevaluacionDetId");
                 // Null means the line has no linked revaluation detail.
-                _RevaluacionDetId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RevaluacionDetId");
+                _RevaluacionDetId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RevaluacionDetId");
                 ReportPropertyChanged("RevaluacionDetId");
             }
         }
@@ -251,7 +251,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Estatus
         {
@@ -264,7 +264,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
                 ReportPropertyChanging("Estatus");
                 // The 'true' argument lets Estatus accept null, matching IsNullable=true on its
                 // attribute. The non-nullable scalar setters have no such flag.
-                _Estatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Estatus");
+                _Estatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Estatus");
                 ReportPropertyChanged("Estatus");
             }
         }
@@ -280,20 +280,20 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones")]
         public tblActivoDepreciaciones tblActivoDepreciaciones
         {
             get
             {
                 // Value comes from the relationship manager and is null while the related run is
                 // not loaded into the context. It does not hold the DepreciacionId scalar.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones").Value;
             }
             // Assigning Value here changes the relationship to the run; setting it to null removes
             // it.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones").Value = value;
             }
         }
     
@@ -302,11 +302,11 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblActivoDepreciaciones> tblActivoDepreciacionesReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblActivoDepreciaciones> tblActivoDepreciacionesReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones");
             }
             set
             {
@@ -316,7 +316,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
                 // use by a tracked entity.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblActivoDepreciaciones>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivoDepreciaciones", "tblActivoDepreciaciones", value);
                 }
             }
         }
@@ -327,18 +327,18 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet")]
         public tblRevaluacionDet tblRevaluacionDet
         {
             get
             {
                 // The revaluation link is optional, matching the nullable RevaluacionDetId. A null
                 // Value can mean either that no link exists or that the linked row is not loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet").Value = value;
             }
         }
     
@@ -347,11 +347,11 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblRevaluacionDet> tblRevaluacionDetReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblRevaluacionDet> tblRevaluacionDetReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet");
             }
             set
             {
@@ -359,7 +359,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
                 // not yet in use can be attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblRevaluacionDet>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblRevaluacionDet", "tblRevaluacionDet", value);
                 }
             }
         }
@@ -370,18 +370,18 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo")]
         public tblActivo tblActivo
         {
             get
             {
                 // Value is null while the asset is not loaded. For the asset itself, read
                 // ActivoId.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo").Value = value;
             }
         }
     
@@ -390,11 +390,11 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblActivo> tblActivoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblActivo> tblActivoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo");
             }
             set
             {
@@ -402,7 +402,7 @@ ORDER BY dbo.tblActivoDepreciacionesDet.DetalleId";
                 // not yet in use can be attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblActivo>("NORVETIAModel.FK_tblActivoDepreciacionesDet_tblActivo", "tblActivo", value);
                 }
             }
         }

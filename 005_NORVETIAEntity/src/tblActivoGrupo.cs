@@ -4,8 +4,8 @@ using System;
 using System.Data;
 using System.Linq;	//Para Lambda
 using System.Collections.Generic;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using NORVETIA.GDALib;
@@ -44,7 +44,7 @@ namespace NORVETIA.Entity
                 this.FechaUltimaModificacion = fechaDB.AsEnumerable().First();
 
                 dbContext.tblActivoGrupo.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
 
                 dbContext.tblActivoGrupo.Detach(this);
@@ -65,7 +65,7 @@ namespace NORVETIA.Entity
                 this.FechaUltimaModificacion = fechaDB.AsEnumerable().First();
 
                 dbContext.tblActivoGrupo.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
 
                 dbContext.tblActivoGrupo.Detach(this);

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -36,7 +36,7 @@ namespace NORVETIA.Entity
                 var fecha = dbContext.ExecuteStoreQuery<DateTime>("SELECT GETDATE()");
                 this.FechaUltimaModificacion = fecha.AsEnumerable().First();
                 dbContext.tblActivoSubCategoria.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
                 dbContext.tblActivoSubCategoria.Detach(this);
             }
@@ -55,7 +55,7 @@ namespace NORVETIA.Entity
                 var fecha = dbContext.ExecuteStoreQuery<DateTime>("SELECT GETDATE()");
                 this.FechaUltimaModificacion = fecha.AsEnumerable().First();
                 dbContext.tblActivoSubCategoria.Attach(this);
-                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.EntityState.Modified);
+                dbContext.ObjectStateManager.ChangeObjectState(this, System.Data.Entity.EntityState.Modified);
                 dbContext.SaveChanges();
                 dbContext.tblActivoSubCategoria.Detach(this);
             }
@@ -97,13 +97,13 @@ namespace NORVETIA.Entity
         {
             try
             {
-                dbContext.tblActivoSubCategoria.MergeOption = System.Data.Objects.MergeOption.NoTracking;
+                dbContext.tblActivoSubCategoria.MergeOption = System.Data.Entity.Core.Objects.MergeOption.NoTracking;
 
                 var _subCategorias = from tblSubCategorias in dbContext.tblActivoSubCategoria
                                      where tblSubCategorias.SubCategoriaId == subCategoriaId
                                      select tblSubCategorias;
 
-                dbContext.tblActivoSubCategoria.MergeOption = System.Data.Objects.MergeOption.AppendOnly;
+                dbContext.tblActivoSubCategoria.MergeOption = System.Data.Entity.Core.Objects.MergeOption.AppendOnly;
 
                 if (_subCategorias.Any())
                 {
@@ -116,7 +116,7 @@ namespace NORVETIA.Entity
             }
             catch (Exception ex)
             {
-                dbContext.tblActivoSubCategoria.MergeOption = System.Data.Objects.MergeOption.AppendOnly;
+                dbContext.tblActivoSubCategoria.MergeOption = System.Data.Entity.Core.Objects.MergeOption.AppendOnly;
 
                 throw ex;
             }

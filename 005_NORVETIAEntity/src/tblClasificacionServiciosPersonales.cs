@@ -2,9 +2,9 @@ namespace NORVETIA.Entity
 {
     #region Metadatos
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblClasificacionServiciosPersonales")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblClasificacionServiciosPersonales")]
     [System.Serializable()]
-    public partial class tblClasificacionServiciosPersonales : System.Data.Objects.DataClasses.EntityObject
+    public partial class tblClasificacionServiciosPersonales : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -31,7 +31,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad ClasificacionServiciosPersonalesId.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasificacionServiciosPersonalesId
         {
@@ -52,7 +52,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("ClasificacionServiciosPersonalesId");
                     // The false argument marks the column non-nullable. A null value throws here,
                     // after ReportPropertyChanging has already fired.
-                    _ClasificacionServiciosPersonalesId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificacionServiciosPersonalesId");
+                    _ClasificacionServiciosPersonalesId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificacionServiciosPersonalesId");
                     ReportPropertyChanged("ClasificacionServiciosPersonalesId");
                     OnClasificacionServiciosPersonalesIdChanged();
                 }
@@ -65,7 +65,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Nombre.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre
         {
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
                 // still reports a change to the tracker and raises both hooks.
                 OnNombreChanging(value);
                 ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                 ReportPropertyChanged("Nombre");
                 OnNombreChanged();
             }
@@ -91,7 +91,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Status.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -103,7 +103,7 @@ namespace NORVETIA.Entity
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -117,17 +117,17 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonalesDet")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonalesDet")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblClasificacionServiciosPersonalesDet> tblClasificacionServiciosPersonalesDet
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblClasificacionServiciosPersonalesDet> tblClasificacionServiciosPersonalesDet
         {
             // The collection comes from the relationship manager, not a field. Its contents depend
             // on what the context has loaded.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblClasificacionServiciosPersonalesDet>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonalesDet");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblClasificacionServiciosPersonalesDet>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonalesDet");
             }
             set
             {
@@ -135,7 +135,7 @@ namespace NORVETIA.Entity
                 // one is handed to the relationship manager to initialize.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblClasificacionServiciosPersonalesDet>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonalesDet", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblClasificacionServiciosPersonalesDet>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonalesDet", value);
                 }
             }
         }

@@ -2,9 +2,9 @@ namespace NORVETIA.Entity
 {
     #region Metadatos
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblClasificacionServiciosPersonalesDet")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblClasificacionServiciosPersonalesDet")]
     [System.Serializable()]
-    public partial class tblClasificacionServiciosPersonalesDet : System.Data.Objects.DataClasses.EntityObject
+    public partial class tblClasificacionServiciosPersonalesDet : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -41,7 +41,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad ClasificacionServiciosPersonalesDetId.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ClasificacionServiciosPersonalesDetId
         {
@@ -60,7 +60,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("ClasificacionServiciosPersonalesDetId");
                     // Value-type overloads of SetValidValue take no nullability flag, since an
                     // Int32 cannot be null.
-                    _ClasificacionServiciosPersonalesDetId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClasificacionServiciosPersonalesDetId");
+                    _ClasificacionServiciosPersonalesDetId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClasificacionServiciosPersonalesDetId");
                     ReportPropertyChanged("ClasificacionServiciosPersonalesDetId");
                     OnClasificacionServiciosPersonalesDetIdChanged();
                 }
@@ -73,7 +73,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Ejercicio.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ejercicio
         {
@@ -86,7 +86,7 @@ namespace NORVETIA.Entity
                 // Ejercicio accepts any Int32. No year range is enforced in this class.
                 OnEjercicioChanging(value);
                 ReportPropertyChanging("Ejercicio");
-                _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                 ReportPropertyChanged("Ejercicio");
                 OnEjercicioChanged();
             }
@@ -98,7 +98,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Mes.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Mes
         {
@@ -112,7 +112,7 @@ namespace NORVETIA.Entity
                 // is stored as given.
                 OnMesChanging(value);
                 ReportPropertyChanging("Mes");
-                _Mes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mes");
+                _Mes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mes");
                 ReportPropertyChanged("Mes");
                 OnMesChanged();
             }
@@ -124,7 +124,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad ClasificacionServiciosPersonalesId.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasificacionServiciosPersonalesId
         {
@@ -139,7 +139,7 @@ namespace NORVETIA.Entity
                 // has fired.
                 OnClasificacionServiciosPersonalesIdChanging(value);
                 ReportPropertyChanging("ClasificacionServiciosPersonalesId");
-                _ClasificacionServiciosPersonalesId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificacionServiciosPersonalesId");
+                _ClasificacionServiciosPersonalesId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificacionServiciosPersonalesId");
                 ReportPropertyChanged("ClasificacionServiciosPersonalesId");
                 OnClasificacionServiciosPersonalesIdChanged();
             }
@@ -151,7 +151,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Aprobado.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Aprobado
         {
@@ -166,7 +166,7 @@ namespace NORVETIA.Entity
                 // well.
                 OnAprobadoChanging(value);
                 ReportPropertyChanging("Aprobado");
-                _Aprobado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aprobado");
+                _Aprobado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Aprobado");
                 ReportPropertyChanged("Aprobado");
                 OnAprobadoChanged();
             }
@@ -178,7 +178,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Modificado.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Modificado
         {
@@ -190,7 +190,7 @@ namespace NORVETIA.Entity
             {
                 OnModificadoChanging(value);
                 ReportPropertyChanging("Modificado");
-                _Modificado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificado");
+                _Modificado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modificado");
                 ReportPropertyChanged("Modificado");
                 OnModificadoChanged();
             }
@@ -202,7 +202,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Devengado.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Devengado
         {
@@ -214,7 +214,7 @@ namespace NORVETIA.Entity
             {
                 OnDevengadoChanging(value);
                 ReportPropertyChanging("Devengado");
-                _Devengado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
+                _Devengado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Devengado");
                 ReportPropertyChanged("Devengado");
                 OnDevengadoChanged();
             }
@@ -226,7 +226,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Pagado.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Pagado
         {
@@ -241,7 +241,7 @@ namespace NORVETIA.Entity
                 // this class.
                 OnPagadoChanging(value);
                 ReportPropertyChanging("Pagado");
-                _Pagado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pagado");
+                _Pagado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pagado");
                 ReportPropertyChanged("Pagado");
                 OnPagadoChanged();
             }
@@ -255,7 +255,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -265,13 +265,13 @@ namespace NORVETIA.Entity
             {
                 // The getter returns the reference's Value. It is null while the parent is not
                 // loaded or not set, even if the foreign key scalar holds a code.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales").Value;
             }
             // Assigning null here removes the relationship to the parent instead of being ignored,
             // unlike the Reference setter below.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales").Value = value;
             }
         }
         /// <summary>
@@ -279,13 +279,13 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblClasificacionServiciosPersonales> tblClasificacionServiciosPersonalesReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblClasificacionServiciosPersonales> tblClasificacionServiciosPersonalesReference
         {
             get
             {
                 // Returns the EntityReference itself, so callers can load the parent or read its
                 // key without going through Value. Browsable(false) hides it from designers.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales");
             }
             set
             {
@@ -293,7 +293,7 @@ namespace NORVETIA.Entity
                 // non-null reference is handed to the relationship manager to initialize.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblClasificacionServiciosPersonales>("NORVETIAModel.FK_tblClasificacionServiciosPersonalesDet_tblClasificacionServiciosPersonales", "tblClasificacionServiciosPersonales", value);
                 }
             }
         }

@@ -2,9 +2,9 @@ namespace NORVETIA.Entity
 {
     #region Metadatos
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblClasificadorFuncional")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblClasificadorFuncional")]
     [System.Serializable()]
-    public partial class tblClasificadorFuncional : System.Data.Objects.DataClasses.EntityObject
+    public partial class tblClasificadorFuncional : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -29,7 +29,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad ClasificadorFuncionalId.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClasificadorFuncionalId
         {
@@ -45,7 +45,7 @@ namespace NORVETIA.Entity
                 {
                     OnClasificadorFuncionalIdChanging(value);
                     ReportPropertyChanging("ClasificadorFuncionalId");
-                    _ClasificadorFuncionalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificadorFuncionalId");
+                    _ClasificadorFuncionalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClasificadorFuncionalId");
                     ReportPropertyChanged("ClasificadorFuncionalId");
                     OnClasificadorFuncionalIdChanged();
                 }
@@ -58,7 +58,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Nombre.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre
         {
@@ -72,7 +72,7 @@ namespace NORVETIA.Entity
                 // value throws after the changing notification has fired.
                 OnNombreChanging(value);
                 ReportPropertyChanging("Nombre");
-                _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                 ReportPropertyChanged("Nombre");
                 OnNombreChanged();
             }
@@ -84,7 +84,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre Propiedad Editable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Editable
         {
@@ -98,7 +98,7 @@ namespace NORVETIA.Entity
                 // Nombre or the project collection change.
                 OnEditableChanging(value);
                 ReportPropertyChanging("Editable");
-                _Editable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Editable");
+                _Editable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Editable");
                 ReportPropertyChanged("Editable");
                 OnEditableChanged();
             }
@@ -112,18 +112,18 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No hay ninguna documentación disponible sobre NORVETIAModel.FK_tblProyecto_tblClasificadorFuncional.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblProyecto_tblClasificadorFuncional", "tblProyecto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblProyecto_tblClasificadorFuncional", "tblProyecto")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblProyecto> tblProyecto
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblProyecto> tblProyecto
         {
             // The XmlIgnore and SoapIgnore attributes make XML and SOAP serializers skip the
             // project navigation. The DataMember attribute still keeps it in data contract
             // serialization.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblProyecto>("NORVETIAModel.FK_tblProyecto_tblClasificadorFuncional", "tblProyecto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblProyecto>("NORVETIAModel.FK_tblProyecto_tblClasificadorFuncional", "tblProyecto");
             }
             set
             {
@@ -131,7 +131,7 @@ namespace NORVETIA.Entity
                 // non-null collection is handed to the relationship manager to initialize.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblProyecto>("NORVETIAModel.FK_tblProyecto_tblClasificadorFuncional", "tblProyecto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblProyecto>("NORVETIAModel.FK_tblProyecto_tblClasificadorFuncional", "tblProyecto", value);
                 }
             }
         }

@@ -4,8 +4,8 @@ namespace NORVETIA.Entity {
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblCompraGastoPorComprobar")]
-    public partial class tblCompraGastoPorComprobar : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblCompraGastoPorComprobar")]
+    public partial class tblCompraGastoPorComprobar : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new tblCompraGastoPorComprobar object.
         /// </summary>
@@ -19,7 +19,7 @@ namespace NORVETIA.Entity {
             tblCompraGastoPorComprobar.CompraId = compraId;
             return tblCompraGastoPorComprobar;
         }
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CompraGastoPorComprobarId {
             get {
@@ -34,7 +34,7 @@ namespace NORVETIA.Entity {
                     ReportPropertyChanging("CompraGastoPorComprobarId");
                     // SetValidValue is called before ReportPropertyChanged so the stored value is
                     // in place when listeners are told the change happened.
-                    _CompraGastoPorComprobarId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraGastoPorComprobarId");
+                    _CompraGastoPorComprobarId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraGastoPorComprobarId");
                     ReportPropertyChanged("CompraGastoPorComprobarId");
                     OnCompraGastoPorComprobarIdChanged();
                 }
@@ -44,7 +44,7 @@ namespace NORVETIA.Entity {
         partial void OnCompraGastoPorComprobarIdChanging(int value);
         partial void OnCompraGastoPorComprobarIdChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CompraId {
             get {
@@ -56,7 +56,7 @@ namespace NORVETIA.Entity {
                 // hooks.
                 OnCompraIdChanging(value);
                 ReportPropertyChanging("CompraId");
-                _CompraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
+                _CompraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
                 ReportPropertyChanged("CompraId");
                 OnCompraIdChanged();
             }
@@ -65,7 +65,7 @@ namespace NORVETIA.Entity {
         partial void OnCompraIdChanging(int value);
         partial void OnCompraIdChanged();
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> ComprobacionDeGastoId {
             get {
@@ -76,7 +76,7 @@ namespace NORVETIA.Entity {
                 ReportPropertyChanging("ComprobacionDeGastoId");
                 // Null is a valid value here, meaning the advance expense has no report settling
                 // it yet.
-                _ComprobacionDeGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoId");
+                _ComprobacionDeGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoId");
                 ReportPropertyChanged("ComprobacionDeGastoId");
                 OnComprobacionDeGastoIdChanged();
             }
@@ -88,62 +88,62 @@ namespace NORVETIA.Entity {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto")]
         public tblComprobacionDeGasto tblComprobacionDeGasto {
             get {
                 // Returns null when the related expense report is not loaded or when
                 // ComprobacionDeGastoId is null, since this record may exist before any report
                 // settles it.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblComprobacionDeGasto> tblComprobacionDeGastoReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblComprobacionDeGasto> tblComprobacionDeGastoReference {
             get {
                 // The reference object exposes loading and relationship state that the plain
                 // navigation property hides, such as whether the related report is loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto");
             }
             set {
                 // A null assignment is ignored rather than clearing the reference, so the
                 // relationship is only ever initialized here, typically when a deserializer
                 // restores the reference.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblComprobacionDeGasto", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra")]
         public tblCompra tblCompra {
             get {
                 // Returns null until the related purchase is loaded, even though CompraId is never
                 // null.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCompra> tblCompraReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCompra> tblCompraReference {
             get {
                 // Both the navigation property and this reference use the same relationship name
                 // and role, so they always address the same related purchase.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra");
             }
             set {
                 // As with the expense report reference, null is ignored; only a non-null reference
                 // is passed to InitializeRelatedReference.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<tblCompra>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblCompra", "tblCompra", value);
                 }
             }
         }

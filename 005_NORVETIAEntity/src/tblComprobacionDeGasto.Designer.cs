@@ -6,9 +6,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblComprobacionDeGasto")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblComprobacionDeGasto")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class tblComprobacionDeGasto : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblComprobacionDeGasto : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ComprobacionDeGastoId
         {
@@ -49,7 +49,7 @@ namespace NORVETIA.Entity
                 if (_ComprobacionDeGastoId != value)
                 {
                     ReportPropertyChanging("ComprobacionDeGastoId");
-                    _ComprobacionDeGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoId");
+                    _ComprobacionDeGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoId");
                     ReportPropertyChanged("ComprobacionDeGastoId");
                 }
             }
@@ -59,7 +59,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> GastoPorComprobarId
         {
@@ -70,7 +70,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("GastoPorComprobarId");
-                _GastoPorComprobarId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPorComprobarId");
+                _GastoPorComprobarId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GastoPorComprobarId");
                 ReportPropertyChanged("GastoPorComprobarId");
             }
         }
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -90,7 +90,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Fecha");
-                _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                 ReportPropertyChanged("Fecha");
             }
         }
@@ -99,7 +99,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Total
         {
@@ -110,7 +110,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Total");
-                _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                 ReportPropertyChanged("Total");
             }
         }
@@ -119,7 +119,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FormaDePagoId
         {
@@ -130,7 +130,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("FormaDePagoId");
-                _FormaDePagoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FormaDePagoId");
+                _FormaDePagoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FormaDePagoId");
                 ReportPropertyChanged("FormaDePagoId");
             }
         }
@@ -139,7 +139,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> CuentaBancoId
         {
@@ -150,7 +150,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("CuentaBancoId");
-                _CuentaBancoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
+                _CuentaBancoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CuentaBancoId");
                 ReportPropertyChanged("CuentaBancoId");
             }
         }
@@ -159,7 +159,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FolioCheque
         {
@@ -170,7 +170,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("FolioCheque");
-                _FolioCheque = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FolioCheque");
+                _FolioCheque = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "FolioCheque");
                 ReportPropertyChanged("FolioCheque");
             }
         }
@@ -179,7 +179,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> ImporteCheque
         {
@@ -190,7 +190,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("ImporteCheque");
-                _ImporteCheque = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ImporteCheque");
+                _ImporteCheque = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ImporteCheque");
                 ReportPropertyChanged("ImporteCheque");
             }
         }
@@ -199,7 +199,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Status
         {
@@ -210,7 +210,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                 ReportPropertyChanged("Status");
             }
         }
@@ -219,7 +219,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> ProveedorId
         {
@@ -230,7 +230,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("ProveedorId");
-                _ProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
+                _ProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
                 ReportPropertyChanged("ProveedorId");
             }
         }
@@ -246,18 +246,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblCompraGastoPorComprobar")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblCompraGastoPorComprobar> tblCompraGastoPorComprobar
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblCompraGastoPorComprobar")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblCompraGastoPorComprobar> tblCompraGastoPorComprobar
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblCompraGastoPorComprobar>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblCompraGastoPorComprobar");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblCompraGastoPorComprobar>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblCompraGastoPorComprobar");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblCompraGastoPorComprobar>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblCompraGastoPorComprobar", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblCompraGastoPorComprobar>("NORVETIAModel.FK_tblCompraGastoPorComprobar_tblComprobacionDeGasto", "tblCompraGastoPorComprobar", value);
                 }
             }
         }
@@ -268,16 +268,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago")]
         public global::NORVETIA.Entity.tblFormaDePago tblFormaDePago
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago").Value = value;
             }
         }
         /// <summary>
@@ -285,17 +285,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblFormaDePago> tblFormaDePagoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblFormaDePago> tblFormaDePagoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblFormaDePago>("NORVETIAModel.FK_tblComprobacionDeGasto_tblFormaDePago", "tblFormaDePago", value);
                 }
             }
         }
@@ -306,16 +306,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar")]
         public global::NORVETIA.Entity.tblGastoPorComprobar tblGastoPorComprobar
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar").Value = value;
             }
         }
         /// <summary>
@@ -323,17 +323,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblGastoPorComprobar> tblGastoPorComprobarReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblGastoPorComprobar> tblGastoPorComprobarReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblGastoPorComprobar>("NORVETIAModel.FK_tblComprobacionDeGasto_tblGastoPorComprobar", "tblGastoPorComprobar", value);
                 }
             }
         }
@@ -344,16 +344,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco")]
         public global::NORVETIA.Entity.tblCuentaBanco tblCuentaBanco
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco").Value = value;
             }
         }
         /// <summary>
@@ -361,17 +361,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblCuentaBanco> tblCuentaBancoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblCuentaBanco> tblCuentaBancoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblCuentaBanco>("NORVETIAModel.FK_tblComprobacionDeGasto_tblCuentaBanco", "tblCuentaBanco", value);
                 }
             }
         }
@@ -382,16 +382,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblCompro__Prove__2E3BD7D3", "tblProveedor")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK__tblCompro__Prove__2E3BD7D3", "tblProveedor")]
         public global::NORVETIA.Entity.tblProveedor tblProveedor
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor").Value = value;
             }
         }
         /// <summary>
@@ -399,17 +399,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblProveedor> tblProveedorReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblProveedor> tblProveedorReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK__tblCompro__Prove__2E3BD7D3", "tblProveedor", value);
                 }
             }
         }
@@ -420,18 +420,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGastoDesglose")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblComprobacionDeGastoDesglose> tblComprobacionDeGastoDesglose
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGastoDesglose")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblComprobacionDeGastoDesglose> tblComprobacionDeGastoDesglose
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblComprobacionDeGastoDesglose>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGastoDesglose");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblComprobacionDeGastoDesglose>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGastoDesglose");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblComprobacionDeGastoDesglose>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGastoDesglose", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblComprobacionDeGastoDesglose>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGastoDesglose", value);
                 }
             }
         }

@@ -8,9 +8,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblComprobacionDeGastoDesglose")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblComprobacionDeGastoDesglose")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblComprobacionDeGastoDesglose: global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblComprobacionDeGastoDesglose: global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -48,7 +48,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ComprobacionDeGastoDesgloseId
         {
@@ -75,7 +75,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("ComprobacionDeGastoDesgloseId");
                     // For Int32 the value is returned as is; the name is only used in error
                     // messages.
-                    _ComprobacionDeGastoDesgloseId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoDesgloseId");
+                    _ComprobacionDeGastoDesgloseId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoDesgloseId");
                     ReportPropertyChanged("ComprobacionDeGastoDesgloseId");
                     OnComprobacionDeGastoDesgloseIdChanged();
                 }
@@ -88,7 +88,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ComprobacionDeGastoId
         {
@@ -104,7 +104,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("ComprobacionDeGastoId");
                 // This id and the tblComprobacionDeGasto navigation property are separate members.
                 // Changing one here does not assign the other.
-                _ComprobacionDeGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoId");
+                _ComprobacionDeGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ComprobacionDeGastoId");
                 ReportPropertyChanged("ComprobacionDeGastoId");
                 OnComprobacionDeGastoIdChanged();
             }
@@ -116,7 +116,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CatalogoCuentaId
         {
@@ -130,7 +130,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("CatalogoCuentaId");
                 // Same order rule as the key setter: notify, write, notify. No check against the
                 // account catalogue happens before save.
-                _CatalogoCuentaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
+                _CatalogoCuentaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
                 ReportPropertyChanged("CatalogoCuentaId");
                 OnCatalogoCuentaIdChanged();
             }
@@ -142,7 +142,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Cargo
         {
@@ -156,7 +156,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Cargo");
                 // Decimal passes through untouched; precision and scale are only met when the
                 // value reaches the database column.
-                _Cargo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cargo");
+                _Cargo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cargo");
                 ReportPropertyChanged("Cargo");
                 OnCargoChanged();
             }
@@ -168,7 +168,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Abono
         {
@@ -182,7 +182,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Abono");
                 // Same rules as Cargo: no equality guard, so the same value still reports a
                 // change.
-                _Abono = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abono");
+                _Abono = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abono");
                 ReportPropertyChanged("Abono");
                 OnAbonoChanged();
             }
@@ -194,7 +194,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Concepto
         {
@@ -208,7 +208,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Concepto");
                 // The true argument lets null through; with false, null would throw
                 // ConstraintException. An empty string is stored as given, distinct from null.
-                _Concepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
+                _Concepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto");
                 ReportPropertyChanged("Concepto");
                 OnConceptoChanged();
             }
@@ -220,7 +220,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Modifica
         {
@@ -234,7 +234,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("Modifica");
                 // Boolean column is not nullable, so a new line starts with false unless the
                 // factory is given true.
-                _Modifica = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modifica");
+                _Modifica = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Modifica");
                 ReportPropertyChanged("Modifica");
                 OnModificaChanged();
             }
@@ -246,7 +246,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RamoId
         {
@@ -261,7 +261,7 @@ namespace NORVETIA.Entity
                 // RamoId, ProyectoId, DependenciaId, ObjetoGastoId and TipoGastoId all follow the
                 // Concepto rule: nullable strings, stored as given, with no trimming or length
                 // check here.
-                _RamoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
+                _RamoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RamoId");
                 ReportPropertyChanged("RamoId");
                 OnRamoIdChanged();
             }
@@ -273,7 +273,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProyectoId
         {
@@ -285,7 +285,7 @@ namespace NORVETIA.Entity
             {
                 OnProyectoIdChanging(value);
                 ReportPropertyChanging("ProyectoId");
-                _ProyectoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ProyectoId");
+                _ProyectoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ProyectoId");
                 ReportPropertyChanged("ProyectoId");
                 OnProyectoIdChanged();
             }
@@ -297,7 +297,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DependenciaId
         {
@@ -309,7 +309,7 @@ namespace NORVETIA.Entity
             {
                 OnDependenciaIdChanging(value);
                 ReportPropertyChanging("DependenciaId");
-                _DependenciaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DependenciaId");
+                _DependenciaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DependenciaId");
                 ReportPropertyChanged("DependenciaId");
                 OnDependenciaIdChanged();
             }
@@ -321,7 +321,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ObjetoGastoId
         {
@@ -333,7 +333,7 @@ namespace NORVETIA.Entity
             {
                 OnObjetoGastoIdChanging(value);
                 ReportPropertyChanging("ObjetoGastoId");
-                _ObjetoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGastoId");
+                _ObjetoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGastoId");
                 ReportPropertyChanged("ObjetoGastoId");
                 OnObjetoGastoIdChanged();
             }
@@ -345,7 +345,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoGastoId
         {
@@ -357,7 +357,7 @@ namespace NORVETIA.Entity
             {
                 OnTipoGastoIdChanging(value);
                 ReportPropertyChanging("TipoGastoId");
-                _TipoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoGastoId");
+                _TipoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TipoGastoId");
                 ReportPropertyChanged("TipoGastoId");
                 OnTipoGastoIdChanged();
             }
@@ -377,7 +377,7 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta")]
         public tblCatalogoCuenta tblCatalogoCuenta
         {
             get
@@ -385,13 +385,13 @@ namespace NORVETIA.Entity
                 // Value is null while the related account is neither loaded nor attached to the
                 // same context. With lazy loading off, call Load on tblCatalogoCuentaReference
                 // first.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
             }
             // Assigning a detached account while this line is tracked brings that account into the
             // context. Assigning null removes the relationship.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
             }
         }
         /// <summary>
@@ -399,13 +399,13 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblCatalogoCuenta> tblCatalogoCuentaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblCatalogoCuenta> tblCatalogoCuentaReference
         {
             get
             {
                 // Returns the live EntityReference for the same relationship as tblCatalogoCuenta.
                 // IsLoaded and Load are reached through it.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta");
             }
             set
             {
@@ -415,7 +415,7 @@ namespace NORVETIA.Entity
                 // the NORVETIAModel mapping. A mismatch fails only at run time.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblCatalogoCuenta>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblCatalogoCuenta", "tblCatalogoCuenta", value);
                 }
             }
         }
@@ -426,17 +426,17 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto")]
         public tblComprobacionDeGasto tblComprobacionDeGasto
         {
             get
             {
                 // The parent voucher reference; same loading and null rules as tblCatalogoCuenta.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto").Value = value;
             }
         }
         /// <summary>
@@ -444,11 +444,11 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblComprobacionDeGasto> tblComprobacionDeGastoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblComprobacionDeGasto> tblComprobacionDeGastoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto");
             }
             set
             {
@@ -456,7 +456,7 @@ namespace NORVETIA.Entity
                 // tblComprobacionDeGasto property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblComprobacionDeGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblComprobacionDeGasto", "tblComprobacionDeGasto", value);
                 }
             }
         }
@@ -467,18 +467,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia")]
         public tblDependencia tblDependencia
         {
             get
             {
                 // Agency reference; Value stays null while DependenciaId is null or the row is not
                 // loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia").Value = value;
             }
         }
         /// <summary>
@@ -486,18 +486,18 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblDependencia> tblDependenciaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblDependencia> tblDependenciaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia");
             }
             set
             {
                 // Same null-ignoring rule as the other reference setters.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblDependencia>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblDependencia", "tblDependencia", value);
                 }
             }
         }
@@ -508,17 +508,17 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto")]
         public tblObjetoGasto tblObjetoGasto
         {
             get
             {
                 // Expense-object reference, paired with ObjetoGastoId; same loading rules.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto").Value = value;
             }
         }
         /// <summary>
@@ -526,11 +526,11 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblObjetoGasto> tblObjetoGastoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblObjetoGasto> tblObjetoGastoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto");
             }
             set
             {
@@ -538,7 +538,7 @@ namespace NORVETIA.Entity
                 // getter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblObjetoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblObjetoGasto", "tblObjetoGasto", value);
                 }
             }
         }
@@ -549,17 +549,17 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto")]
         public tblProyecto tblProyecto
         {
             get
             {
                 // Project reference, paired with ProyectoId; null until loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto").Value = value;
             }
         }
         /// <summary>
@@ -567,18 +567,18 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblProyecto> tblProyectoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblProyecto> tblProyectoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto");
             }
             set
             {
                 // Same deserialization-only setter pattern as tblCatalogoCuentaReference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblProyecto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblProyecto", "tblProyecto", value);
                 }
             }
         }
@@ -589,17 +589,17 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo")]
         public tblRamo tblRamo
         {
             get
             {
                 // Branch reference, paired with RamoId; same loading rules.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo").Value = value;
             }
         }
         /// <summary>
@@ -607,18 +607,18 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblRamo> tblRamoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblRamo> tblRamoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo");
             }
             set
             {
                 // Null is ignored here; use the tblRamo property to clear the relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblRamo>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblRamo", "tblRamo", value);
                 }
             }
         }
@@ -629,17 +629,17 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto")]
         public tblTipoGasto tblTipoGasto
         {
             get
             {
                 // Expense-type reference, paired with TipoGastoId; null until loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto").Value = value;
             }
         }
         /// <summary>
@@ -647,11 +647,11 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblTipoGasto> tblTipoGastoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblTipoGasto> tblTipoGastoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto");
             }
             set
             {
@@ -659,7 +659,7 @@ namespace NORVETIA.Entity
                 // build time.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblTipoGasto>("NORVETIAModel.FK_tblComprobacionDeGastoDesglose_tblTipoGasto", "tblTipoGasto", value);
                 }
             }
         }

@@ -8,9 +8,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblConceptoObra")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblConceptoObra")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblConceptoObra: global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblConceptoObra: global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -39,7 +39,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ConceptoObraId
         {
@@ -57,7 +57,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("ConceptoObraId");
                     // The false argument rejects null with ConstraintException; an empty string is
                     // accepted.
-                    _ConceptoObraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ConceptoObraId");
+                    _ConceptoObraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ConceptoObraId");
                     ReportPropertyChanged("ConceptoObraId");
                     OnConceptoObraIdChanged();
                 }
@@ -70,7 +70,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Concepto
         {
@@ -83,7 +83,7 @@ namespace NORVETIA.Entity
                 OnConceptoChanging(value);
                 ReportPropertyChanging("Concepto");
                 // Required here, unlike the nullable Concepto on expense voucher lines.
-                _Concepto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Concepto");
+                _Concepto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Concepto");
                 ReportPropertyChanged("Concepto");
                 OnConceptoChanged();
             }
@@ -95,7 +95,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UnidadDeMedidaId
         {
@@ -109,7 +109,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("UnidadDeMedidaId");
                 // Every concept carries a unit id. 0 is accepted here and only checked against the
                 // unit table when saved.
-                _UnidadDeMedidaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnidadDeMedidaId");
+                _UnidadDeMedidaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnidadDeMedidaId");
                 ReportPropertyChanged("UnidadDeMedidaId");
                 OnUnidadDeMedidaIdChanged();
             }
@@ -129,18 +129,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida")]
         public tblUnidadDeMedida tblUnidadDeMedida
         {
             get
             {
                 // Null until the unit is loaded or attached; call Load on
                 // tblUnidadDeMedidaReference when lazy loading is off.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida").Value = value;
             }
         }
         /// <summary>
@@ -148,18 +148,18 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblUnidadDeMedida> tblUnidadDeMedidaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblUnidadDeMedida> tblUnidadDeMedidaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida");
             }
             set
             {
                 // Null is ignored; this setter is for DataContract deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblUnidadDeMedida>("NORVETIAModel.FK_tblConceptoObra_tblUnidadDeMedida", "tblUnidadDeMedida", value);
                 }
             }
         }

@@ -7,8 +7,8 @@ namespace NORVETIA.Entity
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblDocumentosRef")]
-    public partial class tblDocumentosRef : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblDocumentosRef")]
+    public partial class tblDocumentosRef : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new tblDocumentosRef object.
@@ -34,7 +34,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DocumentosRefId
         {
@@ -48,7 +48,7 @@ namespace NORVETIA.Entity
                 {
                     OnDocumentosRefIdChanging(value);
                     ReportPropertyChanging("DocumentosRefId");
-                    _DocumentosRefId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DocumentosRefId");
+                    _DocumentosRefId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DocumentosRefId");
                     ReportPropertyChanged("DocumentosRefId");
                     OnDocumentosRefIdChanged();
                 }
@@ -61,7 +61,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TipoMovimientoId
         {
@@ -73,7 +73,7 @@ namespace NORVETIA.Entity
             {
                 OnTipoMovimientoIdChanging(value);
                 ReportPropertyChanging("TipoMovimientoId");
-                _TipoMovimientoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoMovimientoId");
+                _TipoMovimientoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoMovimientoId");
                 ReportPropertyChanged("TipoMovimientoId");
                 OnTipoMovimientoIdChanged();
             }
@@ -85,7 +85,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Documento
         {
@@ -97,7 +97,7 @@ namespace NORVETIA.Entity
             {
                 OnDocumentoChanging(value);
                 ReportPropertyChanging("Documento");
-                _Documento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Documento");
+                _Documento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Documento");
                 ReportPropertyChanged("Documento");
                 OnDocumentoChanged();
             }
@@ -109,7 +109,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Ruta
         {
@@ -121,7 +121,7 @@ namespace NORVETIA.Entity
             {
                 OnRutaChanging(value);
                 ReportPropertyChanging("Ruta");
-                _Ruta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Ruta");
+                _Ruta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Ruta");
                 ReportPropertyChanged("Ruta");
                 OnRutaChanged();
             }
@@ -133,7 +133,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Referencia
         {
@@ -145,7 +145,7 @@ namespace NORVETIA.Entity
             {
                 OnReferenciaChanging(value);
                 ReportPropertyChanging("Referencia");
-                _Referencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Referencia");
+                _Referencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Referencia");
                 ReportPropertyChanged("Referencia");
                 OnReferenciaChanged();
             }
@@ -157,7 +157,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RutaCorta
         {
@@ -169,7 +169,7 @@ namespace NORVETIA.Entity
             {
                 OnRutaCortaChanging(value);
                 ReportPropertyChanging("RutaCorta");
-                _RutaCorta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RutaCorta");
+                _RutaCorta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "RutaCorta");
                 ReportPropertyChanged("RutaCorta");
                 OnRutaCortaChanged();
             }
@@ -181,7 +181,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombreEquipo
         {
@@ -193,7 +193,7 @@ namespace NORVETIA.Entity
             {
                 OnNombreEquipoChanging(value);
                 ReportPropertyChanging("NombreEquipo");
-                _NombreEquipo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NombreEquipo");
+                _NombreEquipo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NombreEquipo");
                 ReportPropertyChanged("NombreEquipo");
                 OnNombreEquipoChanged();
             }
@@ -212,16 +212,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento")]
         public tblTipoMovimiento tblTipoMovimiento
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento").Value = value;
             }
         }
         /// <summary>
@@ -229,17 +229,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblTipoMovimiento> tblTipoMovimientoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblTipoMovimiento> tblTipoMovimientoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblTipoMovimiento>("NORVETIAModel.FK_tblDocumentosRef_TipoMovimientoId_tblTipo_tblTipoMovimiento_TipoMovimientoId", "tblTipoMovimiento", value);
                 }
             }
         }

@@ -7,8 +7,8 @@ namespace NORVETIA.Entity
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblFiltroCatalogo")]
-    public partial class tblFiltroCatalogo : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblFiltroCatalogo")]
+    public partial class tblFiltroCatalogo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new tblFiltroCatalogo object.
@@ -30,7 +30,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tabla
         {
@@ -44,7 +44,7 @@ namespace NORVETIA.Entity
                 {
                     OnTablaChanging(value);
                     ReportPropertyChanging("Tabla");
-                    _Tabla = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Tabla");
+                    _Tabla = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Tabla");
                     ReportPropertyChanged("Tabla");
                     OnTablaChanged();
                 }
@@ -57,7 +57,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Campo
         {
@@ -71,7 +71,7 @@ namespace NORVETIA.Entity
                 {
                     OnCampoChanging(value);
                     ReportPropertyChanging("Campo");
-                    _Campo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Campo");
+                    _Campo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Campo");
                     ReportPropertyChanged("Campo");
                     OnCampoChanged();
                 }
@@ -84,7 +84,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -98,7 +98,7 @@ namespace NORVETIA.Entity
                 {
                     OnDescripcionChanging(value);
                     ReportPropertyChanging("Descripcion");
-                    _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
+                    _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
                     ReportPropertyChanged("Descripcion");
                     OnDescripcionChanged();
                 }

@@ -7,10 +7,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblFondoRevolvente")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblFondoRevolvente")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblFondoRevolvente : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblFondoRevolvente : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new tblFondoRevolvente object.
@@ -36,7 +36,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FondoRevolventeId
         {
@@ -50,7 +50,7 @@ namespace NORVETIA.Entity
                 {
                     OnFondoRevolventeIdChanging(value);
                     ReportPropertyChanging("FondoRevolventeId");
-                    _FondoRevolventeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FondoRevolventeId");
+                    _FondoRevolventeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FondoRevolventeId");
                     ReportPropertyChanged("FondoRevolventeId");
                     OnFondoRevolventeIdChanged();
                 }
@@ -63,7 +63,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -75,7 +75,7 @@ namespace NORVETIA.Entity
             {
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -87,7 +87,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CatalogoCuentaId
         {
@@ -99,7 +99,7 @@ namespace NORVETIA.Entity
             {
                 OnCatalogoCuentaIdChanging(value);
                 ReportPropertyChanging("CatalogoCuentaId");
-                _CatalogoCuentaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
+                _CatalogoCuentaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
                 ReportPropertyChanged("CatalogoCuentaId");
                 OnCatalogoCuentaIdChanged();
             }
@@ -111,7 +111,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -123,7 +123,7 @@ namespace NORVETIA.Entity
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -135,7 +135,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Importe
         {
@@ -147,7 +147,7 @@ namespace NORVETIA.Entity
             {
                 OnImporteChanging(value);
                 ReportPropertyChanging("Importe");
-                _Importe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
+                _Importe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
                 ReportPropertyChanged("Importe");
                 OnImporteChanged();
             }
@@ -159,7 +159,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ProveedorId
         {
@@ -171,7 +171,7 @@ namespace NORVETIA.Entity
             {
                 OnProveedorIdChanging(value);
                 ReportPropertyChanging("ProveedorId");
-                _ProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
+                _ProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
                 ReportPropertyChanged("ProveedorId");
                 OnProveedorIdChanged();
             }
@@ -191,16 +191,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta")]
         public global::NORVETIA.Entity.tblCatalogoCuenta tblCatalogoCuenta
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta").Value = value;
             }
         }
         /// <summary>
@@ -208,17 +208,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblCatalogoCuenta> tblCatalogoCuentaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblCatalogoCuenta> tblCatalogoCuentaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblCatalogoCuenta>("NORVETIAModel.FK_tblFondoRevolvente_tblCatalogoCuenta", "tblCatalogoCuenta", value);
                 }
             }
         }
@@ -228,18 +228,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblCompraFondoRevolvente")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblCompraFondoRevolvente> tblCompraFondoRevolvente
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblCompraFondoRevolvente")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblCompraFondoRevolvente> tblCompraFondoRevolvente
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblCompraFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblCompraFondoRevolvente");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblCompraFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblCompraFondoRevolvente");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblCompraFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblCompraFondoRevolvente", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblCompraFondoRevolvente>("NORVETIAModel.FK_tblCompraFondoRevolvente_tblFondoRevolvente", "tblCompraFondoRevolvente", value);
                 }
             }
         }
@@ -249,16 +249,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblFondoRevolvente_tblProveedor", "tblProveedor")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblFondoRevolvente_tblProveedor", "tblProveedor")]
         public global::NORVETIA.Entity.tblProveedor tblProveedor
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor").Value = value;
             }
         }
         /// <summary>
@@ -266,17 +266,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblProveedor> tblProveedorReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblProveedor> tblProveedorReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblProveedor>("NORVETIAModel.FK_tblFondoRevolvente_tblProveedor", "tblProveedor", value);
                 }
             }
         }

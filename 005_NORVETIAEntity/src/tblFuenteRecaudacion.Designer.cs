@@ -7,10 +7,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblFuenteRecaudacion")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblFuenteRecaudacion")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblFuenteRecaudacion : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblFuenteRecaudacion : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new tblFuenteRecaudacion object.
@@ -28,7 +28,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FuenteRecaudacionId
         {
@@ -42,7 +42,7 @@ namespace NORVETIA.Entity
                 {
                     OnFuenteRecaudacionIdChanging(value);
                     ReportPropertyChanging("FuenteRecaudacionId");
-                    _FuenteRecaudacionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FuenteRecaudacionId");
+                    _FuenteRecaudacionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FuenteRecaudacionId");
                     ReportPropertyChanged("FuenteRecaudacionId");
                     OnFuenteRecaudacionIdChanged();
                 }
@@ -55,7 +55,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -67,7 +67,7 @@ namespace NORVETIA.Entity
             {
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -87,18 +87,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblTipoIngreso_tblFuenteRecaudacion", "tblTipoIngreso")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblTipoIngreso> tblTipoIngreso
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblTipoIngreso_tblFuenteRecaudacion", "tblTipoIngreso")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblTipoIngreso> tblTipoIngreso
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblTipoIngreso>("NORVETIAModel.FK_tblTipoIngreso_tblFuenteRecaudacion", "tblTipoIngreso");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblTipoIngreso>("NORVETIAModel.FK_tblTipoIngreso_tblFuenteRecaudacion", "tblTipoIngreso");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblTipoIngreso>("NORVETIAModel.FK_tblTipoIngreso_tblFuenteRecaudacion", "tblTipoIngreso", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblTipoIngreso>("NORVETIAModel.FK_tblTipoIngreso_tblFuenteRecaudacion", "tblTipoIngreso", value);
                 }
             }
         }
@@ -108,18 +108,18 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblReciboIngreso_tblFuenteRecaudacion", "tblReciboIngreso")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblReciboIngreso> tblReciboIngreso
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblReciboIngreso_tblFuenteRecaudacion", "tblReciboIngreso")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblReciboIngreso> tblReciboIngreso
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblReciboIngreso>("NORVETIAModel.FK_tblReciboIngreso_tblFuenteRecaudacion", "tblReciboIngreso");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblReciboIngreso>("NORVETIAModel.FK_tblReciboIngreso_tblFuenteRecaudacion", "tblReciboIngreso");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblReciboIngreso>("NORVETIAModel.FK_tblReciboIngreso_tblFuenteRecaudacion", "tblReciboIngreso", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblReciboIngreso>("NORVETIAModel.FK_tblReciboIngreso_tblFuenteRecaudacion", "tblReciboIngreso", value);
                 }
             }
         }

@@ -2,10 +2,10 @@ namespace NORVETIA.Entity
 {
     #region Entidades
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblPresupuestoDetI")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblPresupuestoDetI")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tblPresupuestoDetI : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblPresupuestoDetI : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -27,7 +27,7 @@ namespace NORVETIA.Entity
         #endregion
         #region Simple Properties
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PresupuestoId
         {
@@ -40,14 +40,14 @@ namespace NORVETIA.Entity
                 if (_PresupuestoId != value)
                 {
                     ReportPropertyChanging("PresupuestoId");
-                    _PresupuestoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoId");
+                    _PresupuestoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoId");
                     ReportPropertyChanged("PresupuestoId");
                 }
             }
         }
         private int _PresupuestoId;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CuentaPresupuestalIng
         {
@@ -60,14 +60,14 @@ namespace NORVETIA.Entity
                 if (_CuentaPresupuestalIng != value)
                 {
                     ReportPropertyChanging("CuentaPresupuestalIng");
-                    _CuentaPresupuestalIng = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaPresupuestalIng");
+                    _CuentaPresupuestalIng = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaPresupuestalIng");
                     ReportPropertyChanged("CuentaPresupuestalIng");
                 }
             }
         }
         private string _CuentaPresupuestalIng;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Importe
         {
@@ -80,14 +80,14 @@ namespace NORVETIA.Entity
                 if (_Importe != value)
                 {
                     ReportPropertyChanging("Importe");
-                    _Importe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
+                    _Importe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
                     ReportPropertyChanged("Importe");
                 }
             }
         }
         private decimal _Importe;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Enero
         {
@@ -98,13 +98,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Enero");
-                _Enero = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Enero");
+                _Enero = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Enero");
                 ReportPropertyChanged("Enero");
             }
         }
         private global::System.Nullable<decimal> _Enero;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Febrero
         {
@@ -115,13 +115,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Febrero");
-                _Febrero = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Febrero");
+                _Febrero = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Febrero");
                 ReportPropertyChanged("Febrero");
             }
         }
         private global::System.Nullable<decimal> _Febrero;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Marzo
         {
@@ -132,13 +132,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Marzo");
-                _Marzo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Marzo");
+                _Marzo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Marzo");
                 ReportPropertyChanged("Marzo");
             }
         }
         private global::System.Nullable<decimal> _Marzo;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Abril
         {
@@ -149,13 +149,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Abril");
-                _Abril = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abril");
+                _Abril = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abril");
                 ReportPropertyChanged("Abril");
             }
         }
         private global::System.Nullable<decimal> _Abril;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Mayo
         {
@@ -166,13 +166,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Mayo");
-                _Mayo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mayo");
+                _Mayo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Mayo");
                 ReportPropertyChanged("Mayo");
             }
         }
         private global::System.Nullable<decimal> _Mayo;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Junio
         {
@@ -183,13 +183,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Junio");
-                _Junio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Junio");
+                _Junio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Junio");
                 ReportPropertyChanged("Junio");
             }
         }
         private global::System.Nullable<decimal> _Junio;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Julio
         {
@@ -200,13 +200,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Julio");
-                _Julio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Julio");
+                _Julio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Julio");
                 ReportPropertyChanged("Julio");
             }
         }
         private global::System.Nullable<decimal> _Julio;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Agosto
         {
@@ -217,13 +217,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Agosto");
-                _Agosto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Agosto");
+                _Agosto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Agosto");
                 ReportPropertyChanged("Agosto");
             }
         }
         private global::System.Nullable<decimal> _Agosto;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Septiembre
         {
@@ -234,13 +234,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Septiembre");
-                _Septiembre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Septiembre");
+                _Septiembre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Septiembre");
                 ReportPropertyChanged("Septiembre");
             }
         }
         private global::System.Nullable<decimal> _Septiembre;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Octubre
         {
@@ -251,13 +251,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Octubre");
-                _Octubre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Octubre");
+                _Octubre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Octubre");
                 ReportPropertyChanged("Octubre");
             }
         }
         private global::System.Nullable<decimal> _Octubre;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Noviembre
         {
@@ -268,13 +268,13 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Noviembre");
-                _Noviembre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Noviembre");
+                _Noviembre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Noviembre");
                 ReportPropertyChanged("Noviembre");
             }
         }
         private global::System.Nullable<decimal> _Noviembre;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Diciembre
         {
@@ -285,7 +285,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Diciembre");
-                _Diciembre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diciembre");
+                _Diciembre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Diciembre");
                 ReportPropertyChanged("Diciembre");
             }
         }
@@ -299,31 +299,31 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto")]
         public tblPresupuesto tblPresupuesto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblPresupuesto> tblPresupuestoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblPresupuesto> tblPresupuestoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblPresupuesto>("NORVETIAModel.FK_tblPresupuestoDetI_tblPresupuesto", "tblPresupuesto", value);
                 }
             }
         }

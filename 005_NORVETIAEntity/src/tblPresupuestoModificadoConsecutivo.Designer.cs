@@ -6,9 +6,9 @@ namespace NORVETIA.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblPresupuestoModificadoConsecutivo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblPresupuestoModificadoConsecutivo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class tblPresupuestoModificadoConsecutivo : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblPresupuestoModificadoConsecutivo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -33,7 +33,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int PresupuestoModificadoId
         {
@@ -46,7 +46,7 @@ namespace NORVETIA.Entity
                 if (_PresupuestoModificadoId != value)
                 {
                     ReportPropertyChanging("PresupuestoModificadoId");
-                    _PresupuestoModificadoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoModificadoId");
+                    _PresupuestoModificadoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PresupuestoModificadoId");
                     ReportPropertyChanged("PresupuestoModificadoId");
                 }
             }
@@ -56,7 +56,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoPresupuestoModificado
         {
@@ -67,7 +67,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("TipoPresupuestoModificado");
-                _TipoPresupuestoModificado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPresupuestoModificado");
+                _TipoPresupuestoModificado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoPresupuestoModificado");
                 ReportPropertyChanged("TipoPresupuestoModificado");
             }
         }
@@ -76,7 +76,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Consecutivo
         {
@@ -87,7 +87,7 @@ namespace NORVETIA.Entity
             set
             {
                 ReportPropertyChanging("Consecutivo");
-                _Consecutivo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Consecutivo");
+                _Consecutivo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Consecutivo");
                 ReportPropertyChanged("Consecutivo");
             }
         }
@@ -102,16 +102,16 @@ namespace NORVETIA.Entity
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado")]
         public tblPresupuestoModificado tblPresupuestoModificado
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado").Value = value;
             }
         }
         /// <summary>
@@ -119,17 +119,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblPresupuestoModificado> tblPresupuestoModificadoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblPresupuestoModificado> tblPresupuestoModificadoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblPresupuestoModificado>("NORVETIAModel.FK_tblPresupuestoModificadoConsecutivo_tblPresupuestoModificado", "tblPresupuestoModificado", value);
                 }
             }
         }

@@ -5,7 +5,7 @@ namespace NORVETIA.Entity
     using System.Linq;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     [DataContract(IsReference=true)]
     [Serializable()]
     [EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblProveedor")]

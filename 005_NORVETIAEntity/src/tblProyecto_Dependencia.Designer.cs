@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -13,7 +13,7 @@ namespace NORVETIA.Entity
     [EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblProyecto_Dependencia")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblProyecto_Dependencia : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblProyecto_Dependencia : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Método de generador de objeto
         /// <summary>
@@ -115,11 +115,11 @@ namespace NORVETIA.Entity
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia").Value = value;
             }
         }
         /// <summary>
@@ -127,17 +127,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblDependencia> tblDependenciaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblDependencia> tblDependenciaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblDependencia>("NORVETIAModel.FK_tblProyecto_Dependencia_tblDependencia", "tblDependencia", value);
                 }
             }
         }
@@ -153,11 +153,11 @@ namespace NORVETIA.Entity
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto").Value = value;
             }
         }
         /// <summary>
@@ -165,17 +165,17 @@ namespace NORVETIA.Entity
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblProyecto> tblProyectoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::NORVETIA.Entity.tblProyecto> tblProyectoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::NORVETIA.Entity.tblProyecto>("NORVETIAModel.FK_tblProyecto_Dependencia_tblProyecto", "tblProyecto", value);
                 }
             }
         }
@@ -187,17 +187,17 @@ namespace NORVETIA.Entity
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("NORVETIAModel", "FK_tblUsuario_Presupuesto_tblProyecto_Dependencia", "tblUsuario_Presupuesto")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblUsuario_Presupuesto> tblUsuario_Presupuesto
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::NORVETIA.Entity.tblUsuario_Presupuesto> tblUsuario_Presupuesto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblUsuario_Presupuesto>("NORVETIAModel.FK_tblUsuario_Presupuesto_tblProyecto_Dependencia", "tblUsuario_Presupuesto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::NORVETIA.Entity.tblUsuario_Presupuesto>("NORVETIAModel.FK_tblUsuario_Presupuesto_tblProyecto_Dependencia", "tblUsuario_Presupuesto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblUsuario_Presupuesto>("NORVETIAModel.FK_tblUsuario_Presupuesto_tblProyecto_Dependencia", "tblUsuario_Presupuesto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::NORVETIA.Entity.tblUsuario_Presupuesto>("NORVETIAModel.FK_tblUsuario_Presupuesto_tblProyecto_Dependencia", "tblUsuario_Presupuesto", value);
                 }
             }
         }

@@ -3,10 +3,10 @@
 namespace NORVETIA.Entity
 {
     #region Entities
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoEntidad")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="tblTipoEntidad")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblTipoEntidad : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblTipoEntidad : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new tblTipoEntidad object.
@@ -22,7 +22,7 @@ namespace NORVETIA.Entity
         }
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoEntidadId
         {
@@ -36,7 +36,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoEntidadIdChanging(value);
                     ReportPropertyChanging("TipoEntidadId");
-                    _TipoEntidadId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoEntidadId");
+                    _TipoEntidadId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoEntidadId");
                     ReportPropertyChanged("TipoEntidadId");
                     OnTipoEntidadIdChanged();
                 }
@@ -46,7 +46,7 @@ namespace NORVETIA.Entity
         partial void OnTipoEntidadIdChanging(global::System.String value);
         partial void OnTipoEntidadIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -58,7 +58,7 @@ namespace NORVETIA.Entity
             {
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -67,7 +67,7 @@ namespace NORVETIA.Entity
         partial void OnDescripcionChanging(global::System.String value);
         partial void OnDescripcionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String idEntidadSubTipo
         {
@@ -79,7 +79,7 @@ namespace NORVETIA.Entity
             {
                 OnidEntidadSubTipoChanging(value);
                 ReportPropertyChanging("idEntidadSubTipo");
-                _idEntidadSubTipo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "idEntidadSubTipo");
+                _idEntidadSubTipo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "idEntidadSubTipo");
                 ReportPropertyChanged("idEntidadSubTipo");
                 OnidEntidadSubTipoChanged();
             }

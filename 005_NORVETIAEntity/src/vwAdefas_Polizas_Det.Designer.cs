@@ -4,10 +4,10 @@ namespace NORVETIA.Entity {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwAdefas_Polizas_Det")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwAdefas_Polizas_Det")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class vwAdefas_Polizas_Det : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class vwAdefas_Polizas_Det : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new vwAdefas_Polizas_Det object.
         /// </summary>
@@ -55,7 +55,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id_Adefas {
             get {
@@ -65,7 +65,7 @@ namespace NORVETIA.Entity {
                 if (_Id_Adefas != value) {
                     OnId_AdefasChanging(value);
                     ReportPropertyChanging("Id_Adefas");
-                    _Id_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id_Adefas");
+                    _Id_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id_Adefas");
                     ReportPropertyChanged("Id_Adefas");
                     OnId_AdefasChanged();
                 }
@@ -78,7 +78,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ejercicio_Adefas {
             get {
@@ -88,7 +88,7 @@ namespace NORVETIA.Entity {
                 if (_Ejercicio_Adefas != value) {
                     OnEjercicio_AdefasChanging(value);
                     ReportPropertyChanging("Ejercicio_Adefas");
-                    _Ejercicio_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio_Adefas");
+                    _Ejercicio_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio_Adefas");
                     ReportPropertyChanged("Ejercicio_Adefas");
                     OnEjercicio_AdefasChanged();
                 }
@@ -101,7 +101,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Idbanco_Adefas {
             get {
@@ -111,7 +111,7 @@ namespace NORVETIA.Entity {
                 if (_Idbanco_Adefas != value) {
                     OnIdbanco_AdefasChanging(value);
                     ReportPropertyChanging("Idbanco_Adefas");
-                    _Idbanco_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idbanco_Adefas");
+                    _Idbanco_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idbanco_Adefas");
                     ReportPropertyChanged("Idbanco_Adefas");
                     OnIdbanco_AdefasChanged();
                 }
@@ -124,7 +124,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Formapago_Adefas {
             get {
@@ -134,7 +134,7 @@ namespace NORVETIA.Entity {
                 if (_Formapago_Adefas != value) {
                     OnFormapago_AdefasChanging(value);
                     ReportPropertyChanging("Formapago_Adefas");
-                    _Formapago_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Formapago_Adefas");
+                    _Formapago_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Formapago_Adefas");
                     ReportPropertyChanged("Formapago_Adefas");
                     OnFormapago_AdefasChanged();
                 }
@@ -147,7 +147,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Importe_Adefas {
             get {
@@ -157,7 +157,7 @@ namespace NORVETIA.Entity {
                 if (_Importe_Adefas != value) {
                     OnImporte_AdefasChanging(value);
                     ReportPropertyChanging("Importe_Adefas");
-                    _Importe_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe_Adefas");
+                    _Importe_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe_Adefas");
                     ReportPropertyChanged("Importe_Adefas");
                     OnImporte_AdefasChanged();
                 }
@@ -170,7 +170,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Cuentapresu_Adefas {
             get {
@@ -180,7 +180,7 @@ namespace NORVETIA.Entity {
                 if (_Cuentapresu_Adefas != value) {
                     OnCuentapresu_AdefasChanging(value);
                     ReportPropertyChanging("Cuentapresu_Adefas");
-                    _Cuentapresu_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cuentapresu_Adefas");
+                    _Cuentapresu_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cuentapresu_Adefas");
                     ReportPropertyChanged("Cuentapresu_Adefas");
                     OnCuentapresu_AdefasChanged();
                 }
@@ -193,7 +193,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Pasivoenpsi_Adefas {
             get {
@@ -203,7 +203,7 @@ namespace NORVETIA.Entity {
                 if (_Pasivoenpsi_Adefas != value) {
                     OnPasivoenpsi_AdefasChanging(value);
                     ReportPropertyChanging("Pasivoenpsi_Adefas");
-                    _Pasivoenpsi_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pasivoenpsi_Adefas");
+                    _Pasivoenpsi_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Pasivoenpsi_Adefas");
                     ReportPropertyChanged("Pasivoenpsi_Adefas");
                     OnPasivoenpsi_AdefasChanged();
                 }
@@ -216,7 +216,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Edoadefas_Adefas {
             get {
@@ -226,7 +226,7 @@ namespace NORVETIA.Entity {
                 if (_Edoadefas_Adefas != value) {
                     OnEdoadefas_AdefasChanging(value);
                     ReportPropertyChanging("Edoadefas_Adefas");
-                    _Edoadefas_Adefas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Edoadefas_Adefas");
+                    _Edoadefas_Adefas = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Edoadefas_Adefas");
                     ReportPropertyChanged("Edoadefas_Adefas");
                     OnEdoadefas_AdefasChanged();
                 }
@@ -239,7 +239,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tipopolizaref {
             get {
@@ -249,7 +249,7 @@ namespace NORVETIA.Entity {
                 if (_Tipopolizaref != value) {
                     OnTipopolizarefChanging(value);
                     ReportPropertyChanging("Tipopolizaref");
-                    _Tipopolizaref = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Tipopolizaref");
+                    _Tipopolizaref = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Tipopolizaref");
                     ReportPropertyChanged("Tipopolizaref");
                     OnTipopolizarefChanged();
                 }
@@ -262,7 +262,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Idpoliza_Polizaref {
             get {
@@ -272,7 +272,7 @@ namespace NORVETIA.Entity {
                 if (_Idpoliza_Polizaref != value) {
                     OnIdpoliza_PolizarefChanging(value);
                     ReportPropertyChanging("Idpoliza_Polizaref");
-                    _Idpoliza_Polizaref = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idpoliza_Polizaref");
+                    _Idpoliza_Polizaref = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idpoliza_Polizaref");
                     ReportPropertyChanged("Idpoliza_Polizaref");
                     OnIdpoliza_PolizarefChanged();
                 }
@@ -285,7 +285,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Tipomovimiento_Polizaref {
             get {
@@ -295,7 +295,7 @@ namespace NORVETIA.Entity {
                 if (_Tipomovimiento_Polizaref != value) {
                     OnTipomovimiento_PolizarefChanging(value);
                     ReportPropertyChanging("Tipomovimiento_Polizaref");
-                    _Tipomovimiento_Polizaref = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Tipomovimiento_Polizaref");
+                    _Tipomovimiento_Polizaref = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Tipomovimiento_Polizaref");
                     ReportPropertyChanged("Tipomovimiento_Polizaref");
                     OnTipomovimiento_PolizarefChanged();
                 }
@@ -308,7 +308,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Idadefasref_Polizaref {
             get {
@@ -318,7 +318,7 @@ namespace NORVETIA.Entity {
                 if (_Idadefasref_Polizaref != value) {
                     OnIdadefasref_PolizarefChanging(value);
                     ReportPropertyChanging("Idadefasref_Polizaref");
-                    _Idadefasref_Polizaref = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idadefasref_Polizaref");
+                    _Idadefasref_Polizaref = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idadefasref_Polizaref");
                     ReportPropertyChanged("Idadefasref_Polizaref");
                     OnIdadefasref_PolizarefChanged();
                 }
@@ -331,7 +331,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nopoliza_Poliza {
             get {
@@ -341,7 +341,7 @@ namespace NORVETIA.Entity {
                 if (_Nopoliza_Poliza != value) {
                     OnNopoliza_PolizaChanging(value);
                     ReportPropertyChanging("Nopoliza_Poliza");
-                    _Nopoliza_Poliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nopoliza_Poliza");
+                    _Nopoliza_Poliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nopoliza_Poliza");
                     ReportPropertyChanged("Nopoliza_Poliza");
                     OnNopoliza_PolizaChanged();
                 }
@@ -354,7 +354,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Edopoliza_Poliza {
             get {
@@ -364,7 +364,7 @@ namespace NORVETIA.Entity {
                 if (_Edopoliza_Poliza != value) {
                     OnEdopoliza_PolizaChanging(value);
                     ReportPropertyChanging("Edopoliza_Poliza");
-                    _Edopoliza_Poliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Edopoliza_Poliza");
+                    _Edopoliza_Poliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Edopoliza_Poliza");
                     ReportPropertyChanged("Edopoliza_Poliza");
                     OnEdopoliza_PolizaChanged();
                 }
@@ -377,7 +377,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fechapoliza_Poliza {
             get {
@@ -387,7 +387,7 @@ namespace NORVETIA.Entity {
                 if (_Fechapoliza_Poliza != value) {
                     OnFechapoliza_PolizaChanging(value);
                     ReportPropertyChanging("Fechapoliza_Poliza");
-                    _Fechapoliza_Poliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fechapoliza_Poliza");
+                    _Fechapoliza_Poliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fechapoliza_Poliza");
                     ReportPropertyChanged("Fechapoliza_Poliza");
                     OnFechapoliza_PolizaChanged();
                 }
@@ -400,7 +400,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> ImporteTotal {
             get {
@@ -409,7 +409,7 @@ namespace NORVETIA.Entity {
             set {
                 OnImporteTotalChanging(value);
                 ReportPropertyChanging("ImporteTotal");
-                _ImporteTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ImporteTotal");
+                _ImporteTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ImporteTotal");
                 ReportPropertyChanged("ImporteTotal");
                 OnImporteTotalChanged();
             }
@@ -421,7 +421,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Idpoliza_Poliza {
             get {
@@ -431,7 +431,7 @@ namespace NORVETIA.Entity {
                 if (_Idpoliza_Poliza != value) {
                     OnIdpoliza_PolizaChanging(value);
                     ReportPropertyChanging("Idpoliza_Poliza");
-                    _Idpoliza_Poliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idpoliza_Poliza");
+                    _Idpoliza_Poliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idpoliza_Poliza");
                     ReportPropertyChanged("Idpoliza_Poliza");
                     OnIdpoliza_PolizaChanged();
                 }
@@ -444,7 +444,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Idcatalogocuenta_Catcuenta {
             get {
@@ -454,7 +454,7 @@ namespace NORVETIA.Entity {
                 if (_Idcatalogocuenta_Catcuenta != value) {
                     OnIdcatalogocuenta_CatcuentaChanging(value);
                     ReportPropertyChanging("Idcatalogocuenta_Catcuenta");
-                    _Idcatalogocuenta_Catcuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idcatalogocuenta_Catcuenta");
+                    _Idcatalogocuenta_Catcuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Idcatalogocuenta_Catcuenta");
                     ReportPropertyChanged("Idcatalogocuenta_Catcuenta");
                     OnIdcatalogocuenta_CatcuentaChanged();
                 }
@@ -467,7 +467,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Cargo_Polizadet {
             get {
@@ -476,7 +476,7 @@ namespace NORVETIA.Entity {
             set {
                 OnCargo_PolizadetChanging(value);
                 ReportPropertyChanging("Cargo_Polizadet");
-                _Cargo_Polizadet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cargo_Polizadet");
+                _Cargo_Polizadet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Cargo_Polizadet");
                 ReportPropertyChanged("Cargo_Polizadet");
                 OnCargo_PolizadetChanged();
             }
@@ -488,7 +488,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Abono_Polizadet {
             get {
@@ -497,7 +497,7 @@ namespace NORVETIA.Entity {
             set {
                 OnAbono_PolizadetChanging(value);
                 ReportPropertyChanging("Abono_Polizadet");
-                _Abono_Polizadet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abono_Polizadet");
+                _Abono_Polizadet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Abono_Polizadet");
                 ReportPropertyChanged("Abono_Polizadet");
                 OnAbono_PolizadetChanged();
             }
@@ -509,7 +509,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Concepto_Polizadet {
             get {
@@ -518,7 +518,7 @@ namespace NORVETIA.Entity {
             set {
                 OnConcepto_PolizadetChanging(value);
                 ReportPropertyChanging("Concepto_Polizadet");
-                _Concepto_Polizadet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto_Polizadet");
+                _Concepto_Polizadet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Concepto_Polizadet");
                 ReportPropertyChanged("Concepto_Polizadet");
                 OnConcepto_PolizadetChanged();
             }
@@ -530,7 +530,7 @@ namespace NORVETIA.Entity {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Cuenta_Catalocuenta {
             get {
@@ -540,7 +540,7 @@ namespace NORVETIA.Entity {
                 if (_Cuenta_Catalocuenta != value) {
                     OnCuenta_CatalocuentaChanging(value);
                     ReportPropertyChanging("Cuenta_Catalocuenta");
-                    _Cuenta_Catalocuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta_Catalocuenta");
+                    _Cuenta_Catalocuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta_Catalocuenta");
                     ReportPropertyChanged("Cuenta_Catalocuenta");
                     OnCuenta_CatalocuentaChanged();
                 }

@@ -3,9 +3,9 @@ namespace NORVETIA.Entity
     #region Contextos y Clases de Entidad
 
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Runtime.Serialization;
     
     /// <summary>

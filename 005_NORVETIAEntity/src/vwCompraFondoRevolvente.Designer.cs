@@ -1,9 +1,9 @@
 namespace NORVETIA.Entity {
     
     [global::System.SerializableAttribute()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwCompraFondoRevolvente")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwCompraFondoRevolvente")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class vwCompraFondoRevolvente : global::System.Data.Objects.DataClasses.EntityObject {
+    public class vwCompraFondoRevolvente : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         
         private int _FondoRevolventeId;
         
@@ -52,7 +52,7 @@ namespace NORVETIA.Entity {
             return vwCompraFondoRevolvente;
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int FondoRevolventeId {
             get {
@@ -61,13 +61,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_FondoRevolventeId != value)) {
                     this.ReportPropertyChanging("FondoRevolventeId");
-                    _FondoRevolventeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FondoRevolventeId");
+                    _FondoRevolventeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FondoRevolventeId");
                     this.ReportPropertyChanged("FondoRevolventeId");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CompraFondoRevolventeId {
             get {
@@ -76,13 +76,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_CompraFondoRevolventeId != value)) {
                     this.ReportPropertyChanging("CompraFondoRevolventeId");
-                    _CompraFondoRevolventeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraFondoRevolventeId");
+                    _CompraFondoRevolventeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraFondoRevolventeId");
                     this.ReportPropertyChanged("CompraFondoRevolventeId");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DescripcionFondoRevolvente {
             get {
@@ -91,13 +91,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_DescripcionFondoRevolvente != value)) {
                     this.ReportPropertyChanging("DescripcionFondoRevolvente");
-                    _DescripcionFondoRevolvente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DescripcionFondoRevolvente");
+                    _DescripcionFondoRevolvente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "DescripcionFondoRevolvente");
                     this.ReportPropertyChanged("DescripcionFondoRevolvente");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Importe {
             get {
@@ -106,13 +106,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_Importe != value)) {
                     this.ReportPropertyChanging("Importe");
-                    _Importe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
+                    _Importe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Importe");
                     this.ReportPropertyChanged("Importe");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CuentaFondoRevolvente {
             get {
@@ -121,13 +121,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_CuentaFondoRevolvente != value)) {
                     this.ReportPropertyChanging("CuentaFondoRevolvente");
-                    _CuentaFondoRevolvente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaFondoRevolvente");
+                    _CuentaFondoRevolvente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaFondoRevolvente");
                     this.ReportPropertyChanged("CuentaFondoRevolvente");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NombreCuentaFondoRevolvente {
             get {
@@ -136,13 +136,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_NombreCuentaFondoRevolvente != value)) {
                     this.ReportPropertyChanging("NombreCuentaFondoRevolvente");
-                    _NombreCuentaFondoRevolvente = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaFondoRevolvente");
+                    _NombreCuentaFondoRevolvente = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuentaFondoRevolvente");
                     this.ReportPropertyChanged("NombreCuentaFondoRevolvente");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int CompraId {
             get {
@@ -151,13 +151,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_CompraId != value)) {
                     this.ReportPropertyChanging("CompraId");
-                    _CompraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
+                    _CompraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
                     this.ReportPropertyChanged("CompraId");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProveedorId {
             get {
@@ -166,13 +166,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_ProveedorId != value)) {
                     this.ReportPropertyChanging("ProveedorId");
-                    _ProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
+                    _ProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
                     this.ReportPropertyChanged("ProveedorId");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RazonSocial {
             get {
@@ -181,13 +181,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_RazonSocial != value)) {
                     this.ReportPropertyChanging("RazonSocial");
-                    _RazonSocial = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RazonSocial");
+                    _RazonSocial = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RazonSocial");
                     this.ReportPropertyChanged("RazonSocial");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Almacen {
             get {
@@ -196,13 +196,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_Almacen != value)) {
                     this.ReportPropertyChanging("Almacen");
-                    _Almacen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Almacen");
+                    _Almacen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Almacen");
                     this.ReportPropertyChanged("Almacen");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FolioFactura {
             get {
@@ -211,13 +211,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_FolioFactura != value)) {
                     this.ReportPropertyChanging("FolioFactura");
-                    _FolioFactura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FolioFactura");
+                    _FolioFactura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FolioFactura");
                     this.ReportPropertyChanged("FolioFactura");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha {
             get {
@@ -226,13 +226,13 @@ namespace NORVETIA.Entity {
             set {
                 if ((_Fecha != value)) {
                     this.ReportPropertyChanging("Fecha");
-                    _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                    _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                     this.ReportPropertyChanged("Fecha");
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Total {
             get {
@@ -240,7 +240,7 @@ namespace NORVETIA.Entity {
             }
             set {
                 this.ReportPropertyChanging("Total");
-                _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                 this.ReportPropertyChanged("Total");
             }
         }

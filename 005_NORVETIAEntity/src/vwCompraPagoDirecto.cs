@@ -5,10 +5,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadoc
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwCompraPagoDirecto")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwCompraPagoDirecto")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class vwCompraPagoDirecto : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class vwCompraPagoDirecto : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new vwCompraPagoDirecto object.
@@ -67,7 +67,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CompraId
         {
@@ -93,7 +93,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("CompraId");
                     // For a value type SetValidValue performs no range check. Any Int32 is stored
                     // as given, zero and negative values included.
-                    _CompraId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
+                    _CompraId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompraId");
                     ReportPropertyChanged("CompraId");
                     OnCompraIdChanged();
                 }
@@ -118,7 +118,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ProveedorId
         {
@@ -132,7 +132,7 @@ namespace NORVETIA.Entity
                 {
                     OnProveedorIdChanging(value);
                     ReportPropertyChanging("ProveedorId");
-                    _ProveedorId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
+                    _ProveedorId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProveedorId");
                     ReportPropertyChanged("ProveedorId");
                     OnProveedorIdChanged();
                 }
@@ -145,7 +145,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RazonSocial
         {
@@ -165,7 +165,7 @@ namespace NORVETIA.Entity
                     // With false, SetValidValue throws ConstraintException on null.
                     // OnRazonSocialChanging and ReportPropertyChanging have already run by then,
                     // but the field keeps its old value and ReportPropertyChanged is not raised.
-                    _RazonSocial = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RazonSocial");
+                    _RazonSocial = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "RazonSocial");
                     ReportPropertyChanged("RazonSocial");
                     OnRazonSocialChanged();
                 }
@@ -178,7 +178,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AlmacenId
         {
@@ -192,7 +192,7 @@ namespace NORVETIA.Entity
                 {
                     OnAlmacenIdChanging(value);
                     ReportPropertyChanging("AlmacenId");
-                    _AlmacenId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AlmacenId");
+                    _AlmacenId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "AlmacenId");
                     ReportPropertyChanged("AlmacenId");
                     OnAlmacenIdChanged();
                 }
@@ -205,7 +205,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Almacen
         {
@@ -219,7 +219,7 @@ namespace NORVETIA.Entity
                 {
                     OnAlmacenChanging(value);
                     ReportPropertyChanging("Almacen");
-                    _Almacen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Almacen");
+                    _Almacen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Almacen");
                     ReportPropertyChanged("Almacen");
                     OnAlmacenChanged();
                 }
@@ -232,7 +232,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoOperacionId
         {
@@ -246,7 +246,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoOperacionIdChanging(value);
                     ReportPropertyChanging("TipoOperacionId");
-                    _TipoOperacionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoOperacionId");
+                    _TipoOperacionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoOperacionId");
                     ReportPropertyChanged("TipoOperacionId");
                     OnTipoOperacionIdChanged();
                 }
@@ -259,7 +259,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -275,7 +275,7 @@ namespace NORVETIA.Entity
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
                 // Passing true lets null through, so clearing the description never throws.
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Descripcion");
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -287,7 +287,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TipoComprobanteFiscalId
         {
@@ -304,7 +304,7 @@ namespace NORVETIA.Entity
                     // TipoComprobanteFiscalId is an Int32, while TipoOperacionId and AlmacenId are
                     // strings. The guard for each key therefore compares by the type of that
                     // column.
-                    _TipoComprobanteFiscalId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoComprobanteFiscalId");
+                    _TipoComprobanteFiscalId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TipoComprobanteFiscalId");
                     ReportPropertyChanged("TipoComprobanteFiscalId");
                     OnTipoComprobanteFiscalIdChanged();
                 }
@@ -317,7 +317,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TipoComprobanteFiscal
         {
@@ -331,7 +331,7 @@ namespace NORVETIA.Entity
                 {
                     OnTipoComprobanteFiscalChanging(value);
                     ReportPropertyChanging("TipoComprobanteFiscal");
-                    _TipoComprobanteFiscal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoComprobanteFiscal");
+                    _TipoComprobanteFiscal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "TipoComprobanteFiscal");
                     ReportPropertyChanged("TipoComprobanteFiscal");
                     OnTipoComprobanteFiscalChanged();
                 }
@@ -344,7 +344,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FolioFactura
         {
@@ -358,7 +358,7 @@ namespace NORVETIA.Entity
                 {
                     OnFolioFacturaChanging(value);
                     ReportPropertyChanging("FolioFactura");
-                    _FolioFactura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FolioFactura");
+                    _FolioFactura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "FolioFactura");
                     ReportPropertyChanged("FolioFactura");
                     OnFolioFacturaChanged();
                 }
@@ -371,7 +371,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ejercicio
         {
@@ -385,7 +385,7 @@ namespace NORVETIA.Entity
                 {
                     OnEjercicioChanging(value);
                     ReportPropertyChanging("Ejercicio");
-                    _Ejercicio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
+                    _Ejercicio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Ejercicio");
                     ReportPropertyChanged("Ejercicio");
                     OnEjercicioChanged();
                 }
@@ -398,7 +398,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha
         {
@@ -415,7 +415,7 @@ namespace NORVETIA.Entity
                 {
                     OnFechaChanging(value);
                     ReportPropertyChanging("Fecha");
-                    _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
+                    _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Fecha");
                     ReportPropertyChanged("Fecha");
                     OnFechaChanged();
                 }
@@ -428,7 +428,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaVencimiento
         {
@@ -442,7 +442,7 @@ namespace NORVETIA.Entity
                 {
                     OnFechaVencimientoChanging(value);
                     ReportPropertyChanging("FechaVencimiento");
-                    _FechaVencimiento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaVencimiento");
+                    _FechaVencimiento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaVencimiento");
                     ReportPropertyChanged("FechaVencimiento");
                     OnFechaVencimientoChanged();
                 }
@@ -455,7 +455,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaContrarecibo
         {
@@ -469,7 +469,7 @@ namespace NORVETIA.Entity
                 {
                     OnFechaContrareciboChanging(value);
                     ReportPropertyChanging("FechaContrarecibo");
-                    _FechaContrarecibo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaContrarecibo");
+                    _FechaContrarecibo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaContrarecibo");
                     ReportPropertyChanged("FechaContrarecibo");
                     OnFechaContrareciboChanged();
                 }
@@ -482,7 +482,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FechaPagoProgramado
         {
@@ -496,7 +496,7 @@ namespace NORVETIA.Entity
                 {
                     OnFechaPagoProgramadoChanging(value);
                     ReportPropertyChanging("FechaPagoProgramado");
-                    _FechaPagoProgramado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaPagoProgramado");
+                    _FechaPagoProgramado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FechaPagoProgramado");
                     ReportPropertyChanged("FechaPagoProgramado");
                     OnFechaPagoProgramadoChanged();
                 }
@@ -509,7 +509,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -523,7 +523,7 @@ namespace NORVETIA.Entity
                 {
                     OnStatusChanging(value);
                     ReportPropertyChanging("Status");
-                    _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                    _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                     ReportPropertyChanged("Status");
                     OnStatusChanged();
                 }
@@ -536,7 +536,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Observaciones
         {
@@ -548,7 +548,7 @@ namespace NORVETIA.Entity
             {
                 OnObservacionesChanging(value);
                 ReportPropertyChanging("Observaciones");
-                _Observaciones = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Observaciones");
+                _Observaciones = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Observaciones");
                 ReportPropertyChanged("Observaciones");
                 OnObservacionesChanged();
             }
@@ -560,7 +560,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Poliza
         {
@@ -572,7 +572,7 @@ namespace NORVETIA.Entity
             {
                 OnPolizaChanging(value);
                 ReportPropertyChanging("Poliza");
-                _Poliza = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poliza");
+                _Poliza = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Poliza");
                 ReportPropertyChanged("Poliza");
                 OnPolizaChanged();
             }
@@ -584,7 +584,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PolizaCancelacion
         {
@@ -596,7 +596,7 @@ namespace NORVETIA.Entity
             {
                 OnPolizaCancelacionChanging(value);
                 ReportPropertyChanging("PolizaCancelacion");
-                _PolizaCancelacion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PolizaCancelacion");
+                _PolizaCancelacion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PolizaCancelacion");
                 ReportPropertyChanged("PolizaCancelacion");
                 OnPolizaCancelacionChanged();
             }
@@ -608,7 +608,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> SubTotal
         {
@@ -624,7 +624,7 @@ namespace NORVETIA.Entity
             {
                 OnSubTotalChanging(value);
                 ReportPropertyChanging("SubTotal");
-                _SubTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SubTotal");
+                _SubTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SubTotal");
                 ReportPropertyChanged("SubTotal");
                 OnSubTotalChanged();
             }
@@ -636,7 +636,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> IVA
         {
@@ -650,7 +650,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("IVA");
                 // This setter, like the other amount setters, has no equality guard. Assigning the
                 // same IVA again still reports a change.
-                _IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IVA");
+                _IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IVA");
                 ReportPropertyChanged("IVA");
                 OnIVAChanged();
             }
@@ -662,7 +662,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> RetencionISR
         {
@@ -674,7 +674,7 @@ namespace NORVETIA.Entity
             {
                 OnRetencionISRChanging(value);
                 ReportPropertyChanging("RetencionISR");
-                _RetencionISR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RetencionISR");
+                _RetencionISR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RetencionISR");
                 ReportPropertyChanged("RetencionISR");
                 OnRetencionISRChanged();
             }
@@ -686,7 +686,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> RetencionIVA
         {
@@ -698,7 +698,7 @@ namespace NORVETIA.Entity
             {
                 OnRetencionIVAChanging(value);
                 ReportPropertyChanging("RetencionIVA");
-                _RetencionIVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "RetencionIVA");
+                _RetencionIVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "RetencionIVA");
                 ReportPropertyChanged("RetencionIVA");
                 OnRetencionIVAChanged();
             }
@@ -710,7 +710,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> Total
         {
@@ -725,7 +725,7 @@ namespace NORVETIA.Entity
                 // All amounts are nullable, and lifted arithmetic yields null when either operand
                 // is null. With SubTotal = 100 and IVA = null, SubTotal + (decimal?)IVA is null
                 // rather than 100. GetValueOrDefault or ?? 0 gives zero for a missing amount.
-                _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
+                _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Total");
                 ReportPropertyChanged("Total");
                 OnTotalChanged();
             }
@@ -737,7 +737,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> SaldoPorPagar
         {
@@ -751,7 +751,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("SaldoPorPagar");
                 // Nothing shown in this class ties SaldoPorPagar to Total or checks its sign. The
                 // value is stored exactly as assigned, null included.
-                _SaldoPorPagar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPorPagar");
+                _SaldoPorPagar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SaldoPorPagar");
                 ReportPropertyChanged("SaldoPorPagar");
                 OnSaldoPorPagarChanged();
             }

@@ -5,10 +5,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwIngresoDetallado")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwIngresoDetallado")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class vwIngresoDetallado : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class vwIngresoDetallado : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Fábrica
     
@@ -39,7 +39,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CatalogoCuentaId
         {
@@ -53,7 +53,7 @@ namespace NORVETIA.Entity
                 {
                     OnCatalogoCuentaIdChanging(value);
                     ReportPropertyChanging("CatalogoCuentaId");
-                    _CatalogoCuentaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
+                    _CatalogoCuentaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CatalogoCuentaId");
                     ReportPropertyChanged("CatalogoCuentaId");
                     OnCatalogoCuentaIdChanged();
                 }
@@ -66,7 +66,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CuentaMayor
         {
@@ -80,7 +80,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaMayorChanging(value);
                     ReportPropertyChanging("CuentaMayor");
-                    _CuentaMayor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaMayor");
+                    _CuentaMayor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "CuentaMayor");
                     ReportPropertyChanged("CuentaMayor");
                     OnCuentaMayorChanged();
                 }
@@ -93,7 +93,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Cuenta
         {
@@ -107,7 +107,7 @@ namespace NORVETIA.Entity
                 {
                     OnCuentaChanging(value);
                     ReportPropertyChanging("Cuenta");
-                    _Cuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta");
+                    _Cuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Cuenta");
                     ReportPropertyChanged("Cuenta");
                     OnCuentaChanged();
                 }
@@ -120,7 +120,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NombreCuenta
         {
@@ -134,7 +134,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombreCuentaChanging(value);
                     ReportPropertyChanging("NombreCuenta");
-                    _NombreCuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuenta");
+                    _NombreCuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "NombreCuenta");
                     ReportPropertyChanged("NombreCuenta");
                     OnNombreCuentaChanged();
                 }
@@ -147,7 +147,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IngresoDetalladoConceptoId
         {
@@ -161,7 +161,7 @@ namespace NORVETIA.Entity
                 {
                     OnIngresoDetalladoConceptoIdChanging(value);
                     ReportPropertyChanging("IngresoDetalladoConceptoId");
-                    _IngresoDetalladoConceptoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "IngresoDetalladoConceptoId");
+                    _IngresoDetalladoConceptoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "IngresoDetalladoConceptoId");
                     ReportPropertyChanged("IngresoDetalladoConceptoId");
                     OnIngresoDetalladoConceptoIdChanged();
                 }
@@ -174,7 +174,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nombre
         {
@@ -188,7 +188,7 @@ namespace NORVETIA.Entity
                 {
                     OnNombreChanging(value);
                     ReportPropertyChanging("Nombre");
-                    _Nombre = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
+                    _Nombre = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Nombre");
                     ReportPropertyChanged("Nombre");
                     OnNombreChanged();
                 }
@@ -201,7 +201,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String tipocuenta
         {
@@ -213,7 +213,7 @@ namespace NORVETIA.Entity
             {
                 OntipocuentaChanging(value);
                 ReportPropertyChanging("tipocuenta");
-                _tipocuenta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "tipocuenta");
+                _tipocuenta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "tipocuenta");
                 ReportPropertyChanged("tipocuenta");
                 OntipocuentaChanged();
             }

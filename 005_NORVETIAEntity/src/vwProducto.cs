@@ -4,8 +4,8 @@ namespace NORVETIA.Entity
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwProducto")]
-    public partial class vwProducto : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwProducto")]
+    public partial class vwProducto : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -48,7 +48,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProductoId
         {
@@ -70,7 +70,7 @@ namespace NORVETIA.Entity
                     // Passing false rejects null, so a null assignment fails here. It fails after
                     // ReportPropertyChanging has already run, and ReportPropertyChanged is never
                     // reached.
-                    _ProductoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProductoId");
+                    _ProductoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ProductoId");
                     ReportPropertyChanged("ProductoId");
                 }
             }
@@ -84,7 +84,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Clave
         {
@@ -97,7 +97,7 @@ namespace NORVETIA.Entity
                 if (_Clave != value)
                 {
                     ReportPropertyChanging("Clave");
-                    _Clave = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Clave");
+                    _Clave = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Clave");
                     ReportPropertyChanged("Clave");
                 }
             }
@@ -107,7 +107,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ObjetoGastoId
         {
@@ -120,7 +120,7 @@ namespace NORVETIA.Entity
                 if (_ObjetoGastoId != value)
                 {
                     ReportPropertyChanging("ObjetoGastoId");
-                    _ObjetoGastoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ObjetoGastoId");
+                    _ObjetoGastoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ObjetoGastoId");
                     ReportPropertyChanged("ObjetoGastoId");
                 }
             }
@@ -130,7 +130,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ObjetoGasto
         {
@@ -145,7 +145,7 @@ namespace NORVETIA.Entity
                 ReportPropertyChanging("ObjetoGasto");
                 // Passing true allows null. This is the only member that may be null and the only
                 // one outside the entity key.
-                _ObjetoGasto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGasto");
+                _ObjetoGasto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ObjetoGasto");
                 ReportPropertyChanged("ObjetoGasto");
             }
         }
@@ -154,7 +154,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UnidadDeMedidaId
         {
@@ -169,7 +169,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("UnidadDeMedidaId");
                     // Int32 cannot be null, so this overload takes no nullability flag. The value
                     // is stored as given, including zero and negative numbers.
-                    _UnidadDeMedidaId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnidadDeMedidaId");
+                    _UnidadDeMedidaId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnidadDeMedidaId");
                     ReportPropertyChanged("UnidadDeMedidaId");
                 }
             }
@@ -179,7 +179,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UnidadDeMedida
         {
@@ -192,7 +192,7 @@ namespace NORVETIA.Entity
                 if (_UnidadDeMedida != value)
                 {
                     ReportPropertyChanging("UnidadDeMedida");
-                    _UnidadDeMedida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "UnidadDeMedida");
+                    _UnidadDeMedida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "UnidadDeMedida");
                     ReportPropertyChanged("UnidadDeMedida");
                 }
             }
@@ -202,7 +202,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descripcion
         {
@@ -218,7 +218,7 @@ namespace NORVETIA.Entity
                     // The guard uses ordinal string comparison. "abc" and "ABC" count as different
                     // values, so changing only the letter case is reported as a change to a key
                     // member.
-                    _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
+                    _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Descripcion");
                     ReportPropertyChanged("Descripcion");
                 }
             }
@@ -228,7 +228,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -241,7 +241,7 @@ namespace NORVETIA.Entity
                 if (_Status != value)
                 {
                     ReportPropertyChanging("Status");
-                    _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
+                    _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Status");
                     ReportPropertyChanged("Status");
                 }
             }
@@ -251,7 +251,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double Existencia
         {
@@ -270,7 +270,7 @@ namespace NORVETIA.Entity
                     ReportPropertyChanging("Existencia");
                     // Like the Int32 overload, this overload performs no null check, so any
                     // double, including NaN and infinities, is stored unchanged.
-                    _Existencia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Existencia");
+                    _Existencia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Existencia");
                     ReportPropertyChanged("Existencia");
                 }
             }
@@ -280,7 +280,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal CostoPromedio
         {
@@ -295,7 +295,7 @@ namespace NORVETIA.Entity
                 if (_CostoPromedio != value)
                 {
                     ReportPropertyChanging("CostoPromedio");
-                    _CostoPromedio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CostoPromedio");
+                    _CostoPromedio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CostoPromedio");
                     ReportPropertyChanged("CostoPromedio");
                 }
             }
@@ -305,7 +305,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal CostoUltimo
         {
@@ -320,7 +320,7 @@ namespace NORVETIA.Entity
                 if (_CostoUltimo != value)
                 {
                     ReportPropertyChanging("CostoUltimo");
-                    _CostoUltimo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CostoUltimo");
+                    _CostoUltimo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CostoUltimo");
                     ReportPropertyChanged("CostoUltimo");
                 }
             }

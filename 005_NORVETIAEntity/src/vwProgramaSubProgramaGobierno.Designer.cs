@@ -5,10 +5,10 @@ namespace NORVETIA.Entity
     /// <summary>
     /// No Metadoc Comments were found for this object class.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwProgramaSubProgramaGobierno")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORVETIAModel", Name="vwProgramaSubProgramaGobierno")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class vwProgramaSubProgramaGobierno : global::System.Data.Objects.DataClasses.EntityObject
+    public class vwProgramaSubProgramaGobierno : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -38,7 +38,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc Comments were found for this property.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClavePrograma
         {
@@ -51,7 +51,7 @@ namespace NORVETIA.Entity
                 if (_ClavePrograma != value)
                 {
                     this.ReportPropertyChanging("ClavePrograma");
-                    _ClavePrograma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClavePrograma");
+                    _ClavePrograma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClavePrograma");
                     this.ReportPropertyChanged("ClavePrograma");
                 }
             }
@@ -61,7 +61,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc Comments were found for this property.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Programa
         {
@@ -74,7 +74,7 @@ namespace NORVETIA.Entity
                 if (_Programa != value)
                 {
                     this.ReportPropertyChanging("Programa");
-                    _Programa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Programa");
+                    _Programa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Programa");
                     this.ReportPropertyChanged("Programa");
                 }
             }
@@ -84,7 +84,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc Comments were found for this property.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ProgramaEditable
         {
@@ -97,7 +97,7 @@ namespace NORVETIA.Entity
                 if (_ProgramaEditable != value)
                 {
                     this.ReportPropertyChanging("ProgramaEditable");
-                    _ProgramaEditable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProgramaEditable");
+                    _ProgramaEditable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProgramaEditable");
                     this.ReportPropertyChanged("ProgramaEditable");
                 }
             }
@@ -107,7 +107,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc Comments were found for this property.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClaveSubPrograma
         {
@@ -120,7 +120,7 @@ namespace NORVETIA.Entity
                 if (_ClaveSubPrograma != value)
                 {
                     this.ReportPropertyChanging("ClaveSubPrograma");
-                    _ClaveSubPrograma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClaveSubPrograma");
+                    _ClaveSubPrograma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "ClaveSubPrograma");
                     this.ReportPropertyChanged("ClaveSubPrograma");
                 }
             }
@@ -130,7 +130,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc Comments were found for this property.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubPrograma
         {
@@ -143,7 +143,7 @@ namespace NORVETIA.Entity
                 if (_SubPrograma != value)
                 {
                     this.ReportPropertyChanging("SubPrograma");
-                    _SubPrograma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SubPrograma");
+                    _SubPrograma = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "SubPrograma");
                     this.ReportPropertyChanged("SubPrograma");
                 }
             }
@@ -153,7 +153,7 @@ namespace NORVETIA.Entity
         /// <summary>
         /// No Metadoc Comments were found for this property.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean SubProgramaEditable
         {
@@ -166,7 +166,7 @@ namespace NORVETIA.Entity
                 if (_SubProgramaEditable != value)
                 {
                     this.ReportPropertyChanging("SubProgramaEditable");
-                    _SubProgramaEditable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SubProgramaEditable");
+                    _SubProgramaEditable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SubProgramaEditable");
                     this.ReportPropertyChanged("SubProgramaEditable");
                 }
             }

@@ -288,7 +288,7 @@ namespace Instalador.SetupNORVETIA
             cmbInstanciaName.Properties.DisplayMember = "instanceName";
             cmbInstanciaName.Properties.ValueMember = "instanceId";
 
-            DataTable dt = cRegistry.RegistryEntry.ObtenerInstancias();
+            DataTable dt = cRegistry.ObtenerInstancias();
             cmbInstanciaName.Properties.DataSource = dt;
 
             int rowsCount = dt.Rows.Count;

@@ -7,8 +7,8 @@ using System.IO;
 using System.Linq;
 using Microsoft.Win32;
 
-namespace Instalador {
-    internal class cRegistry {
+namespace NORVETIA.GDALib {
+    public class cRegistry {
         private const string rutaInstaladosx86 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
         private const string rutaInstaladosx64 = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
         private RegistryKey regNORVETIA = Registry.LocalMachine;
@@ -33,6 +33,10 @@ namespace Instalador {
         public string InitialCatalog { get { return initialCatalog; } }
         public string ConnectionString { get { return connectionString; } }
         public string ConnectionSqlString { get { return connectionSqlString; } }
+        public string CadenaSqlConexion { get { return connectionSqlString; } }
+        public string CadenaConexion { get { return connectionString; } }
+        public string Password { get { return decryptedPassword; } }
+        public string PasswordEncriptado { get { return encryptedPassword; } }
         #endregion
 
         public cRegistry() { ConstruirCadena(); }
@@ -121,7 +125,7 @@ namespace Instalador {
             }
         }
 
-        public DataTable ObtenerInstancias() {
+        public static DataTable ObtenerInstancias() {
             DataTable dtRes = new DataTable();
             dtRes.Columns.Add("instanceId", typeof(Int32));
             dtRes.Columns.Add("instanceName", typeof(String));
@@ -150,7 +154,7 @@ namespace Instalador {
             return dtRes;
         }
 
-        public DataTable SearchLocalDB() {
+        public static DataTable SearchLocalDB() {
             DataTable dtNames = new DataTable();
             DataColumn dc = new DataColumn();
             dc.ColumnName = "instanceId";
@@ -409,7 +413,7 @@ namespace Instalador {
             try {
                 // The version comes from the ProductVersion of Norvetia_Net.exe in the source folder.
                 // ComparaVersionesNORVETIA later compares against this same value.
-                String version = FileVersionInfo.GetVersionInfo(source + @"\Norvetia_Net.exe").ProductVersion;
+                String version = FileVersionInfo.GetVersionInfo(Path.Combine(source, "Norvetia_Net.exe")).ProductVersion;
                 RegistryKey registryKey = Environment.Is64BitOperatingSystem ? RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64) :
                     Registry.LocalMachine;
 
@@ -565,11 +569,11 @@ namespace Instalador {
             // A fresh instance is built here instead of using RegistryEntry, so ConstruirCadena
             // runs again and reads the registry.
             String versionRegistry = (new cRegistry()).BuscarSAACGNET();
-            String version = FileVersionInfo.GetVersionInfo(versionSource + @"\Norvetia_Net.exe").ProductVersion;
             // An empty installed version means no uninstall entry was found, so "N/A" is returned
             // before any parsing.
             if (versionRegistry.ToUpper() == String.Empty) return "N/A";
             else {
+                String version = FileVersionInfo.GetVersionInfo(Path.Combine(versionSource, "Norvetia_Net.exe")).ProductVersion;
                 List<int> ver1 = (from x in versionRegistry.Split('.').ToList() select Int32.Parse(x)).ToList<int>();
                 List<int> ver2 = (from x in version.Split('.').ToList() select Int32.Parse(x)).ToList<int>();
                 for (int i = 0; i < 4; i++) {

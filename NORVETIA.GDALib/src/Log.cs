@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
-namespace Instalador
+namespace NORVETIA.GDALib
 {
-	static class Log
+	public static class Log
 	{
 		/// <summary>
 		/// Writes the entry to the console first, then appends it to the log file. Any exception

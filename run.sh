@@ -1,0 +1,29 @@
+#!/usr/bin/env bash
+# Starts a program of the system: bash run.sh config (Config.exe) | bash run.sh setup (the setup wizard).
+# Builds what is missing, starts MariaDB and the SQL Server stand-in, lays the SQL scripts where the code reads them
+# (C:\Quarira\Norvetia.Net\Scripts\, relative to the working folder) and runs the program under Mono, in Xvfb when
+# there is no display.
+set -euo pipefail
+raiz=$(cd "$(dirname "$0")" && pwd)
+programa=${1:-config}
+dotnet build "$raiz/Norvetia.slnx" -nologo -v q >/dev/null
+bash "$raiz/stubs/SqlServer/start.sh"
+trabajo=${NORVETIA_TRABAJO:-/var/tmp/norvetia}
+# Mono opens C:\Quarira\... through the folders C:/Quarira/... (MONO_IOMAP), while File.Exists asks for the file of
+# that whole name: both are laid.
+mkdir -p "$trabajo/C:/Quarira/Norvetia.Net/Scripts"
+for f in "$raiz"/001_Configuracion/Scripts/*.sql; do
+  cp "$f" "$trabajo/C:/Quarira/Norvetia.Net/Scripts/"
+  cp "$f" "$trabajo/C:\\Quarira\\Norvetia.Net\\Scripts\\$(basename "$f")"
+done
+case "$programa" in
+  config) exe="$raiz/001_Configuracion/bin/Debug/Config.exe" ;;
+  *) echo "uso: bash run.sh config" >&2; exit 2 ;;
+esac
+cd "$trabajo"
+export MONO_IOMAP=all
+if [ -n "${DISPLAY:-}" ]; then
+  exec mono "$exe"
+else
+  exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$exe"
+fi
