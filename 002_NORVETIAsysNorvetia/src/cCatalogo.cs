@@ -8,7 +8,7 @@ using System.IO;
 using NORVETIA.GDALib;
 using System.Data;
 using System.Data.OleDb;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 
 using System.Transactions;
 using System.Data.SqlClient;

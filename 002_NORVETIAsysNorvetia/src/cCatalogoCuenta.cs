@@ -896,7 +896,7 @@ namespace NORVETIA.sysNorvetia
                 if (this.agrupadorId > 0)
                 {
                     NORVETIAEntity vContext = new NORVETIAEntity();
-                    ((System.Data.Objects.ObjectContext)vContext).ExecuteStoreCommand("Delete from tblCatalogoCuenta_Agrupador where CatalogoCuentaId='" + this.catalogoCuentaId + "'");
+                    ((System.Data.Entity.Core.Objects.ObjectContext)vContext).ExecuteStoreCommand("Delete from tblCatalogoCuenta_Agrupador where CatalogoCuentaId='" + this.catalogoCuentaId + "'");
                     vSql.SQLInsertid(Convert.ToString(this.catalogoCuentaId), this.agrupadorId, "tblCatalogoCuenta_Agrupador",
                                                                            "CatalogoCuentaId", "AgrupadorId");
                 }
@@ -989,7 +989,7 @@ namespace NORVETIA.sysNorvetia
                         this.ObtenerNombre();
 
                     NORVETIAEntity vContext = new NORVETIAEntity();
-                    ((System.Data.Objects.ObjectContext)vContext).ExecuteStoreCommand("Delete from tblCatalogoCuenta_Agrupador where CatalogoCuentaId='" + this.catalogoCuentaId + "'");
+                    ((System.Data.Entity.Core.Objects.ObjectContext)vContext).ExecuteStoreCommand("Delete from tblCatalogoCuenta_Agrupador where CatalogoCuentaId='" + this.catalogoCuentaId + "'");
                     cExecSpSql vSql = new cExecSpSql();
                     vSql.SQLInsertid(Convert.ToString(this.catalogoCuentaId), this.agrupadorId, "tblCatalogoCuenta_Agrupador",
                                                                                    "CatalogoCuentaId", "AgrupadorId");

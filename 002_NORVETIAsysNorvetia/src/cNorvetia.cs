@@ -14,7 +14,6 @@ using System.Diagnostics;
 
 using NORVETIA.GDALib;
 using NORVETIA.Entity;
-using NORVETIA.sysNorvetia.Log;
 
 namespace NORVETIA.sysNorvetia
 {
@@ -1205,7 +1204,7 @@ namespace NORVETIA.sysNorvetia
             }
             catch (Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 return null;
             }
         }
@@ -1230,7 +1229,7 @@ namespace NORVETIA.sysNorvetia
             }
             catch (Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 return null;
             }
         }
@@ -2227,7 +2226,7 @@ namespace NORVETIA.sysNorvetia
             }
             catch (Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 return false;
             }
         }
@@ -2252,7 +2251,7 @@ namespace NORVETIA.sysNorvetia
             }
             catch (Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 return false;
             }
         }
@@ -2561,7 +2560,7 @@ namespace NORVETIA.sysNorvetia
         /// <returns></returns>
         public AutoCompleteStringCollection CargaAutoComplete(string NombreTabla, string NombreCampo)
         {
-            DataTable Cat = NORVETIA.GDALib.cCatalogo.ObtenerListaCampo(NombreTabla, NombreCampo);
+            DataTable Cat = cCatalogo.ObtenerListaCampo(NombreTabla, NombreCampo);
             AutoCompleteStringCollection conceptoString = new AutoCompleteStringCollection();
             foreach (DataRow Reg in Cat.Rows)
             {
@@ -2579,7 +2578,7 @@ namespace NORVETIA.sysNorvetia
         /// <returns></returns>
         public AutoCompleteStringCollection CargaAutoComplete(string NombreTabla, string NombreCampo, string condicion)
         {
-            DataTable Cat = NORVETIA.GDALib.cCatalogo.ObtenerListaCampo(NombreTabla, NombreCampo, condicion);
+            DataTable Cat = cCatalogo.ObtenerListaCampo(NombreTabla, NombreCampo, condicion);
             AutoCompleteStringCollection conceptoString = new AutoCompleteStringCollection();
             foreach (DataRow Reg in Cat.Rows)
             {
@@ -2742,7 +2741,7 @@ namespace NORVETIA.sysNorvetia
             }
             catch(Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 return false; 
             }
         }
@@ -2887,7 +2886,7 @@ namespace NORVETIA.sysNorvetia
                 return pass;
             }catch (Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 return null;
             }
         }
@@ -2902,7 +2901,7 @@ namespace NORVETIA.sysNorvetia
             }
             catch (Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 MessageBox.Show(ex.Message);
                 return null;
             }
@@ -3294,7 +3293,7 @@ namespace NORVETIA.sysNorvetia
             }
             catch (Exception ex)
             {
-                NORVETIA.sysNorvetia.Log.Log.AddError(ex);
+                Log.AddError(ex);
                 return false;
 
             }
