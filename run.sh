@@ -9,13 +9,7 @@ programa=${1:-config}
 dotnet build "$raiz/Norvetia.slnx" -nologo -v q >/dev/null
 bash "$raiz/stubs/SqlServer/start.sh"
 trabajo=${NORVETIA_TRABAJO:-/var/tmp/norvetia}
-# Mono opens C:\Quarira\... through the folders C:/Quarira/... (MONO_IOMAP), while File.Exists asks for the file of
-# that whole name: both are laid.
-mkdir -p "$trabajo/C:/Quarira/Norvetia.Net/Scripts"
-for f in "$raiz"/001_Configuracion/Scripts/*.sql; do
-  cp "$f" "$trabajo/C:/Quarira/Norvetia.Net/Scripts/"
-  cp "$f" "$trabajo/C:\\Quarira\\Norvetia.Net\\Scripts\\$(basename "$f")"
-done
+bash "$raiz/001_Configuracion/Scripts/colocar.sh" "$trabajo"
 case "$programa" in
   config) exe="$raiz/001_Configuracion/bin/Debug/Config.exe" ;;
   *) echo "uso: bash run.sh config" >&2; exit 2 ;;

@@ -12,7 +12,7 @@ namespace NORVETIA.GDALib {
         private const string rutaInstaladosx86 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
         private const string rutaInstaladosx64 = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
         private RegistryKey regNORVETIA = Registry.LocalMachine;
-        private const string KeyPath = @"Software\NORVETIA\";
+        private const string KeyPath = @"Software\NORVETIA";
         private string provider, persistSecurityInfo, userId, decryptedPassword, encryptedPassword, dataSource,
             initialCatalog, connectionString, connectionSqlString;
 

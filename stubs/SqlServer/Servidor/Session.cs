@@ -340,6 +340,8 @@ sealed partial class Session
             bool expr = string.IsNullOrEmpty(s.BaseTableName);
             var c = new TdsColumn { Name = s.ColumnName ?? "" };
             if (t == typeof(bool)) c.Kind = ColKind.Bit;
+            // A CASE over CAST(.. AS bit) branches comes back from MariaDB as a wider TINYINT expression.
+            else if (expr && tn.StartsWith("TINYINT")) c.Kind = ColKind.Bit;
             else if (t == typeof(byte)) { c.Kind = ColKind.Int; c.Length = 1; }
             else if (t == typeof(sbyte) || t == typeof(short)) { c.Kind = ColKind.Int; c.Length = 2; }
             else if (t == typeof(ushort) || t == typeof(int)) { c.Kind = ColKind.Int; c.Length = 4; }
