@@ -12,7 +12,8 @@ trabajo=${NORVETIA_TRABAJO:-/var/tmp/norvetia}
 bash "$raiz/001_Configuracion/Scripts/colocar.sh" "$trabajo"
 case "$programa" in
   config) exe="$raiz/001_Configuracion/bin/Debug/Config.exe" ;;
-  *) echo "uso: bash run.sh config" >&2; exit 2 ;;
+  setup) exec bash "$raiz/003_Instalador/start.sh" ;;
+  *) echo "uso: bash run.sh config | setup" >&2; exit 2 ;;
 esac
 cd "$trabajo"
 export MONO_IOMAP=all

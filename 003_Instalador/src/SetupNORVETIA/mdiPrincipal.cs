@@ -648,6 +648,9 @@ namespace Instalador.SetupNORVETIA
         {
             // Set before firing, so closing the form after completion does not prompt.
             installSuccess = true;
+            // A failed installation is logged and reported on the Finished page.
+            failedInst = e.Error != null;
+            if (e.Error != null) Log.AddError(e.Error);
             stateMachine.Fire(InstallerTrigger.InstallationFinished);
         }
 
