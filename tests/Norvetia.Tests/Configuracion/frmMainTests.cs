@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Configuracion;
 using Microsoft.Win32;
@@ -37,6 +40,24 @@ namespace Norvetia.Tests.Configuracion
                 Assert.Equal("SQLOLEDB.1", llave.GetValue("Provider"));
             }
             RegistrarConexion();
+        }
+
+        [Fact]
+        public void MenuContextual_ActuaSobreLaCajaBajoElRaton()
+        {
+            RegistrarConexion();
+            EnHilo(() =>
+            {
+                using (var forma = new frmMain())
+                {
+                    forma.Show();
+                    TextBox usuario = Campo<TextBox>(forma, "txtUser");
+                    typeof(frmMain).GetMethod("txt_MouseHover", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { usuario, EventArgs.Empty });
+                    usuario.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "Seleccionar").PerformClick();
+                    Assert.Equal(usuario.Text.Length, usuario.SelectionLength);
+                    forma.Close();
+                }
+            });
         }
 
         [Fact]
