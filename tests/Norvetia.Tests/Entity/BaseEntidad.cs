@@ -27,16 +27,7 @@ namespace Norvetia.Tests.Entity
 
         public BaseEntidad()
         {
-            RegistryKey llave = Registry.LocalMachine.CreateSubKey(@"Software\NORVETIA");
-            if (llave.GetValue("DataSource") == null)
-            {
-                llave.SetValue("Provider", "SQLOLEDB.1");
-                llave.SetValue("UserID", "sa");
-                llave.SetValue("Password", cSecurity.EncryptINI("Norvetia.2019"));
-                llave.SetValue("PersistSecurityInfo", "True");
-                llave.SetValue("InitialCatalog", "SACGSYS");
-                llave.SetValue("DataSource", @".\SQLSAACG");
-            }
+            Configuracion.Pantalla.RegistrarConexion();
             cEntidadActual.Instance.EntidadId = EntidadId;
 
             SqlConnectionStringBuilder cadena = new SqlConnectionStringBuilder(new cRegistry().CadenaSqlConexion) { InitialCatalog = "master" };

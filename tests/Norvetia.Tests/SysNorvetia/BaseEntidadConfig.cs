@@ -23,21 +23,10 @@ namespace Norvetia.Tests.SysNorvetia
 
         public BaseEntidadConfig()
         {
-            // La conexión que deja el instalador en el registro, hacia el servidor de stubs/SqlServer.
-            using (RegistryKey llave = Registry.LocalMachine.CreateSubKey(@"Software\NORVETIA"))
-            {
-                llave.SetValue("Provider", "SQLOLEDB.1");
-                llave.SetValue("UserID", "sa");
-                llave.SetValue("Password", cSecurity.EncryptINI("Norvetia.2019"));
-                llave.SetValue("PersistSecurityInfo", "True");
-                llave.SetValue("InitialCatalog", "SACGSYS");
-                llave.SetValue("DataSource", @".\SQLSAACG");
-            }
+            Configuracion.Pantalla.RegistrarConexion();
             UsarEntidad();
 
-            string raiz = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(raiz, "Directory.Build.props")))
-                raiz = Path.GetDirectoryName(raiz.TrimEnd(Path.DirectorySeparatorChar));
+            string raiz = Configuracion.Pantalla.Raiz();
             string scripts = Path.Combine(raiz, "001_Configuracion", "Scripts");
             string baseDatos = "NORVETIA" + EntidadId;
             string master = new SqlConnectionStringBuilder(new cRegistry().CadenaSqlConexion) { InitialCatalog = "master" }.ConnectionString;
