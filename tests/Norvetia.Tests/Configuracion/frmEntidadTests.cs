@@ -99,7 +99,7 @@ namespace Norvetia.Tests.Configuracion
         }
 
         [Fact]
-        public void GenerarBaseDeDatos_LuegoRespaldarYRestaurar()
+        public void ModificarYGenerarBaseDeDatos_LuegoRespaldarYRestaurar()
         {
             string respaldo = Path.Combine(Path.GetTempPath(), "NORVETIAGEN0001.bak");
             File.Delete(respaldo);
@@ -112,6 +112,11 @@ namespace Norvetia.Tests.Configuracion
                 var pestañas = Campo<TabPane>(forma, "tabPaneCatalogo");
                 pestañas.SelectedPage = Campo<TabNavigationPage>(forma, "tnPageDetalle");
                 Assert.Equal("GEN0001", Campo<TextBox>(forma, "txtId").Text);
+                Clic(forma, "mnuModificar");
+                Escribir(forma, "txtNombre", "Municipio Modificado");
+                Clic(forma, "mnuGuardar");
+                pestañas.SelectedPage = Campo<TabNavigationPage>(forma, "tnPageDetalle");
+                Assert.Equal("Municipio Modificado", Campo<TextBox>(forma, "txtNombre").Text);
                 Assert.True(Campo<Button>(forma, "btnBaseDeDatos").Enabled);
                 Clic(forma, "btnBaseDeDatos");
                 Assert.Contains("Base de datos: NORVETIAGEN0001, creada", Mensajes);
