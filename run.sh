@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Starts a program of the system: bash run.sh config (Config.exe) | bash run.sh setup (the setup wizard).
+# Starts a program of the system: bash run.sh config (Config.exe) | bash run.sh main (Norvetia_Net.exe) |
+# bash run.sh setup (the setup wizard).
 # Builds what is missing, starts MariaDB and the SQL Server stand-in, lays the SQL scripts where the code reads them
 # (C:\Quarira\Norvetia.Net\Scripts\, relative to the working folder) and runs the program under Mono, in Xvfb when
 # there is no display.
@@ -12,8 +13,9 @@ trabajo=${NORVETIA_TRABAJO:-/var/tmp/norvetia}
 bash "$raiz/001_Configuracion/Scripts/colocar.sh" "$trabajo"
 case "$programa" in
   config) exe="$raiz/001_Configuracion/bin/Debug/Config.exe" ;;
+  main) exe="$raiz/004_NORVETIAPresentation/bin/Debug/Norvetia_Net.exe" ;;
   setup) exec bash "$raiz/003_Instalador/start.sh" ;;
-  *) echo "uso: bash run.sh config | setup" >&2; exit 2 ;;
+  *) echo "uso: bash run.sh config | main | setup" >&2; exit 2 ;;
 esac
 cd "$trabajo"
 export MONO_IOMAP=all

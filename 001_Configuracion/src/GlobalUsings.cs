@@ -1,1 +1,2 @@
 global using NORVETIA.GDALib;
+global using cGlobal = NORVETIA.sysNorvetia.Global;

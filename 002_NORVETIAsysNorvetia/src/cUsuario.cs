@@ -22,8 +22,8 @@ namespace NORVETIA.sysNorvetia
         private DateTime fechaVencimiento;
         private String nombreCompleto;
         private Boolean activo;
-        private List<string> idPD;
-        private List<int> cuentaBanco;
+        private List<string> idPD = new List<string>();
+        private List<int> cuentaBanco = new List<int>();
 
 
 

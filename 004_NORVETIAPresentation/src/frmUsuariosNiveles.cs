@@ -5,9 +5,6 @@ using System.Data;
 using System.Net.Mail;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using FastReport;
-using FastReport.Utils;
-using FastReport.Data;
 using NORVETIA.sysNorvetia;
 using NORVETIA.Entity;
 

@@ -18,20 +18,16 @@ namespace Norvetia.Tests.SysNorvetia
         [Fact]
         public void Permiso_ValeSiNuncaCaducaOEstaEnSuPeriodo()
         {
-            // tblPermiso y spObtenerPermiso aún no están en el script de la entidad.
+            // Un nivel aparte del que trae el script con todos los accesos.
             baseEntidad.Ejecutar(new cDBDataSource().ConnectionSqlString,
-                "DROP PROCEDURE IF EXISTS spObtenerPermiso\nGO\nDROP TABLE IF EXISTS tblPermiso\nGO\n" +
-                "CREATE TABLE tblPermiso (PermisoId int IDENTITY(1,1) NOT NULL PRIMARY KEY, AccesoId int NOT NULL, NivelUsuarioId int NOT NULL, " +
-                "NuncaCaduca bit NOT NULL, ValidaDesde datetime NULL, ValidaHasta datetime NULL)\nGO\n" +
-                "CREATE PROCEDURE spObtenerPermiso @AccesoId int, @NivelUsuarioId int AS BEGIN " +
-                "SELECT PermisoId, NuncaCaduca, ValidaDesde, ValidaHasta FROM tblPermiso WHERE AccesoId = @AccesoId AND NivelUsuarioId = @NivelUsuarioId END\nGO\n" +
+                "DELETE FROM tblPermiso WHERE NivelUsuarioId = 99\nGO\n" +
                 "INSERT INTO tblPermiso (AccesoId, NivelUsuarioId, NuncaCaduca, ValidaDesde, ValidaHasta) VALUES " +
-                "(1, 1, 1, NULL, NULL), (2, 1, 0, '2000-01-01', '2000-12-31'), (3, 1, 0, '2000-01-01', '2999-12-31')");
+                "(1, 99, 1, NULL, NULL), (2, 99, 0, '2000-01-01', '2000-12-31'), (3, 99, 0, '2000-01-01', '2999-12-31')");
 
             bool[] permitidos = new bool[4];
             for (int acceso = 1; acceso <= 4; acceso++)
             {
-                cPermiso permiso = new cPermiso(acceso, 1);
+                cPermiso permiso = new cPermiso(acceso, 99);
                 permiso.ObtenerDatos();
                 permitidos[acceso - 1] = permiso.AccesoPermitido;
             }
