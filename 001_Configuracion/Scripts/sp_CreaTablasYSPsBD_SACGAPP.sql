@@ -15,6 +15,30 @@ CREATE TABLE [dbo].[tblPoliza](
 	[Status] [nvarchar](1) NULL
 )
 GO
+CREATE TABLE [dbo].[tblCatalogoCuenta](
+	[CatalogoCuentaId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[Cuenta] [nvarchar](50) NULL,
+	[Nombre] [nvarchar](250) NULL,
+	[TipoCuenta] [nvarchar](1) NULL,
+	[Naturaleza] [nvarchar](1) NULL,
+	[CuentaPresupuestalEgrId] [int] NULL
+)
+GO
+CREATE TABLE [dbo].[tblPolizaDet](
+	[PolizaId] [int] NOT NULL,
+	[CatalogoCuentaId] [int] NOT NULL,
+	[Renglon] [int] NOT NULL,
+	[Cargo] [decimal](19, 4) NULL,
+	[Abono] [decimal](19, 4) NULL,
+	[Concepto] [nvarchar](max) NULL,
+	[RamoId] [nvarchar](20) NULL,
+	[ProyectoId] [nvarchar](20) NULL,
+	[DependenciaId] [nvarchar](20) NULL,
+	[ObjetoGastoId] [nvarchar](20) NULL,
+	[TipoGastoId] [nvarchar](20) NULL,
+	PRIMARY KEY ([PolizaId], [CatalogoCuentaId], [Renglon])
+)
+GO
 CREATE TABLE [dbo].[tblNivelUsuario](
 	[NivelUsuarioId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[Descripcion] [nvarchar](50) NOT NULL
