@@ -93,5 +93,23 @@ namespace Norvetia.Tests.Presentation
             Assert.Equal(new[] { "El Nombre de Usuario es Incorrecto !!", "La confirmación del Password no es correcta !!", "El IdUsuario ya Existe !! " }, Mensajes);
             Assert.Equal(0, Consultar(Sesion.BaseDatos, "SELECT COUNT(*) FROM tblUsuario WHERE UsuarioId = 'NUEVO'"));
         }
+
+        [Fact]
+        public void UsuarioMostrado_VePasswordConPermisoYSeEliminaConSuBitacora()
+        {
+            Sesion.EnPrincipal("ADMIN", principal =>
+            {
+                frmUsuariosNiveles forma = Abrir(principal);
+                Capturar(forma, "BORRAR", "Administrador", "Eva", "clave", "clave");
+                forma.txtIdUsuario.Text = "BORRAR";
+                Clic(forma, "btnOK");
+                Assert.Equal("Eva", Campo<TextBox>(forma, "txtNombre").Text);
+                Clic(forma, "btnVerPassword");
+                Clic(forma, "mnuEliminar");
+            });
+            Assert.Equal(new[] { "clave", "Realmente deseas ELIMINAR a el Usuario : \nEva  " }, Mensajes);
+            Assert.Equal(0, Consultar(Sesion.BaseDatos, "SELECT COUNT(*) FROM tblUsuario WHERE UsuarioId = 'BORRAR'"));
+            Assert.Equal(1, Consultar(Sesion.BaseDatos, "SELECT COUNT(*) FROM tblBitacora WHERE UsuarioId = 'ADMIN' AND Descripcion = 'Se Elimino usuario, IdUsuario: BORRAR'"));
+        }
     }
 }
