@@ -1044,6 +1044,8 @@ EXEC dbo.sp_executesql @statement
 			txtEstado.ContextMenuStrip = rClickMenu;
 			txtEjercicio.ContextMenuStrip = rClickMenu;
 			txtPassword.ContextMenuStrip = rClickMenu;
+			// Mono's TextBox brings its own ContextMenu, which it shows ahead of the ContextMenuStrip.
+			txtId.ContextMenu = txtNombre.ContextMenu = txtEstado.ContextMenu = txtEjercicio.ContextMenu = txtPassword.ContextMenu = null;
 		}
 
 		private void ContextMenuOpc(object sender, EventArgs e)

@@ -334,6 +334,8 @@ namespace Configuracion
             cmbInstanceName.ContextMenuStrip = contextMenu;
             txtUser.ContextMenuStrip = contextMenu;
             txtPassword.ContextMenuStrip = contextMenu;
+            // Mono's TextBox brings its own ContextMenu, which it shows ahead of the ContextMenuStrip.
+            txtUser.ContextMenu = txtPassword.ContextMenu = null;
         }
         #endregion
 

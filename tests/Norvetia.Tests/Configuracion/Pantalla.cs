@@ -74,6 +74,14 @@ namespace Norvetia.Tests.Configuracion
             else ((Button)control).PerformClick();
         }
 
+        /// <summary>Clic derecho en la caja (WM_CONTEXTMENU); devuelve su ContextMenuStrip si es el menú que abrió.</summary>
+        public static ContextMenuStrip ClicDerecho(Control caja)
+        {
+            var mensaje = Message.Create(caja.Handle, 0x7B, caja.Handle, (IntPtr)(-1));
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(caja, new object[] { mensaje });
+            return caja.ContextMenuStrip.Visible ? caja.ContextMenuStrip : null;
+        }
+
         public static void Escribir(object forma, string caja, string texto) => Campo<Control>(forma, caja).Text = texto;
 
         /// <summary>La conexión que deja el instalador en HKLM\Software\NORVETIA, hacia el servidor de stubs/SqlServer.</summary>

@@ -52,9 +52,12 @@ namespace Norvetia.Tests.Configuracion
                 {
                     forma.Show();
                     TextBox usuario = Campo<TextBox>(forma, "txtUser");
+                    string texto = usuario.Text;
                     typeof(frmMain).GetMethod("txt_MouseHover", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { usuario, EventArgs.Empty });
-                    usuario.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "Seleccionar").PerformClick();
-                    Assert.Equal(usuario.Text.Length, usuario.SelectionLength);
+                    ClicDerecho(usuario).Items.Cast<ToolStripItem>().First(i => i.Text == "Cortar").PerformClick();
+                    Assert.Equal("", usuario.Text);
+                    ClicDerecho(usuario).Items.Cast<ToolStripItem>().First(i => i.Text == "Deshacer").PerformClick();
+                    Assert.Equal(texto, usuario.Text);
                     forma.Close();
                 }
             });
