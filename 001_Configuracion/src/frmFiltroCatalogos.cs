@@ -68,6 +68,8 @@ namespace Configuracion
             menuStrip.Enabled = true;
 
             txtValor.ContextMenuStrip = menuStrip;
+            // Mono's TextBox brings its own ContextMenu, which it shows ahead of the ContextMenuStrip.
+            txtValor.ContextMenu = null;
         }
 
         private void ContextMenuOpc(object sender, System.EventArgs e)

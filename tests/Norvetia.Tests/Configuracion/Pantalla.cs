@@ -39,8 +39,9 @@ namespace Norvetia.Tests.Configuracion
                 finally { reloj.Dispose(); }
             });
             hilo.SetApartmentState(ApartmentState.STA);
+            hilo.IsBackground = true;
             hilo.Start();
-            hilo.Join();
+            if (!hilo.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("La forma no respondió");
             if (error != null) throw new TargetInvocationException(error);
         }
 
