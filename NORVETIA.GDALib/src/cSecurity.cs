@@ -130,7 +130,7 @@ namespace NORVETIA.GDALib
                     return ping.Send(nameOrAddress, 3000).Status == IPStatus.Success;
                 }
             }
-            catch (PingException)
+            catch (Exception e) when (e is PingException || e is System.Net.Sockets.SocketException)
             {
                 return false;
             }
