@@ -1,0 +1,3 @@
+-- Actualización del esquema de la base de datos de una entidad instalada con una versión anterior.
+-- El asistente sólo copia este archivo a la carpeta Scripts de la instalación; nada de este código lo ejecuta.
+-- Esta versión no cambia el esquema: sus tablas están en sp_CreaTablasYSPsBD_SACGAPP.sql.

@@ -1,0 +1,3 @@
+-- Vistas y procedimientos que se vuelven a crear en la base de datos de una entidad al actualizar el sistema.
+-- El asistente sólo copia este archivo a la carpeta Scripts de la instalación; nada de este código lo ejecuta.
+-- Los de esta versión están en sp_CreaTablasYSPsBD_SACGAPP.sql y no se repiten aquí.
