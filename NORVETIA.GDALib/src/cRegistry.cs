@@ -412,8 +412,9 @@ namespace NORVETIA.GDALib {
         public bool CreateRegistryKeys(string source, string instanceName, string sqlUser, string sqlPassword, string estado) {
             try {
                 // The version comes from the ProductVersion of Norvetia_Net.exe in the source folder.
-                // ComparaVersionesNORVETIA later compares against this same value.
-                String version = FileVersionInfo.GetVersionInfo(Path.Combine(source, "Norvetia_Net.exe")).ProductVersion;
+                // ComparaVersionesNORVETIA later compares against this same value. FileVersionInfo opens the
+                // file without Mono's path mapping, so the path goes with this system's separators.
+                String version = FileVersionInfo.GetVersionInfo(Path.Combine(source, "Norvetia_Net.exe").Replace('\\', Path.DirectorySeparatorChar)).ProductVersion;
                 RegistryKey registryKey = Environment.Is64BitOperatingSystem ? RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64) :
                     Registry.LocalMachine;
 
