@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Instalador.SetupNORVETIA.Classes;
 using Microsoft.Win32;
 using NORVETIA.GDALib;
@@ -46,50 +48,66 @@ namespace Norvetia.Tests.Instalador
             }
         }
 
+        /// <summary>Carpeta donde la compilación del asistente deja SetupNORVETIA.exe, uninstall.exe, version\ y Estados\.</summary>
+        private static readonly string Asistente = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "003_Instalador", "bin", "Debug"));
+
+        /// <summary>Carpeta del menú Inicio donde la instalación deja sus accesos directos.</summary>
+        private static readonly string MenuInicio = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.StartMenu), "Programs", "Quarira");
+
         /// <summary>
-        /// Arma un paquete version\norvetia y la carpeta de scripts de una entidad, y ejecuta los pasos de
-        /// PerformInstallation que no dependen de la carpeta del instalador: copia, scripts y registro.
+        /// Instala el paquete que armó la compilación del asistente en raiz\NORVETIA.NET con PerformInstallation, como
+        /// lo hace la página de instalación. PerformInstallation toma uninstall.exe y unins.ico de la carpeta del
+        /// programa en ejecución, que aquí es la del ejecutor de pruebas: se ponen ahí mientras dura la instalación.
         /// </summary>
         private static string Instalar(string raiz)
         {
-            string paquete = Path.Combine(raiz, "version", "norvetia");
-            Directory.CreateDirectory(Path.Combine(paquete, "Configuracion"));
-            Directory.CreateDirectory(Path.Combine(paquete, "Scripts"));
-            File.WriteAllText(Path.Combine(paquete, "Configuracion", "Config.exe"), "config");
-            File.WriteAllText(Path.Combine(paquete, "Scripts", "sp_CreaBD_SACGSYS.sql"), "-- sys");
-            // Sólo se lee su versión de archivo.
-            File.Copy(typeof(object).Assembly.Location, Path.Combine(paquete, "Norvetia_Net.exe"));
-            string scriptsEntidad = Path.Combine(raiz, "Estados", "CDMX");
-            Directory.CreateDirectory(scriptsEntidad);
-            File.WriteAllText(Path.Combine(scriptsEntidad, "sp_CreaTablasYSPsBD_SACGAPP.sql"), "-- app");
-
             string destino = Path.Combine(raiz, "NORVETIA.NET");
-            var archivos = new cFileController();
-            archivos.CopiarDirectorio(paquete, destino, null, null);
-            archivos.CopyFile(scriptsEntidad, Path.Combine(destino, "Scripts"), "sp_CreaTablasYSPsBD_SACGAPP.sql");
-            Assert.True(cRegistry.RegistryEntry.CreateRegistryKeys(destino, @".\SQLSAACG", "sa", "Clave#2024", "CDMX"));
+            var puestos = new List<string>();
+            foreach (string archivo in new[] { "uninstall.exe", "unins.ico" })
+            {
+                string junto = Path.Combine(Application.StartupPath, archivo);
+                if (File.Exists(junto)) continue;
+                File.Copy(Path.Combine(Asistente, archivo), junto);
+                puestos.Add(junto);
+            }
+            try
+            {
+                InstallService.PerformInstallation(Path.Combine(Asistente, "version"), Path.Combine(Asistente, "Estados", "CAMPECHE"),
+                    destino, Path.Combine(destino, "Scripts"), false, false, false, @".\SQLSAACG", "sa", "Clave#2024", "CAMPECHE",
+                    string.Empty, null, null, null, tareas => StorageService.CreateAllShortcuts(destino, tareas));
+            }
+            finally
+            {
+                puestos.ForEach(File.Delete);
+            }
             return destino;
         }
 
         [Fact]
-        public void Instalacion_CopiaElPaqueteYLosScriptsYEscribeElRegistro()
+        public void Instalacion_CopiaElSistemaYLosScriptsYEscribeElRegistroYLosAccesos()
         {
             string raiz = Path.Combine(Path.GetTempPath(), "instalador-" + Guid.NewGuid().ToString("N"));
             using (new RespaldoRegistro())
             {
                 string destino = Instalar(raiz);
 
-                Assert.True(File.Exists(Path.Combine(destino, "Configuracion", "Config.exe")));
-                Assert.True(File.Exists(Path.Combine(destino, "Scripts", "sp_CreaBD_SACGSYS.sql")));
-                Assert.True(File.Exists(Path.Combine(destino, "Scripts", "sp_CreaTablasYSPsBD_SACGAPP.sql")));
-                using (RegistryKey app = Registry.LocalMachine.OpenSubKey(ClavesInstalacion[0]))
-                    Assert.Equal(destino, app.GetValue("Path"));
+                foreach (string archivo in new[] { "Norvetia_Net.exe", "Norvetia_Net.exe.config", "uninstall.exe", Path.Combine("Configuracion", "Config.exe"),
+                    Path.Combine("Scripts", "sp_CreaTablasYSPsBD_SACGAPP.sql"), Path.Combine("Scripts", "Update.sql"), Path.Combine("Scripts", "UpdateSPsVistas.sql") })
+                    Assert.True(File.Exists(Path.Combine(destino, archivo)), archivo);
+                using (RegistryKey desinstalar = Registry.LocalMachine.OpenSubKey(ClavesInstalacion[1]))
+                {
+                    Assert.Equal(FileVersionInfo.GetVersionInfo(Path.Combine(destino, "Norvetia_Net.exe")).ProductVersion, desinstalar.GetValue("DisplayVersion"));
+                    Assert.Equal(Path.Combine(destino, "uninstall.exe"), desinstalar.GetValue("UninstallString"));
+                }
                 using (RegistryKey norvetia = Registry.LocalMachine.OpenSubKey(@"Software\NORVETIA"))
                 {
                     Assert.Equal(@".\SQLSAACG", norvetia.GetValue("DataSource"));
                     Assert.Equal("SACGSYS", norvetia.GetValue("InitialCatalog"));
+                    Assert.Equal("sa", norvetia.GetValue("UserID"));
                     Assert.Equal("Clave#2024", cSecurity.DecryptINI((string)norvetia.GetValue("Password")));
                 }
+                foreach (string acceso in new[] { "SAACG.NET", "Configuración SAACG.NET", "Desinstalar SAACG.NET" })
+                    Assert.Contains(destino, File.ReadAllText(Path.Combine(MenuInicio, acceso + " (Acceso Directo).lnk")));
             }
             Directory.Delete(raiz, true);
         }
@@ -102,14 +120,14 @@ namespace Norvetia.Tests.Instalador
             {
                 string destino = Instalar(raiz);
 
-                Assert.Equal(VersionService.VersionStatus.Same, VersionService.GetActualizaVersion(Path.Combine(raiz, "version")));
+                Assert.Equal(VersionService.VersionStatus.Same, VersionService.GetActualizaVersion(Path.Combine(Asistente, "version")));
                 ExistingInstallationInfo anterior = VersionService.GetExistingInstallationInfo();
-                Assert.Equal(new[] { @".\SQLSAACG", "sa", "Clave#2024", "CDMX", destino },
+                Assert.Equal(new[] { @".\SQLSAACG", "sa", "Clave#2024", "CAMPECHE", destino },
                     new[] { anterior.InstanceName, anterior.User, anterior.Password, anterior.State, anterior.Path });
 
                 // Sin instalación registrada no hay versión que comparar.
                 Registry.LocalMachine.DeleteSubKeyTree(ClavesInstalacion[1]);
-                Assert.Equal(VersionService.VersionStatus.NotApplicable, VersionService.GetActualizaVersion(Path.Combine(raiz, "version")));
+                Assert.Equal(VersionService.VersionStatus.NotApplicable, VersionService.GetActualizaVersion(Path.Combine(Asistente, "version")));
             }
             Directory.Delete(raiz, true);
         }
