@@ -21,7 +21,10 @@ CREATE TABLE [dbo].[tblCatalogoCuenta](
 	[Nombre] [nvarchar](250) NULL,
 	[TipoCuenta] [nvarchar](1) NULL,
 	[Naturaleza] [nvarchar](1) NULL,
-	[CuentaPresupuestalEgrId] [int] NULL
+	[CuentaPresupuestalEgrId] [int] NULL,
+	[FechaRegistro] [datetime] NULL,
+	[Habilitada] [nvarchar](1) NULL,
+	[Clasificacion] [nvarchar](1) NULL
 )
 GO
 CREATE TABLE [dbo].[tblPolizaDet](
@@ -37,6 +40,29 @@ CREATE TABLE [dbo].[tblPolizaDet](
 	[ObjetoGastoId] [nvarchar](20) NULL,
 	[TipoGastoId] [nvarchar](20) NULL,
 	PRIMARY KEY ([PolizaId], [CatalogoCuentaId], [Renglon])
+)
+GO
+CREATE TABLE [dbo].[tblPlanCuentas_Conac](
+	[CatalogoCuentaId] [int] NOT NULL PRIMARY KEY,
+	[Cuenta] [nvarchar](50) NOT NULL,
+	[Nombre] [nvarchar](250) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[tblRubroIngreso](
+	[RubroIngresoId] [nvarchar](20) NOT NULL PRIMARY KEY,
+	[CuentaMayor] [nvarchar](50) NULL
+)
+GO
+CREATE TABLE [dbo].[tblIngresoDetalladoConcepto](
+	[IngresoDetalladoConceptoID] [nvarchar](20) NOT NULL PRIMARY KEY,
+	[CRI] [nvarchar](20) NOT NULL,
+	[Nombre] [nvarchar](250) NOT NULL,
+	[CuentaMayor] [nvarchar](50) NULL
+)
+GO
+CREATE TABLE [dbo].[tblIngresoDetallado](
+	[CatalogoCuentaId] [int] NOT NULL PRIMARY KEY,
+	[IngresoDetalladoConceptoId] [nvarchar](20) NULL
 )
 GO
 CREATE TABLE [dbo].[tblNivelUsuario](
@@ -239,6 +265,86 @@ CREATE PROCEDURE [dbo].[spAgregarSucesoBitacora] @Fecha datetime, @UsuarioId nva
 AS
 	INSERT INTO tblBitacora (Fecha, UsuarioId, Equipo, Referencia, Ejercicio, Tipo, Descripcion)
 	VALUES (@Fecha, @UsuarioId, @Equipo, @Referencia, @Ejercicio, @Tipo, @Descripcion)
+GO
+-- Plan de cuentas
+CREATE VIEW [dbo].[vwCatalogoCuenta]
+AS
+SELECT C.CatalogoCuentaId, C.Cuenta, C.FechaRegistro, C.Nombre, C.Habilitada,
+	CASE WHEN C.Habilitada = 'S' THEN 'Habilitada' ELSE 'Deshabilitada' END AS Status,
+	C.Naturaleza, CASE WHEN C.Naturaleza = 'A' THEN 'Acreedora' ELSE 'Deudora' END AS NaturalezaDesc,
+	C.Clasificacion, CASE C.Clasificacion WHEN 'B' THEN 'Balance' WHEN 'R' THEN 'Resultados' WHEN 'P' THEN 'Puente' WHEN 'O' THEN 'Orden' ELSE '' END AS ClasificacionDesc,
+	C.TipoCuenta, CASE WHEN C.TipoCuenta = 'R' THEN 'Registro' ELSE 'Acumulativa' END AS TipoCuentaDesc,
+	CAST(0 AS decimal(19, 4)) AS SaldoInicial,
+	ISNULL((SELECT SUM(CASE WHEN C.Naturaleza = 'A' THEN ISNULL(D.Abono, 0) - ISNULL(D.Cargo, 0) ELSE ISNULL(D.Cargo, 0) - ISNULL(D.Abono, 0) END)
+		FROM tblPolizaDet D INNER JOIN tblCatalogoCuenta H ON H.CatalogoCuentaId = D.CatalogoCuentaId
+		WHERE H.Cuenta = C.Cuenta OR H.Cuenta LIKE C.Cuenta + '-%'), 0) AS SaldoActual,
+	CAST(NULL AS nvarchar(20)) AS CodigoSAT, CAST(NULL AS nvarchar(250)) AS DescripcionSAT
+FROM tblCatalogoCuenta C
+GO
+-- El árbol: PadreId 0 en las cuentas de mayor; el padre de una subcuenta es el código antes de su último guion
+CREATE PROCEDURE [dbo].[spGenerarTmpTablaArbol]
+AS
+	SELECT ISNULL(P.CatalogoCuentaId, 0) AS PadreId, C.CatalogoCuentaId AS NodoId, C.Cuenta AS NombreNodo, C.Nombre AS Descripcion
+	FROM tblCatalogoCuenta C
+	LEFT JOIN tblCatalogoCuenta P ON CHARINDEX('-', C.Cuenta) > 0 AND P.Cuenta = LEFT(C.Cuenta, LEN(C.Cuenta) - CHARINDEX('-', REVERSE(C.Cuenta)))
+	ORDER BY C.Cuenta
+GO
+CREATE PROCEDURE [dbo].[spObtenerCuenta] @Tipo nvarchar(10), @Valor nvarchar(50)
+AS
+	SELECT CatalogoCuentaId, Cuenta, FechaRegistro, Nombre, Habilitada, Naturaleza, Clasificacion, TipoCuenta, 0 AS SaldoInicial, '' AS Agrupador
+	FROM tblCatalogoCuenta
+	WHERE (@Tipo = 'CUENTA' AND Cuenta = @Valor) OR (@Tipo = 'ID' AND CatalogoCuentaId = @Valor)
+GO
+CREATE PROCEDURE [dbo].[spAgregarCuenta] @Cuenta nvarchar(50), @FechaRegistro datetime, @Nombre nvarchar(250), @Habilitada nvarchar(1),
+	@Naturaleza nvarchar(1), @Clasificacion nvarchar(1), @TipoCuenta nvarchar(1), @PasivoContingente int, @CuentaContable int
+AS
+	INSERT INTO tblCatalogoCuenta (Cuenta, FechaRegistro, Nombre, Habilitada, Naturaleza, Clasificacion, TipoCuenta)
+	VALUES (@Cuenta, @FechaRegistro, @Nombre, @Habilitada, @Naturaleza, @Clasificacion, @TipoCuenta)
+GO
+CREATE PROCEDURE [dbo].[spActualizarCuenta] @CatalogoCuentaId int, @Cuenta nvarchar(50), @Nombre nvarchar(250), @Habilitada nvarchar(1),
+	@Naturaleza nvarchar(1), @Clasificacion nvarchar(1), @TipoCuenta nvarchar(1), @PasivoContingente int, @CuentaContable int
+AS
+	UPDATE tblCatalogoCuenta SET Cuenta = @Cuenta, Nombre = @Nombre, Habilitada = @Habilitada, Naturaleza = @Naturaleza,
+		Clasificacion = @Clasificacion, TipoCuenta = @TipoCuenta
+	WHERE CatalogoCuentaId = @CatalogoCuentaId
+GO
+CREATE PROCEDURE [dbo].[spEliminarCuenta] @CatalogoCuentaId int
+AS
+	DELETE FROM tblCatalogoCuenta WHERE CatalogoCuentaId = @CatalogoCuentaId
+GO
+-- Saldo de las cuentas que empiezan con @Cuenta en las pólizas no canceladas del ejercicio, según la naturaleza
+CREATE PROCEDURE [dbo].[spObtenerSaldoActual2] @Cuenta nvarchar(50), @Ejercicio int, @Naturaleza nvarchar(1)
+AS
+	SELECT 0 AS SaldoInicial,
+		ISNULL(SUM(CASE WHEN @Naturaleza = 'A' THEN ISNULL(D.Abono, 0) - ISNULL(D.Cargo, 0) ELSE ISNULL(D.Cargo, 0) - ISNULL(D.Abono, 0) END), 0) AS SaldoActual
+	FROM tblPolizaDet D
+	INNER JOIN tblPoliza P ON P.PolizaId = D.PolizaId
+	INNER JOIN tblCatalogoCuenta C ON C.CatalogoCuentaId = D.CatalogoCuentaId
+	WHERE C.Cuenta LIKE @Cuenta + '%' AND YEAR(P.Fecha) = @Ejercicio AND ISNULL(P.Status, '') <> 'C'
+GO
+-- Subcuentas cuya naturaleza (Tipo 1) o clasificación (Tipo 2) no es la de su cuenta de mayor; @Filtro se agrega a la condición
+CREATE PROCEDURE [dbo].[spRevCuentasClasificacionNaturaleza] @Filtro nvarchar(max), @Correccion int, @Version int
+AS
+	EXEC ('SELECT 1 AS Tipo, ''La naturaleza de la cuenta '' + C2.Cuenta + '' no coincide con la de su cuenta de mayor '' + C1.Cuenta AS Concepto
+	FROM tblCatalogoCuenta C2 INNER JOIN tblCatalogoCuenta C1 ON CHARINDEX(''-'', C2.Cuenta) > 0 AND C1.Cuenta = LEFT(C2.Cuenta, CHARINDEX(''-'', C2.Cuenta) - 1)
+	WHERE C2.Naturaleza <> C1.Naturaleza ' + @Filtro + '
+	UNION ALL
+	SELECT 2, ''La clasificación de la cuenta '' + C2.Cuenta + '' no coincide con la de su cuenta de mayor '' + C1.Cuenta
+	FROM tblCatalogoCuenta C2 INNER JOIN tblCatalogoCuenta C1 ON CHARINDEX(''-'', C2.Cuenta) > 0 AND C1.Cuenta = LEFT(C2.Cuenta, CHARINDEX(''-'', C2.Cuenta) - 1)
+	WHERE C2.Clasificacion <> C1.Clasificacion ' + @Filtro)
+GO
+-- Elimina una cuenta de ingresos si no tiene movimientos; si los tiene, devuelve dónde se encontraron
+CREATE PROCEDURE [dbo].[spEliminaCuentaIngr] @cuenta nvarchar(50)
+AS
+BEGIN
+	IF EXISTS (SELECT 1 FROM tblPolizaDet D INNER JOIN tblCatalogoCuenta C ON C.CatalogoCuentaId = D.CatalogoCuentaId WHERE C.Cuenta = @cuenta)
+		SELECT N'Pólizas' AS Movimientos
+	ELSE
+	BEGIN
+		DELETE FROM tblCatalogoCuenta WHERE Cuenta = @cuenta
+		SELECT CAST(NULL AS nvarchar(50)) AS Movimientos
+	END
+END
 GO
 -- 3) Datos iniciales: los doce meses del ejercicio por tipo de póliza (D: Diario, G: Egresos, I: Ingresos)
 INSERT INTO [dbo].[tblAdministracionPeriodo] ([Ejercicio], [Mes], [TipoPoliza], [Status])

@@ -471,13 +471,13 @@ namespace NORVETIA.sysNorvetia
             {
                 // With no siblings, the first suffix length seen for a parent during this
                 // validation run becomes the rule for that parent. A second new code under it must
-                // have the same length.
+                // have the same length. A mayor (one segment) is its own parent and sets no rule.
                 if (patronesSufijos.TryGetValue(padre, out int longitudSufijo))
                 {
                     if (cuentaRecibida.Length != longitudSufijo)
                         return false;
                 }
-                else
+                else if (cuentaSegmentos.Length > 1)
                 {
                     patronesSufijos[padre] = cuentaRecibida.Length;
                 }
@@ -703,6 +703,10 @@ namespace NORVETIA.sysNorvetia
                     // An empty opening balance is read as 0, so double.Parse does not throw on it.
                     saldoInicial = double.Parse((vDt.Rows[0]["SaldoInicial"].ToString() == string.Empty) ? "0" : vDt.Rows[0]["SaldoInicial"].ToString());
                     agrupador = (vDt.Rows[0]["Agrupador"] == null) ? string.Empty : vDt.Rows[0]["Agrupador"].ToString();
+                    // In the tree (spGenerarTmpTablaArbol) the account is the node with its own id, and it is the
+                    // parent of an account added under it.
+                    nodoId = catalogoCuentaId;
+                    cuentaPadre = cuenta;
                     // The current balance comes from cNORVETIA, not from this row.
                     saldoActual = cNORVETIA.Instance.SaldoActual(this.catalogoCuentaId);
                     return true;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using NORVETIA.sysNorvetia;
-using NORVETIA.Presentation.Comun;
 using NORVETIA.Entity;
 using System.Linq;
 
@@ -438,13 +437,15 @@ namespace NORVETIA.Presentation
 
 
 				objCuenta = new cCatalogoCuenta(
+					catalogoCuentaId,
 					cuenta,
 					DateTime.Now,
 					nombre,
 					chkHabilitar.Checked ? "S" : "N",
 					cmbNaturaleza.SelectedIndex == 0 ? "A" : "D",
 					clasificacion,
-					tipoCuenta
+					tipoCuenta,
+					0, 0
 					);
 				cuentaId = cuenta;
 				// The single & evaluates both sides, so Existe() always runs even when the form is
