@@ -290,6 +290,8 @@ namespace NORVETIA.Presentation
 					Global.TextBoxReadOnly(this, false);
 					Global.LimpiaCampos(this);
 					chkRegistro.Enabled = true;
+					cmbNaturaleza.Enabled = true;
+					cmbClasificacion.Enabled = true;
 					txtSaldoInicial.Text = string.Format(FORMATO_SALDO, 0);
 					txtSaldoActual.Text = string.Format(FORMATO_SALDO, 0);
 					

@@ -13,6 +13,7 @@ namespace NORVETIA.Presentation
 		{
 			dgvCuentas.DataSource = new cDBDataSource().CreateDataTable("SELECT Cuenta, Nombre, NaturalezaDesc AS Naturaleza, ClasificacionDesc AS Clasificacion, " +
 				"TipoCuentaDesc AS Tipo, SaldoActual FROM vwCatalogoCuenta ORDER BY Cuenta", 0);
+			dgvCuentas.AutoResizeColumns();
 		}
 
 		#region Código generado por el Diseñador de Windows Forms
@@ -23,7 +24,7 @@ namespace NORVETIA.Presentation
 
 		private void InitializeComponent()
 		{
-			this.dgvCuentas = new DataGridView { Name = "dgvCuentas", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
+			this.dgvCuentas = new DataGridView { Name = "dgvCuentas", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
 			this.Controls.Add(this.dgvCuentas);
 			this.ClientSize = new System.Drawing.Size(760, 520);
 			this.StartPosition = FormStartPosition.CenterScreen;

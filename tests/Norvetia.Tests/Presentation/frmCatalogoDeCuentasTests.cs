@@ -114,6 +114,8 @@ namespace Norvetia.Tests.Presentation
 				TreeNode mayor = Arbol(forma).Nodes["7100"];
 				Llamar(forma, "tvwCatalogo_NodeMouseClick", new TreeNodeMouseClickEventArgs(mayor, MouseButtons.Left, 1, 0, 0));
 				Assert.Equal(new[] { "7100-01" }, mayor.Nodes.Cast<TreeNode>().Select(n => n.Name));
+				Clic(forma, "mnuNuevo");
+				Assert.True(Campo<ComboBox>(forma, "cmbNaturaleza").Enabled);
 			});
 			Assert.Equal(new[] { "El registro se ha agregado con Exito.", "El registro se ha agregado con Exito." }, Mensajes);
 			Assert.Equal("D O R", Sql("SELECT Naturaleza + ' ' + Clasificacion + ' ' + TipoCuenta FROM tblCatalogoCuenta WHERE Cuenta = '7100-01'"));
