@@ -39,6 +39,100 @@ CREATE TABLE [dbo].[tblPolizaDet](
 	PRIMARY KEY ([PolizaId], [CatalogoCuentaId], [Renglon])
 )
 GO
+CREATE TABLE [dbo].[tblBanco](
+	[BancoId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[Nombre] [nvarchar](100) NULL
+)
+GO
+CREATE TABLE [dbo].[tblCuentaBanco](
+	[CuentaBancoId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[BancoId] [int] NULL,
+	[CatalogoCuentaId] [int] NOT NULL,
+	[Cuenta] [nvarchar](50) NOT NULL,
+	[FolioCheque] [int] NOT NULL,
+	[Descripcion] [nvarchar](250) NOT NULL,
+	[ReportePolizaCheque] [nvarchar](250) NULL,
+	[RamoId] [nvarchar](20) NULL
+)
+GO
+CREATE TABLE [dbo].[tblConciliacionConfigBanco](
+	[ConciliacionConfigBancoId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[columnaDato1] [nvarchar](10) NULL,
+	[columnaDato2] [nvarchar](10) NULL,
+	[BancoId] [int] NOT NULL,
+	[Descripcion] [nvarchar](250) NULL,
+	[TipoDocumento] [nvarchar](10) NOT NULL,
+	[CaracterSeparador] [nvarchar](5) NULL,
+	[CantidadColumnas] [smallint] NOT NULL,
+	[EncabezadoId] [smallint] NOT NULL,
+	[ColFecha] [smallint] NOT NULL,
+	[ColConcepto] [smallint] NOT NULL,
+	[ColCargo] [smallint] NOT NULL,
+	[ColAbono] [smallint] NOT NULL,
+	[ColSaldo] [smallint] NOT NULL
+)
+GO
+CREATE TABLE [dbo].[tblConciliacionDocBanco](
+	[ConciliacionDocBancoId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[Periodo] [smallint] NOT NULL,
+	[Mes] [smallint] NOT NULL,
+	[ConciliacionConfigBancoId] [int] NOT NULL,
+	[CatalogoCuentaId] [int] NOT NULL
+)
+GO
+CREATE TABLE [dbo].[tblConciliacionDocBancoDet](
+	[ConciliacionDocBancoDetId] [int] NOT NULL PRIMARY KEY,
+	[ConciliacionDocBancoId] [int] NOT NULL,
+	[Consecutivo] [int] NOT NULL,
+	[Fecha] [datetime] NOT NULL,
+	[Concepto] [nvarchar](max) NULL,
+	[Cargo] [decimal](19, 4) NULL,
+	[Abono] [decimal](19, 4) NULL,
+	[Saldo] [decimal](19, 4) NULL,
+	[Dato1] [nvarchar](250) NULL,
+	[Dato2] [nvarchar](250) NULL,
+	[Conciliado] [bit] NULL
+)
+GO
+CREATE TABLE [dbo].[tblConciliacionBancaria](
+	[PolizaId] [int] NOT NULL,
+	[Renglon] [int] NOT NULL,
+	[ConciliacionDocBancoDetId] [int] NOT NULL,
+	[Comentario] [nvarchar](max) NULL,
+	[ConciliacionExacta] [bit] NULL,
+	PRIMARY KEY ([PolizaId], [Renglon], [ConciliacionDocBancoDetId])
+)
+GO
+CREATE TABLE [dbo].[tblPolizaRef](
+	[PolizaRefId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[PolizaId] [int] NOT NULL,
+	[TipoMovimientoId] [int] NOT NULL,
+	[Tipo] [nvarchar](50) NOT NULL,
+	[Referencia] [int] NOT NULL
+)
+GO
+CREATE TABLE [dbo].[tblPagoProveedor](
+	[PagoProveedorId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[ProveedorId] [int] NOT NULL,
+	[TipoPagoId] [int] NOT NULL,
+	[FormaDePagoId] [nvarchar](20) NOT NULL,
+	[Ejercicio] [int] NOT NULL,
+	[Fecha] [datetime] NOT NULL,
+	[Status] [nvarchar](1) NOT NULL,
+	[RefCuentaBancoId] [int] NULL,
+	[Folio] [nvarchar](50) NULL,
+	[Concepto] [nvarchar](max) NOT NULL,
+	[Total] [decimal](19, 4) NOT NULL
+)
+GO
+CREATE TABLE [dbo].[tblGastoPagado](
+	[GastoPagadoId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[Folio] [nvarchar](50) NULL,
+	[TipoPagoId] [int] NULL,
+	[CuentaBancoId] [int] NULL,
+	[FormaDePagoId] [nvarchar](20) NULL
+)
+GO
 CREATE TABLE [dbo].[tblNivelUsuario](
 	[NivelUsuarioId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[Descripcion] [nvarchar](50) NOT NULL

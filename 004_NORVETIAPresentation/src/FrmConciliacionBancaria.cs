@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data; // Workaround para usar el System.Data.DataTable
-using System.ServiceModel;
 using System.Windows.Forms;
-using FastReport;
 using NORVETIA.Entity;
 using DataTable = System.Data.DataTable;
 
@@ -51,8 +49,9 @@ namespace NORVETIA.Presentation
         private DataTable tblUsuario, tblLocalConciliacionBancaria;
 
         // Control de estados para guardar o no
-        private ControlState status = ControlState.Excel;
+        private ControlState status = ControlState.INICIAL;
 
+#if false
         /// <summary>
         /// Container the designer uses to dispose of the form's components together with the form.
         /// </summary>
@@ -148,11 +147,13 @@ namespace NORVETIA.Presentation
         private DataGridViewTextBoxColumn RowMatch;
         private DataGridViewTextBoxColumn ConciliacionExacta;
         private System.Windows.Forms.ToolStripTextBox tstbWait;
+#endif
 
         #endregion
 
         #region Metodos
 
+#if false
         /// <summary>
         /// Plain holder for one list item: a key, a display name and a flag saying whether the item
         /// is set up.
@@ -163,6 +164,7 @@ namespace NORVETIA.Presentation
             public string Nombre;
             public bool Configurado;
         }
+#endif
 
         #endregion
     }

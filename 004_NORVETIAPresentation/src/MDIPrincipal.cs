@@ -44,6 +44,8 @@ namespace NORVETIA.Presentation
 
 		private void mnuUsuariosNiveles_Click(object sender, EventArgs e) => AbrirPantalla(new frmUsuariosNiveles());
 
+		private void mnuConciliacionBancaria_Click(object sender, EventArgs e) => AbrirPantalla(new frmConciliacionBancaria());
+
 		private void mnuSalir_Click(object sender, EventArgs e) => Close();
 
 		#region Código generado por el Diseñador de Windows Forms
@@ -57,8 +59,10 @@ namespace NORVETIA.Presentation
 			this.mnuPrincipal = new MenuStrip { Name = "mnuPrincipal" };
 			this.mnuCatalogos = new ToolStripMenuItem("&Catálogos") { Name = "mnuCatalogos" };
 			this.mnuUsuariosNiveles = new ToolStripMenuItem("Usuarios y Niveles", null, new EventHandler(this.mnuUsuariosNiveles_Click)) { Name = "mnuUsuariosNiveles" };
+			this.mnuConciliacionBancaria = new ToolStripMenuItem("Conciliación Bancaria", null, new EventHandler(this.mnuConciliacionBancaria_Click)) { Name = "mnuConciliacionBancaria" };
 			this.mnuSalir = new ToolStripMenuItem("&Salir", null, new EventHandler(this.mnuSalir_Click)) { Name = "mnuSalir" };
 			this.mnuCatalogos.DropDownItems.Add(this.mnuUsuariosNiveles);
+			this.mnuCatalogos.DropDownItems.Add(this.mnuConciliacionBancaria);
 			this.mnuPrincipal.Items.AddRange(new ToolStripItem[] { this.mnuCatalogos, this.mnuSalir });
 			this.Controls.Add(this.mnuPrincipal);
 			this.MainMenuStrip = this.mnuPrincipal;
@@ -72,6 +76,7 @@ namespace NORVETIA.Presentation
 		private MenuStrip mnuPrincipal;
 		private ToolStripMenuItem mnuCatalogos;
 		private ToolStripMenuItem mnuUsuariosNiveles;
+		private ToolStripMenuItem mnuConciliacionBancaria;
 		private ToolStripMenuItem mnuSalir;
 		#endregion
 	}

@@ -5,6 +5,7 @@ namespace NORVETIA.Presentation
     partial class frmConciliacionBancaria
     {
 
+#if false
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -17,6 +18,7 @@ namespace NORVETIA.Presentation
             }
             base.Dispose(disposing);
         }
+#endif
 
         private void dtpFechaFin_ValueChanged(object sender, EventArgs e)
         {

@@ -4,9 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using NORVETIA.Entity;
-using NORVETIA.Business;
 using DevExpress.XtraEditors;
-using NORVETIA.Presentation.Utils;
 
 
 
@@ -79,7 +77,7 @@ namespace NORVETIA.Presentation
                 using (NORVETIAEntity connection = new NORVETIAEntity())
                 {
 
-                    var bancos = from CB in connection.tblConciliacionConfigBanco.AsEnumerable()
+                    var bancos = from CB in connection.tblConciliacionConfigBanco.ToList()
                                  join B in connection.tblBanco.AsEnumerable() on CB.BancoId equals B.BancoId
                                  select new BoundData
                                  {
@@ -415,6 +413,7 @@ namespace NORVETIA.Presentation
                                         referenciaSaacg = referenciaSaacg.Substring(Math.Max(0, referenciaSaacg.Length - 6));
                                     
 
+                                    int polizaId = NoConciliadoSaacg.ElementAt(j).PolizaId;
                                     using (var connection = new NORVETIAEntity())
                                     {
                                         try
@@ -425,7 +424,7 @@ namespace NORVETIA.Presentation
                                                         PR => PR.Referencia, 
                                                         PP => PP.PagoProveedorId, 
                                                         (PR, PP) => new { PR = PR, PP = PP })
-                                                .Where(h => h.PR.TipoMovimientoId == (int)SaacgPoliza.TipoMovimientoPoliza.Cheque)
+                                                .Where(h => h.PR.TipoMovimientoId == (int)SaacgPoliza.TipoMovimientoPoliza.Cheque && h.PR.PolizaId == polizaId)
                                                 .Select(h => h.PP.Folio).FirstOrDefault();
 
                                             if(saacgCheque != null)
@@ -437,7 +436,7 @@ namespace NORVETIA.Presentation
                                                         PR => PR.Referencia,
                                                         GP => GP.GastoPagadoId,
                                                         (PR, GP) => new { PR = PR, GP = GP })
-                                                .Where(h => h.PR.TipoMovimientoId == (int)SaacgPoliza.TipoMovimientoPoliza.DepositoNota)
+                                                .Where(h => h.PR.TipoMovimientoId == (int)SaacgPoliza.TipoMovimientoPoliza.DepositoNota && h.PR.PolizaId == polizaId)
                                                 .Select(h => h.GP.Folio).FirstOrDefault();
 
                                             if (saacgDepNota != null)

@@ -68,6 +68,7 @@ namespace NORVETIA.Presentation
                                     if (saacgVal != string.Empty)
                                         saacgVal = saacgVal.Substring(Math.Max(0, saacgVal.Length - 6));
 
+                                    int polizaId = NoConciliadoSaacg.ElementAt(j).PolizaId;
                                     using (NORVETIAEntity BD = new NORVETIAEntity())
                                     {
                                         try
@@ -77,11 +78,11 @@ namespace NORVETIA.Presentation
                                             // supplier payments and type 24 to paid expenses. A
                                             // null folio stays null and never equals the bank
                                             // reference.
-                                            saacgValPP = (from PR in BD.tblPolizaRef join PP in BD.tblPagoProveedor on PR.Referencia equals PP.PagoProveedorId where PR.TipoMovimientoId == 7 select PP.Folio).FirstOrDefault();
+                                            saacgValPP = (from PR in BD.tblPolizaRef join PP in BD.tblPagoProveedor on PR.Referencia equals PP.PagoProveedorId where PR.TipoMovimientoId == 7 && PR.PolizaId == polizaId select PP.Folio).FirstOrDefault();
                                             if (saacgValPP != null)
                                                 saacgValPP = saacgValPP.Substring(Math.Max(0, saacgValPP.Length - 6));
 
-                                            saacgValGP = (from PR in BD.tblPolizaRef join GP in BD.tblGastoPagado on PR.Referencia equals GP.GastoPagadoId where PR.TipoMovimientoId == 24 select GP.Folio).FirstOrDefault();
+                                            saacgValGP = (from PR in BD.tblPolizaRef join GP in BD.tblGastoPagado on PR.Referencia equals GP.GastoPagadoId where PR.TipoMovimientoId == 24 && PR.PolizaId == polizaId select GP.Folio).FirstOrDefault();
                                             if (saacgValGP != null)
                                                 saacgValGP = saacgValGP.Substring(Math.Max(0, saacgValGP.Length - 6));
                                         }
@@ -131,10 +132,7 @@ namespace NORVETIA.Presentation
             {
                 if (Convert.ToBoolean(rowSaacg.Cells["Conciliado"].Value) == true)
                 {
-                    // The current cell is cleared before the row is hidden, because the grid
-                    // refuses to hide the row that holds the current cell.
-                    dgvSaacg.CurrentCell = null; // Quita la celda seleccionada
-                    rowSaacg.Visible = false;    // Esconde la fila
+                    ocultaRenglon(dgvSaacg, rowSaacg); // Esconde la fila
                 }
                 else
                 {
@@ -146,8 +144,7 @@ namespace NORVETIA.Presentation
             {
                 if (Convert.ToBoolean(rowHSBC.Cells["bConciliado"].Value) == true)
                 {
-                    dgvHSBC.CurrentCell = null; // Quita la celda seleccionada
-                    rowHSBC.Visible = false;    // Esconde la fila
+                    ocultaRenglon(dgvHSBC, rowHSBC); // Esconde la fila
                 }
                 else
                 {

@@ -7,9 +7,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using NORVETIA.Entity;
-using NORVETIA.Core;
 using System.Data.SqlTypes;
-using NORVETIA.Presentation.Reportes.DataSetNorvetiaTableAdapters;
 using NORVETIA;
 using Label = System.Windows.Forms.Label;
 using Panel = System.Windows.Forms.Panel;
@@ -82,9 +80,9 @@ namespace NORVETIA.Presentation
                 using (NORVETIAEntity db = new NORVETIAEntity())
                 {
 
-                    // AsEnumerable loads the whole detail table into memory. The join and the
+                    // ToList loads the whole detail table into memory. The join and the
                     // account/year filter then run as LINQ to Objects, not in SQL.
-                    var ConDetDocto = (from D in db.tblConciliacionDocBancoDet.AsEnumerable()
+                    var ConDetDocto = (from D in db.tblConciliacionDocBancoDet.ToList()
                                        join B in db.tblConciliacionDocBanco on D.ConciliacionDocBancoId equals B.ConciliacionDocBancoId
                                        select new
                                        {
@@ -131,7 +129,7 @@ namespace NORVETIA.Presentation
                     // PolizaIdX/RenglonX equal its own ids and the final Where drops it. When
                     // there is no match they are 0, so the line is kept as unreconciled. Status
                     // "C" policies and the excluded policies never appear.
-                    var registros = (from D in db.tblPolizaDet.AsEnumerable()
+                    var registros = (from D in db.tblPolizaDet.ToList()
                                      join P in db.tblPoliza on D.PolizaId equals P.PolizaId
                                      join pc in conciliadas on new { D.PolizaId, D.Renglon } equals new { pc.PolizaId, pc.Renglon } into GP
                                      from sPC in GP.DefaultIfEmpty()
@@ -266,7 +264,7 @@ namespace NORVETIA.Presentation
                                         range.Cells[row, col] = texto + cargosNoConcBanco.ToString("C");
                                         break;
                                     case "ANRBANCO":
-                                        var AbonosNoConcBanco = registros.Where(w => w.Abono == 0)
+                                        var AbonosNoConcBanco = registros.Where(w => w.Cargo == 0)
                                         .GroupBy(g => g.Cuenta)
                                         .Select(s => s.Sum(o => o.Abono)).FirstOrDefault();
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Sql;
-using System.Data.Linq.Mapping;
 using System.Data.Entity;
 using NORVETIA.Entity;
 
@@ -128,6 +127,7 @@ public class DocBancoDetalle
 /// </summary>
 public class SaacgPoliza
 {
+    public enum TipoMovimientoPoliza { Cheque = 7, DepositoNota = 24 }
     public bool Check
     {
         get;

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using Range = Microsoft.Office.Interop.Excel.Range;
 using System.Data;
 using System.Data.OleDb;
-using NORVETIA.Library;
-using FastReport;
-using FastReport.Export.Pdf;
 using System.Text.RegularExpressions;
 using NORVETIA.Entity;
 using DevExpress.XtraEditors;
@@ -324,8 +321,8 @@ namespace NORVETIA.Presentation
                 }
                 else
                 {
-                    deleteConciliacionDocBancoDet(conciliacionDocID);
                     deleteConciliacionBancaria(conciliacionDocID);
+                    deleteConciliacionDocBancoDet(conciliacionDocID);
                 }
                 foreach (DocBancoDetalle regDBD in NoConciliadoParcialBanco)
                 {

@@ -32,7 +32,7 @@ namespace NORVETIA.Presentation
                 using (NORVETIA.Entity.NORVETIAEntity obj = new NORVETIA.Entity.NORVETIAEntity())
                 {
                     List<BoundData> bancos = new List<BoundData>(
-                        obj.tblConciliacionConfigBanco.AsEnumerable().
+                        obj.tblConciliacionConfigBanco.ToList().
                         Join(obj.tblBanco.AsEnumerable(), 
                         CB => CB.BancoId, 
                         B => B.BancoId,
@@ -131,6 +131,8 @@ namespace NORVETIA.Presentation
         {
             ActualizarCuentasBancarias();
         }
+
+        private void ActualizarCuentasBancarias() => frmConciliacionBancaria.CuentasDelBanco(cbxBanco, cbxCuentasBanco);
 
         private bool ValidaObjetos()
         {

@@ -179,6 +179,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public int Row => fila1;
 
+        public int Column => col1;
+
         public object Value2
         {
             get

@@ -13,22 +13,26 @@ using Xunit;
 namespace Norvetia.Tests.SysNorvetia
 {
     /// <summary>
-    /// Base de datos de la entidad de prueba NORVETIAT02, hecha como la hace "Generar Base de Datos" de Config.exe
-    /// con los scripts de 001_Configuracion/Scripts y el ejercicio <see cref="Ejercicio"/>.
+    /// Base de datos de la entidad de prueba NORVETIAT02 (u otra clave), hecha como la hace "Generar Base de Datos" de
+    /// Config.exe con los scripts de 001_Configuracion/Scripts y el ejercicio <see cref="Ejercicio"/>.
     /// </summary>
     public class BaseEntidadConfig
     {
         public const string EntidadId = "T02";
         public const int Ejercicio = 2024;
+        private readonly string entidadId;
 
-        public BaseEntidadConfig()
+        public BaseEntidadConfig() : this(EntidadId) { }
+
+        protected BaseEntidadConfig(string entidadId)
         {
+            this.entidadId = entidadId;
             Configuracion.Pantalla.RegistrarConexion();
             UsarEntidad();
 
             string raiz = Configuracion.Pantalla.Raiz();
             string scripts = Path.Combine(raiz, "001_Configuracion", "Scripts");
-            string baseDatos = "NORVETIA" + EntidadId;
+            string baseDatos = "NORVETIA" + entidadId;
             string master = new SqlConnectionStringBuilder(new cRegistry().CadenaSqlConexion) { InitialCatalog = "master" }.ConnectionString;
 
             Ejecutar(master, "DROP DATABASE IF EXISTS [" + baseDatos + "]");
@@ -47,7 +51,7 @@ namespace Norvetia.Tests.SysNorvetia
         /// </summary>
         public void UsarEntidad()
         {
-            cEntidadActual.Instance.EntidadId = EntidadId;
+            cEntidadActual.Instance.EntidadId = entidadId;
         }
 
         public void Ejecutar(string cadena, string script)
