@@ -47,9 +47,9 @@ namespace NORVETIA.Presentation
 
         /// <summary>
         /// Auxiliar de la cuenta elegida del 1 de enero a la fecha de corte, sin pólizas canceladas ni las líneas que
-        /// ya concilió otra conciliación guardada; las que concilió la conciliación docBancoId vienen marcadas.
+        /// concilió otra conciliación guardada que no sea docBancoId; las de docBancoId vienen marcadas si se pide.
         /// </summary>
-        private void cargaAuxiliar(int docBancoId)
+        private void cargaAuxiliar(int docBancoId, bool marcarConciliadas)
         {
             int cuenta = (int)cbxCuentasBanco.SelectedValue;
             DateTime inicio = new DateTime(dtpFechaFin.Value.Year, 1, 1), fin = dtpFechaFin.Value.Date;
@@ -74,8 +74,8 @@ namespace NORVETIA.Presentation
                                                 Abono = D.Abono ?? 0
                                             }).ToList();
                 foreach (SaacgPoliza linea in lineas)
-                    linea.Conciliado = ligadas.Any(L => L.PolizaId == linea.PolizaId && L.Renglon == linea.Renglon && L.ConciliacionDocBancoId == docBancoId);
-                NoConciliadoSaacg = new BindingList<SaacgPoliza>(lineas.Where(S => S.Conciliado || !ligadas.Any(L => L.PolizaId == S.PolizaId && L.Renglon == S.Renglon)).ToList());
+                    linea.Conciliado = marcarConciliadas && ligadas.Any(L => L.PolizaId == linea.PolizaId && L.Renglon == linea.Renglon && L.ConciliacionDocBancoId == docBancoId);
+                NoConciliadoSaacg = new BindingList<SaacgPoliza>(lineas.Where(S => !ligadas.Any(L => L.PolizaId == S.PolizaId && L.Renglon == S.Renglon && L.ConciliacionDocBancoId != docBancoId)).ToList());
             }
             restoreDataGridStruct(dgvSaacg, gridSaacgConfig);
             dgvSaacg.DataSource = NoConciliadoSaacg;
@@ -86,7 +86,8 @@ namespace NORVETIA.Presentation
         {
             if (!ValidaObjetos()) return;
             Cursor = Cursors.WaitCursor;
-            cargaAuxiliar(0);
+            // Si el mes ya tiene conciliación guardada, sus líneas se pueden conciliar de nuevo: al guardar se reemplaza.
+            cargaAuxiliar(conciliacionExists(), false);
             AuxiliarOK = true;
             setControlsState(ControlState.NUEVO2);
             Cursor = Cursors.Default;
@@ -125,8 +126,9 @@ namespace NORVETIA.Presentation
                 {
                     object celda(int c) => c >= usado.Column && c < usado.Column + valores.GetLength(1) ? valores[r - usado.Row + 1, c - usado.Column + 1] : null;
                     if (celda(config.ColFecha) is double)
-                        tblArchivo.Rows.Add(columnas.Select(c => celda(c) ?? DBNull.Value).ToArray());
+                        tblArchivo.Rows.Add(columnas.Select((c, i) => celda(c) ?? (i >= 2 && i <= 4 ? DBNull.Value : (object)"")).ToArray());
                 }
+                // Cargo, abono y saldo vacíos valen 0; los textos vacíos quedan en blanco.
                 zeroFill(tblArchivo);
                 tblArchivo = dateFix(tblArchivo, 0);
 
@@ -178,7 +180,7 @@ namespace NORVETIA.Presentation
                 cbxCuentasBanco.SelectedValue = doc.CatalogoCuentaId;
                 dtpFechaFin.Value = new DateTime(doc.Periodo, doc.Mes, 1).AddMonths(1).AddDays(-1);
             }
-            cargaAuxiliar(docBancoId);
+            cargaAuxiliar(docBancoId, true);
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace NORVETIA.Presentation
 		private NumericUpDown Numero(string nombre, string texto, int x, int y)
 		{
 			Controls.Add(new Label { Text = texto, Location = new System.Drawing.Point(x, y + 3), AutoSize = true });
-			NumericUpDown numero = new NumericUpDown { Name = nombre, Location = new System.Drawing.Point(x + 110, y), Width = 60, Maximum = 999 };
+			NumericUpDown numero = new NumericUpDown { Name = nombre, Location = new System.Drawing.Point(x + 130, y), Width = 55, Maximum = 999 };
 			Controls.Add(numero);
 			return numero;
 		}
@@ -92,24 +92,24 @@ namespace NORVETIA.Presentation
 		private void InitializeComponent()
 		{
 			this.lblBanco = new Label { Text = "Banco :", Location = new System.Drawing.Point(12, 18), AutoSize = true };
-			this.cbxBanco = new ComboBox { Name = "cbxBanco", DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(122, 15), Width = 250 };
+			this.cbxBanco = new ComboBox { Name = "cbxBanco", DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(142, 15), Width = 255 };
 			this.Controls.AddRange(new Control[] { lblBanco, cbxBanco });
 			this.nudEncabezado = Numero("nudEncabezado", "Renglón encabezado :", 12, 50);
 			this.nudFecha = Numero("nudFecha", "Columna fecha :", 12, 80);
 			this.nudConcepto = Numero("nudConcepto", "Columna concepto :", 12, 110);
 			this.nudCargo = Numero("nudCargo", "Columna cargo :", 12, 140);
-			this.nudAbono = Numero("nudAbono", "Columna abono :", 202, 50);
-			this.nudSaldo = Numero("nudSaldo", "Columna saldo :", 202, 80);
-			this.nudDato1 = Numero("nudDato1", "Columna dato 1 :", 202, 110);
-			this.nudDato2 = Numero("nudDato2", "Columna dato 2 :", 202, 140);
-			this.btnGuardar = new Button { Name = "btnGuardar", Text = "Guardar", Location = new System.Drawing.Point(216, 180), Width = 75 };
-			this.btnCancelar = new Button { Name = "btnCancelar", Text = "Cancelar", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(297, 180), Width = 75 };
+			this.nudAbono = Numero("nudAbono", "Columna abono :", 212, 50);
+			this.nudSaldo = Numero("nudSaldo", "Columna saldo :", 212, 80);
+			this.nudDato1 = Numero("nudDato1", "Columna dato 1 :", 212, 110);
+			this.nudDato2 = Numero("nudDato2", "Columna dato 2 :", 212, 140);
+			this.btnGuardar = new Button { Name = "btnGuardar", Text = "Guardar", Location = new System.Drawing.Point(241, 180), Width = 75 };
+			this.btnCancelar = new Button { Name = "btnCancelar", Text = "Cancelar", DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(322, 180), Width = 75 };
 			this.cbxBanco.SelectedIndexChanged += new EventHandler(this.cbxBanco_SelectedIndexChanged);
 			this.btnGuardar.Click += new EventHandler(this.btnGuardar_Click);
 			this.Controls.AddRange(new Control[] { btnGuardar, btnCancelar });
 			this.AcceptButton = btnGuardar;
 			this.CancelButton = btnCancelar;
-			this.ClientSize = new System.Drawing.Size(390, 215);
+			this.ClientSize = new System.Drawing.Size(410, 215);
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
