@@ -46,6 +46,8 @@ namespace NORVETIA.Presentation
 
 		private void mnuCatalogoDeCuentas_Click(object sender, EventArgs e) => AbrirPantalla(new frmCatalogoDeCuentas());
 
+		private void mnuConciliacionBancaria_Click(object sender, EventArgs e) => AbrirPantalla(new frmConciliacionBancaria());
+
 		private void mnuSalir_Click(object sender, EventArgs e) => Close();
 
 		#region Código generado por el Diseñador de Windows Forms
@@ -60,9 +62,11 @@ namespace NORVETIA.Presentation
 			this.mnuCatalogos = new ToolStripMenuItem("&Catálogos") { Name = "mnuCatalogos" };
 			this.mnuUsuariosNiveles = new ToolStripMenuItem("Usuarios y Niveles", null, new EventHandler(this.mnuUsuariosNiveles_Click)) { Name = "mnuUsuariosNiveles" };
 			this.mnuCatalogoDeCuentas = new ToolStripMenuItem("Plan de Cuentas", null, new EventHandler(this.mnuCatalogoDeCuentas_Click)) { Name = "mnuCatalogoDeCuentas" };
+			this.mnuConciliacionBancaria = new ToolStripMenuItem("Conciliación Bancaria", null, new EventHandler(this.mnuConciliacionBancaria_Click)) { Name = "mnuConciliacionBancaria" };
 			this.mnuSalir = new ToolStripMenuItem("&Salir", null, new EventHandler(this.mnuSalir_Click)) { Name = "mnuSalir" };
 			this.mnuCatalogos.DropDownItems.Add(this.mnuUsuariosNiveles);
 			this.mnuCatalogos.DropDownItems.Add(this.mnuCatalogoDeCuentas);
+			this.mnuCatalogos.DropDownItems.Add(this.mnuConciliacionBancaria);
 			this.mnuPrincipal.Items.AddRange(new ToolStripItem[] { this.mnuCatalogos, this.mnuSalir });
 			this.Controls.Add(this.mnuPrincipal);
 			this.MainMenuStrip = this.mnuPrincipal;
@@ -77,6 +81,7 @@ namespace NORVETIA.Presentation
 		private ToolStripMenuItem mnuCatalogos;
 		private ToolStripMenuItem mnuUsuariosNiveles;
 		private ToolStripMenuItem mnuCatalogoDeCuentas;
+		private ToolStripMenuItem mnuConciliacionBancaria;
 		private ToolStripMenuItem mnuSalir;
 		#endregion
 	}
