@@ -63,6 +63,8 @@ GO
 CREATE TABLE [dbo].[tblIngresoDetallado](
 	[CatalogoCuentaId] [int] NOT NULL PRIMARY KEY,
 	[IngresoDetalladoConceptoId] [nvarchar](20) NULL
+)
+GO
 CREATE TABLE [dbo].[tblBanco](
 	[BancoId] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[Nombre] [nvarchar](100) NULL
