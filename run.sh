@@ -3,7 +3,7 @@
 # bash run.sh setup (the setup wizard).
 # Builds what is missing, starts MariaDB and the SQL Server stand-in, lays the SQL scripts where the code reads them
 # (C:\Quarira\Norvetia.Net\Scripts\, relative to the working folder) and runs the program under Mono, in Xvfb when
-# there is no display.
+# there is no display, with the regional settings of its users: Spanish (Mexico).
 set -euo pipefail
 raiz=$(cd "$(dirname "$0")" && pwd)
 programa=${1:-config}
@@ -11,6 +11,7 @@ dotnet build "$raiz/Norvetia.slnx" -nologo -v q >/dev/null
 bash "$raiz/stubs/SqlServer/start.sh"
 trabajo=${NORVETIA_TRABAJO:-/var/tmp/norvetia}
 bash "$raiz/001_Configuracion/Scripts/colocar.sh" "$trabajo"
+export LANG=es_MX.UTF-8
 case "$programa" in
   config) exe="$raiz/001_Configuracion/bin/Debug/Config.exe" ;;
   main) exe="$raiz/004_NORVETIAPresentation/bin/Debug/Norvetia_Net.exe" ;;

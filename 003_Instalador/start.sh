@@ -12,6 +12,8 @@ mkdir -p "$REG/uninstall" "$REG/app paths"
 cd "$BIN"
 mkdir -p "C:/QUARIRA"
 export MONO_IOMAP=all
+# Windows' service control (net stop/start of the SQL Server instance): its stand-in in stubs/Servicios.
+export PATH="$HERE/../stubs/Servicios:$PATH"
 if [ -n "$DISPLAY" ]; then
   exec mono SetupNORVETIA.exe "$@"
 else

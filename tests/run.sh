@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Builds everything, starts MariaDB and the SQL Server stand-in, and runs every test under Mono (windows under Xvfb).
+# Builds everything, starts MariaDB and the SQL Server stand-in, and runs every test under Mono (windows under Xvfb),
+# with the regional settings the programs run with (es_MX).
 set -uo pipefail
 cd "$(dirname "$0")/.."
 dotnet build Norvetia.slnx -nologo -v q || exit 1
@@ -9,7 +10,7 @@ consola="$paquetes/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 resultado=$(mktemp --suffix=.xml)
 bash 001_Configuracion/Scripts/colocar.sh tests/Norvetia.Tests/bin/Debug
 cd tests/Norvetia.Tests/bin/Debug
-MONO_IOMAP=all xvfb-run -a mono "$consola" Norvetia.Tests.dll -parallel none -noshadow -xml "$resultado" "$@"
+LANG=es_MX.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$consola" Norvetia.Tests.dll -parallel none -noshadow -xml "$resultado" "$@"
 status=$?
 python3 - "$resultado" <<'PY'
 import sys, xml.etree.ElementTree as ET
