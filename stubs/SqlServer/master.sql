@@ -26,6 +26,8 @@ DELIMITER ;
 CREATE TABLE IF NOT EXISTS tsql_procedures (
   db_name VARCHAR(64) NOT NULL, proc_name VARCHAR(128) NOT NULL, params LONGTEXT NOT NULL, body LONGTEXT NOT NULL,
   PRIMARY KEY (db_name, proc_name));
+-- Default language of each login (sp_defaultlanguage), kept across restarts as SQL Server keeps it; start.sh applies it.
+CREATE TABLE IF NOT EXISTS login_languages (login_name VARCHAR(128) NOT NULL PRIMARY KEY, lc_time_names VARCHAR(16) NOT NULL);
 CREATE OR REPLACE FUNCTION data_dir() RETURNS VARCHAR(512) DETERMINISTIC RETURN @@datadir;
 CREATE OR REPLACE VIEW sysdatabases AS
   SELECT SCHEMA_NAME AS name, CRC32(LOWER(SCHEMA_NAME)) & 0x7FFF AS dbid, CONCAT(data_dir(), SCHEMA_NAME) AS filename

@@ -40,6 +40,7 @@ GRANT ALL PRIVILEGES ON *.* TO '$SQL_USER'@'127.0.0.1' WITH GRANT OPTION;
 GRANT ALL PRIVILEGES ON *.* TO '$SQL_USER'@'localhost' WITH GRANT OPTION;
 SQL
 "${SQLROOT[@]}" < "$HERE/master.sql"
+"${SQLROOT[@]}" -e "SET GLOBAL lc_time_names = COALESCE((SELECT lc_time_names FROM master.login_languages WHERE login_name = '$SQL_USER'), @@global.lc_time_names)"
 # The instance in Mono's registry, as a SQL Server installation writes it.
 # Builds a project when its output is missing or older than its sources.
 build() { [ -f "$2" ] && [ -z "$(find "$(dirname "$1")" -name '*.cs' -newer "$2" -not -path '*/obj/*')" ] || dotnet build "$1" -v q -nologo >/dev/null; }

@@ -319,6 +319,7 @@ sealed class Exec
         if (proc.Equals("sp_defaultlanguage", StringComparison.OrdinalIgnoreCase))
         {
             s.SetLanguage(Convert.ToString(args.Count > 1 ? args[1].Value : "us_english"), true);
+            s.Scalar("REPLACE INTO master.login_languages VALUES (@login, @@global.lc_time_names)", new() { ["@login"] = Convert.ToString(args[0].Value) });
             return 0;
         }
         string dbExpr = dbName == null ? "DATABASE()" : "@db";
