@@ -270,7 +270,7 @@ static class Sql
                 if (u == "@@IDENTITY") { o.Add(new(TK.Word, "LAST_INSERT_ID()")); continue; }
                 if (u == "@@ROWCOUNT") { o.Add(new(TK.Num, s.LastRowCount.ToString())); continue; }
                 if (u == "@@LANGUAGE") { o.Add(new(TK.Word, Session.LanguageExpr)); continue; }
-                if (u == "@@VERSION") { o.Add(new(TK.Word, "CONCAT('MariaDB Server - ', @@version, ' (', @@version_compile_machine, ')', CHAR(10), CHAR(9), @@version_comment)")); continue; }
+                if (u == "@@VERSION") { o.Add(new(TK.Word, "CONCAT('Microsoft SQL Server 2019 (RTM) - 15.0.2000.5 (', @@version_compile_machine, ')', CHAR(10), CHAR(9), 'MariaDB ', @@version, ' ', @@version_comment)")); continue; }
                 if (call)
                 {
                     int e = Match(t, nx);
