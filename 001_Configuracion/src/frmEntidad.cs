@@ -761,8 +761,8 @@ EXEC dbo.sp_executesql @statement
 				txtPassword.Text = string.Empty;
 
 				btnBaseDeDatos.Enabled = false;
-				btnRespaldar.Enabled = true;
-				btnRestaurar.Enabled = true;
+				btnRespaldar.Enabled = false;
+				btnRestaurar.Enabled = false;
 			}
 		}
 
@@ -801,9 +801,8 @@ EXEC dbo.sp_executesql @statement
 					using (Entities dtContext = new Entities())
 					{
 						Entidad obj = new Entidad();
-						// When no row matches, each FirstOrDefault yields null (or 0 for
-						// Ejercicio), so a non-null Entidad with empty fields is returned. Null is
-						// returned only for an empty key or after an error.
+						// When no row matches, Nombre cannot take the null that FirstOrDefault
+						// yields: the error is logged and null is returned, as for an empty key.
 						obj.EntidadId = dtContext.Entidad.Where(x => x.EntidadId == txtId.Text).Select(x => x.EntidadId).FirstOrDefault();
 						obj.Nombre = dtContext.Entidad.Where(x => x.EntidadId == txtId.Text).Select(x => x.Nombre).FirstOrDefault();
 						obj.Estado = dtContext.Entidad.Where(x => x.EntidadId == txtId.Text).Select(x => x.Estado).FirstOrDefault();
@@ -888,7 +887,7 @@ EXEC dbo.sp_executesql @statement
 		{
 			if (tabPaneCatalogo.SelectedPage == tnPageListado)
 			{
-				txtId.Text = xgvListado.GetRowCellValue(xgvListado.FocusedRowHandle, txtxEntidadId.FieldName).ToString();
+				txtId.Text = Convert.ToString(xgvListado.GetRowCellValue(xgvListado.FocusedRowHandle, txtxEntidadId.FieldName));
 			}
 		}
 
@@ -905,11 +904,12 @@ EXEC dbo.sp_executesql @statement
 						dtContext.DeleteObject(objEntidad);
 						dtContext.SaveChanges();
 					}
+					return true;
 				}
 
-				// Also returns true when the user answers No, so the caller shows the success
-				// message in that case too.
-				return true;
+				// Returns false when the user answers No, so the caller shows no success
+				// message in that case.
+				return false;
 			}
 			catch
 			{
@@ -1053,12 +1053,20 @@ EXEC dbo.sp_executesql @statement
 			// Dispatches on the item text, which must match the labels added in
 			// crearMenuContextual.
 			string opc = (sender as ToolStripMenuItem).Text;
+			ContextMenuStrip menu = (sender as ToolStripMenuItem).Owner as ContextMenuStrip;
+			if (menu != null && menu.SourceControl is System.Windows.Forms.TextBox)
+			{
+				selectedTextBox = (System.Windows.Forms.TextBox)menu.SourceControl;
+			}
+			if (selectedTextBox == null)
+			{
+				return;
+			}
 			switch (opc)
 			{
 				case "Seleccionar":
 
-					// selectedTextBox is set only by MouseHover, and is null until the user hovers
-					// over a text box.
+					// selectedTextBox is taken from the menu's source control, or from MouseHover.
 					selectedTextBox.SelectAll();
 
 					break;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Configuracion;
 using DevExpress.XtraBars.Navigation;
@@ -96,6 +97,30 @@ namespace Norvetia.Tests.Configuracion
             });
             Assert.Equal(1, Consultar("SACGSYS", "SELECT COUNT(*) FROM Entidad WHERE EntidadId = 'MUN0001'"));
             Assert.Equal(0, Consultar("SACGSYS", "SELECT COUNT(*) FROM Entidad WHERE EntidadId = 'MUN0002'"));
+        }
+
+        [Fact]
+        public void ClaveInexistenteYEliminarSinConfirmar_NiFallanNiBorran()
+        {
+            ConEntidades(forma => { });
+            Consultar("SACGSYS", "DELETE FROM Entidad");
+            ConEntidades(forma =>
+            {
+                Clic(forma, "mnuEliminar");
+                Capturar(forma, "MUN0003", "Municipio Tres");
+                Campo<TabPane>(forma, "tabPaneCatalogo").SelectedPage = Campo<TabNavigationPage>(forma, "tnPageDetalle");
+                Escribir(forma, "txtId", "NOEXIST");
+                Clic(forma, "btnOK");
+                Assert.Equal("El registro no existe, verifique los datos.", Mensajes.Last());
+                Assert.False(Campo<Button>(forma, "btnRespaldar").Enabled);
+
+                Escribir(forma, "txtId", "MUN0003");
+                Clic(forma, "btnOK");
+                Respuesta = DialogResult.No;
+                Clic(forma, "mnuEliminar");
+                Assert.DoesNotContain("El registro se ha ELIMINADO con Exito.", Mensajes);
+            });
+            Assert.Equal(1, Consultar("SACGSYS", "SELECT COUNT(*) FROM Entidad WHERE EntidadId = 'MUN0003'"));
         }
 
         [Fact]
