@@ -68,6 +68,7 @@ namespace Configuracion
             menuStrip.Enabled = true;
 
             txtValor.ContextMenuStrip = menuStrip;
+            selectedTextBox = txtValor;
             // Mono's TextBox brings its own ContextMenu, which it shows ahead of the ContextMenuStrip.
             txtValor.ContextMenu = null;
         }
@@ -130,8 +131,8 @@ namespace Configuracion
 
         private void txtValor_MouseHover(object sender, System.EventArgs e)
         {
-            // ContextMenuOpc acts on the box stored here, so the pointer must hover over txtValor
-            // before a menu item is used.
+            // ContextMenuOpc acts on the box stored here, which starts as txtValor when the menu
+            // is created.
             selectedTextBox = sender as TextBox;
         }
     }
