@@ -132,6 +132,7 @@ namespace Configuracion
                                       "\n\n" + ex.Message, "Debe ejecutar el programa como \"Administrador\"",
                            MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 
+                regSAACG = null;
                 this.Close();
             }
         }
@@ -348,6 +349,14 @@ namespace Configuracion
         private void ContextMenuOpc(object sender, EventArgs e)
         {
             string myItem = (sender as ToolStripMenuItem).Text;
+            ContextMenuStrip menu = (sender as ToolStripMenuItem).Owner as ContextMenuStrip;
+            if (menu != null && menu.SourceControl is ComboBox)
+            {
+                AccionCombo((ComboBox)menu.SourceControl, myItem);
+                return;
+            }
+            if (menu != null && menu.SourceControl is TextBox) selectedTextBox = (TextBox)menu.SourceControl;
+            if (selectedTextBox == null) return;
             switch(myItem)
             {
                 case "Seleccionar":
@@ -383,6 +392,14 @@ namespace Configuracion
             }
         }
 
+        private void AccionCombo(ComboBox combo, string accion)
+        {
+            if (accion != "Pegar" && accion != "Deshacer") combo.SelectAll();
+            if ((accion == "Copiar" || accion == "Cortar") && combo.SelectionLength > 0) Clipboard.SetText(combo.SelectedText);
+            if (accion == "Cortar") combo.SelectedText = "";
+            if ((accion == "Pegar" || accion == "Reemplazar") && Clipboard.ContainsText()) combo.SelectedText = Clipboard.GetText();
+        }
+
         private void txt_MouseHover(object sender, EventArgs e)
         {
             // The context menu acts on whichever text box the mouse last hovered over. Only
@@ -394,7 +411,7 @@ namespace Configuracion
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Releases the registry handle opened in LeerRegistro.
-            regSAACG.Close();
+            if (regSAACG != null) regSAACG.Close();
         }
     }
 }

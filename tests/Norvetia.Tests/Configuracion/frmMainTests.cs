@@ -51,6 +51,9 @@ namespace Norvetia.Tests.Configuracion
                 using (var forma = new frmMain())
                 {
                     forma.Show();
+                    TextBox password = Campo<TextBox>(forma, "txtPassword");
+                    ClicDerecho(password).Items.Cast<ToolStripItem>().First(i => i.Text == "Cortar").PerformClick();
+                    Assert.Equal("", password.Text);
                     TextBox usuario = Campo<TextBox>(forma, "txtUser");
                     string texto = usuario.Text;
                     typeof(frmMain).GetMethod("txt_MouseHover", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { usuario, EventArgs.Empty });
