@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
+using System.Data.OleDb;
 using System.Text.RegularExpressions;
 using NORVETIA.Entity;
 using NORVETIA.GDALib;
@@ -609,7 +610,8 @@ namespace NORVETIA.sysNorvetia
                     {
                         //para el caso en que las cuentas no tengan hermanos, de acuerdo a su longitud:
 
-                        vDt = vOb.CreateDataTable("SELECT MIN(LEN(cuenta)) as Longitud,  SUBSTRING(@cuentaPadre,1,1)  FROM tblCatalogoCuenta  WHERE LEFT(cuenta, 1) = SUBSTRING(cuentaPadre,1,1) " +
+                        vOb.Parameters = new List<OleDbParameter> { new OleDbParameter("@cuentaPadre", cuentaPadre) };
+                        vDt = vOb.CreateDataTable("SELECT MIN(LEN(cuenta)) as Longitud,  SUBSTRING(?,1,1)  FROM tblCatalogoCuenta  WHERE LEFT(cuenta, 1) = SUBSTRING(cuentaPadre,1,1) " +
                                                     " AND LEN(cuenta) > LEN(cuentaPadre) " +
                                                      " AND SUBSTRING(cuenta," + (vLast + 1).ToString() + ",1) = '-' ", 0);
                         if (vDt.Rows.Count > 0)
@@ -776,8 +778,8 @@ namespace NORVETIA.sysNorvetia
                         vDt = vSq.ExecuteSpDataTable("spObtenerSaldoActual2", vParam);
                         if (vDt.Rows.Count > 0)
                         {
-                            saldoInicial = double.Parse(vDt.Rows[0]["SaldoInicial"].ToString());
-                            saldoActual = Decimal.Parse(vDt.Rows[0]["SaldoActual"].ToString());
+                            saldoInicial = double.Parse((vDt.Rows[0]["SaldoInicial"].ToString() == string.Empty) ? "0" : vDt.Rows[0]["SaldoInicial"].ToString());
+                            saldoActual = Decimal.Parse((vDt.Rows[0]["SaldoActual"].ToString() == string.Empty) ? "0" : vDt.Rows[0]["SaldoActual"].ToString());
 
                         }
                     }
@@ -840,8 +842,8 @@ namespace NORVETIA.sysNorvetia
 
                     if (vDt.Rows.Count > 0)
                     {
-                        saldoInicial = double.Parse(vDt.Rows[0]["SaldoInicial"].ToString() ?? "0");
-                        saldoActual = Decimal.Parse(vDt.Rows[0]["SaldoActual"].ToString() ?? "0");
+                        saldoInicial = double.Parse((vDt.Rows[0]["SaldoInicial"].ToString() == string.Empty) ? "0" : vDt.Rows[0]["SaldoInicial"].ToString());
+                        saldoActual = Decimal.Parse((vDt.Rows[0]["SaldoActual"].ToString() == string.Empty) ? "0" : vDt.Rows[0]["SaldoActual"].ToString());
                     }
                     else
                     {
@@ -1012,7 +1014,7 @@ namespace NORVETIA.sysNorvetia
                 cDBDataSource objDataSource = new cDBDataSource();
                 string vSQLQuery = "SELECT AgrupadorPadreId FROM tblAgrupador  WHERE AgrupadorId = " + agrupadorId;
                 DataTable vDtTblCtaDatos = objDataSource.CreateDataTable(vSQLQuery, 0);
-                if (vDtTblCtaDatos.Rows.Count > 0 && vDtTblCtaDatos.Rows[0]["AgrupadorPadreId"] != null)
+                if (vDtTblCtaDatos.Rows.Count > 0 && vDtTblCtaDatos.Rows[0]["AgrupadorPadreId"] != null && vDtTblCtaDatos.Rows[0]["AgrupadorPadreId"] != DBNull.Value)
                     return Convert.ToInt32(vDtTblCtaDatos.Rows[0]["AgrupadorPadreId"]);
                 else
                     return 0;
