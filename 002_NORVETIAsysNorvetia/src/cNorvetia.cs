@@ -281,7 +281,7 @@ namespace NORVETIA.sysNorvetia
             // funcional es cuenta de resgistro.
             int posFinCeros;
             bool bResultado = false;
-            posFinCeros = Partida.IndexOf("0");
+            posFinCeros = Partida.TrimEnd('0').Length;
 
             if (Partida.Substring(Partida.Length - 1, 1) != "0")
                 bResultado = true;
