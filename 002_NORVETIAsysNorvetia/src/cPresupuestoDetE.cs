@@ -201,21 +201,20 @@ namespace NORVETIA.sysNorvetia
                     ejercicio = int.Parse(tbl.Rows[0]["Ejercicio"].ToString());
                     cuenta = tbl.Rows[0]["cuenta"].ToString();
                     concepto = tbl.Rows[0]["concepto"].ToString();
-                    // DataRow.ToString never returns null, so the zero branch is never taken; a
-                    // DBNull value becomes an empty string and double.Parse throws on it.
-                    importe = (tbl.Rows[0]["importe"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["importe"].ToString());
-                    enero = (tbl.Rows[0]["enero"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["enero"].ToString());
-                    febrero = (tbl.Rows[0]["febrero"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["febrero"].ToString());
-                    marzo = (tbl.Rows[0]["marzo"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["marzo"].ToString());
-                    abril = (tbl.Rows[0]["abril"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["abril"].ToString());
-                    mayo = (tbl.Rows[0]["mayo"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["mayo"].ToString());
-                    junio = (tbl.Rows[0]["junio"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["junio"].ToString());
-                    julio = (tbl.Rows[0]["julio"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["julio"].ToString());
-                    agosto = (tbl.Rows[0]["agosto"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["agosto"].ToString());
-                    septiembre = (tbl.Rows[0]["septiembre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["septiembre"].ToString());
-                    octubre = (tbl.Rows[0]["octubre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["octubre"].ToString());
-                    noviembre = (tbl.Rows[0]["noviembre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["noviembre"].ToString());
-                    diciembre = (tbl.Rows[0]["diciembre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["diciembre"].ToString());
+                    // A DBNull value is read as 0; any other value is parsed from its text.
+                    importe = (tbl.Rows[0]["importe"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["importe"].ToString());
+                    enero = (tbl.Rows[0]["enero"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["enero"].ToString());
+                    febrero = (tbl.Rows[0]["febrero"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["febrero"].ToString());
+                    marzo = (tbl.Rows[0]["marzo"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["marzo"].ToString());
+                    abril = (tbl.Rows[0]["abril"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["abril"].ToString());
+                    mayo = (tbl.Rows[0]["mayo"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["mayo"].ToString());
+                    junio = (tbl.Rows[0]["junio"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["junio"].ToString());
+                    julio = (tbl.Rows[0]["julio"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["julio"].ToString());
+                    agosto = (tbl.Rows[0]["agosto"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["agosto"].ToString());
+                    septiembre = (tbl.Rows[0]["septiembre"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["septiembre"].ToString());
+                    octubre = (tbl.Rows[0]["octubre"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["octubre"].ToString());
+                    noviembre = (tbl.Rows[0]["noviembre"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["noviembre"].ToString());
+                    diciembre = (tbl.Rows[0]["diciembre"] == DBNull.Value) ? 0 : double.Parse(tbl.Rows[0]["diciembre"].ToString());
 
                     // The account object is only built when a row exists, after all amounts have
                     // been read.
@@ -308,8 +307,8 @@ namespace NORVETIA.sysNorvetia
             }
         }
         /// <summary>
-        /// Exact double comparison: months such as 0.1 + 0.2 do not equal 0.3, so amounts that look
-        /// right can still fail; the months Prorratear produces are built to pass.
+        /// Compares the sum of the months with the yearly amount after rounding both to cents, so
+        /// small floating-point differences do not make a correct line fail.
         /// </summary>
         public bool SumaCorrecta()
         {
@@ -318,7 +317,7 @@ namespace NORVETIA.sysNorvetia
             _tmpsuma = enero + febrero + marzo + abril + mayo + junio + julio + agosto + septiembre
                         + octubre + noviembre + diciembre;
 
-            if (_tmpsuma == importe)
+            if (Math.Round(_tmpsuma, 2) == Math.Round(importe, 2))
                 return true;
 
             return false;
