@@ -200,20 +200,20 @@ namespace NORVETIA.sysNorvetia
                     presupuestoId = int.Parse(tbl.Rows[0]["PresupuestoId"].ToString());
                     cuentaPresupuestalIng = tbl.Rows[0]["CuentaPresupuestalIng"].ToString();
                     // ToString on a DataRow field is never null; a DBNull amount gives an empty
-                    // string and double.Parse throws.
-                    importe = (tbl.Rows[0]["importe"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["importe"].ToString());
-                    enero = (tbl.Rows[0]["enero"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["enero"].ToString());
-                    febrero = (tbl.Rows[0]["febrero"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["febrero"].ToString());
-                    marzo = (tbl.Rows[0]["marzo"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["marzo"].ToString());
-                    abril = (tbl.Rows[0]["abril"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["abril"].ToString());
-                    mayo = (tbl.Rows[0]["mayo"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["mayo"].ToString());
-                    junio = (tbl.Rows[0]["junio"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["junio"].ToString());
-                    julio = (tbl.Rows[0]["julio"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["julio"].ToString());
-                    agosto = (tbl.Rows[0]["agosto"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["agosto"].ToString());
-                    septiembre = (tbl.Rows[0]["septiembre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["septiembre"].ToString());
-                    octubre = (tbl.Rows[0]["octubre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["octubre"].ToString());
-                    noviembre = (tbl.Rows[0]["noviembre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["noviembre"].ToString());
-                    diciembre = (tbl.Rows[0]["diciembre"].ToString() == null) ? 0 : double.Parse(tbl.Rows[0]["diciembre"].ToString());
+                    // string, which is read as 0.
+                    importe = string.IsNullOrEmpty(tbl.Rows[0]["importe"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["importe"].ToString());
+                    enero = string.IsNullOrEmpty(tbl.Rows[0]["enero"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["enero"].ToString());
+                    febrero = string.IsNullOrEmpty(tbl.Rows[0]["febrero"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["febrero"].ToString());
+                    marzo = string.IsNullOrEmpty(tbl.Rows[0]["marzo"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["marzo"].ToString());
+                    abril = string.IsNullOrEmpty(tbl.Rows[0]["abril"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["abril"].ToString());
+                    mayo = string.IsNullOrEmpty(tbl.Rows[0]["mayo"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["mayo"].ToString());
+                    junio = string.IsNullOrEmpty(tbl.Rows[0]["junio"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["junio"].ToString());
+                    julio = string.IsNullOrEmpty(tbl.Rows[0]["julio"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["julio"].ToString());
+                    agosto = string.IsNullOrEmpty(tbl.Rows[0]["agosto"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["agosto"].ToString());
+                    septiembre = string.IsNullOrEmpty(tbl.Rows[0]["septiembre"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["septiembre"].ToString());
+                    octubre = string.IsNullOrEmpty(tbl.Rows[0]["octubre"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["octubre"].ToString());
+                    noviembre = string.IsNullOrEmpty(tbl.Rows[0]["noviembre"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["noviembre"].ToString());
+                    diciembre = string.IsNullOrEmpty(tbl.Rows[0]["diciembre"].ToString()) ? 0 : double.Parse(tbl.Rows[0]["diciembre"].ToString());
 
                     // First() inside ObtenerRubroId throws when the view has no row for the
                     // account, so loading fails for an account with no income category.
@@ -317,8 +317,8 @@ namespace NORVETIA.sysNorvetia
             }
         }
         /// <summary>
-        /// Exact double comparison; months that look right can fail by a rounding difference, while
-        /// months from Prorratear always pass.
+        /// Compares the sum and the amount rounded to cents, so months from Prorratear always
+        /// pass.
         /// </summary>
         public bool SumaCorrecta()
         {
@@ -327,7 +327,7 @@ namespace NORVETIA.sysNorvetia
             _tmpsuma = enero + febrero + marzo + abril + mayo + junio + julio + agosto + septiembre
                         + octubre + noviembre + diciembre;
 
-            if (_tmpsuma == importe)
+            if (Math.Round(_tmpsuma, 2) == Math.Round(importe, 2))
                 return true;
 
             return false;
