@@ -197,7 +197,8 @@ namespace NORVETIA.sysNorvetia
             {
                 cExecSpSql objExecSpSql = new cExecSpSql();
                 objExecSpSql.ExecuteSpNonQuery("spAgregarUsuario", this.usuarioId, this.nivelUsuarioId, this.passwordEncript, this.nombre, this.apellidoPaterno, this.apellidoMaterno, this.eMail, this.sinVencimiento, this.fechaVencimiento, this.dependenciaId);
-                List<int> intValues = idPD.Select(int.Parse).ToList();
+                List<int> intValues = (idPD ?? new List<string>()).Select(int.Parse).ToList();
+                if (cuentaBanco == null) cuentaBanco = new List<int>();
                 foreach(int id in intValues)
                 {
 
@@ -223,9 +224,12 @@ namespace NORVETIA.sysNorvetia
             {
                 cExecSpSql objExecSpSql = new cExecSpSql();
                 DataTable dt = objExecSpSql.ExecuteSpDataTable("spActualizarUsuario", this.usuarioId, this.nivelUsuarioId, this.passwordEncript, this.nombre, this.apellidoPaterno, this.apellidoMaterno, this.eMail, this.sinVencimiento, this.fechaVencimiento, this.dependenciaId);
-                dtContext.ExecuteStoreCommand("Delete from tblUsuario_Presupuesto where UsuarioId={0}", this.usuarioId);
-                dtContext.ExecuteStoreCommand("Delete from tblUsuario_CuentaBanco where UsuarioId={0}", this.usuarioId);
-                List<int> intValues = idPD.Select(int.Parse).ToList();
+                if (idPD != null)
+                    dtContext.ExecuteStoreCommand("Delete from tblUsuario_Presupuesto where UsuarioId={0}", this.usuarioId);
+                if (cuentaBanco != null)
+                    dtContext.ExecuteStoreCommand("Delete from tblUsuario_CuentaBanco where UsuarioId={0}", this.usuarioId);
+                List<int> intValues = (idPD ?? new List<string>()).Select(int.Parse).ToList();
+                if (cuentaBanco == null) cuentaBanco = new List<int>();
                 foreach (int id in intValues)
                 {
 
