@@ -67,8 +67,6 @@ namespace Instalador.SetupNORVETIA.Classes {
                 // Installation.
                 _StackPush(nextState); // Avanzar normalmente
             }
-
-            StateChanged?.Invoke(CurrentState);
         }
 
         /// <summary>
@@ -124,8 +122,8 @@ namespace Instalador.SetupNORVETIA.Classes {
                             return InstallerState.Summary;
                         case InstallerState.Summary:
                             return IsSystemNotRunning
-                                ? InstallerState.UpdateCheck
-                                : InstallerState.Installation;
+                                ? InstallerState.Installation
+                                : InstallerState.UpdateCheck;
                         default:
                             return current;
                     }
