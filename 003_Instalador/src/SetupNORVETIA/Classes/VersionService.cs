@@ -136,7 +136,7 @@ SELECT CASE WHEN @EstadoActual = 'CIUDAD DE MEXICO' THEN 'CDMX'
                 SqlDataReader vResult = (SqlDataReader)vMensaje.data;
                 if (vResult != null) {
                     vResult.Read();
-                    if (vResult.HasRows) {
+                    if (vResult.HasRows && !vResult.IsDBNull(0)) {
                         string estado = vResult.GetString(0);
                         computerInfo.State = estado;
                         return computerInfo;
