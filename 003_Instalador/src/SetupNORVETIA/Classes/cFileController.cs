@@ -46,17 +46,20 @@ namespace Instalador.SetupNORVETIA.Classes
                     {
                         // Si el archivo está bloqueado, identificamos aplicaciones potencialmente culpables
                         string[] processRunning = CheckProcessRunning();
-                        // When a known editor is running, only an OK box is shown and the copy is
-                        // retried with no way to cancel, so the loop repeats until that lock is
-                        // released.
+                        // When a known editor is running, the user is asked to close it and may
+                        // retry the copy or cancel it.
                         if (processRunning != null && processRunning.Length > 0)
                         {
-                            MessageBox.Show($"Las siguientes aplicaciones pueden estar bloqueando uno o más archivos de la instalación:\n" +
+                            var editorResult = MessageBox.Show($"Las siguientes aplicaciones pueden estar bloqueando uno o más archivos de la instalación:\n" +
                                             string.Join("\n", processRunning) +
                                             "\n\nCiérrelos para continuar con la instalación.",
                                             "Archivos bloqueados",
-                                            MessageBoxButtons.OK,
+                                            MessageBoxButtons.RetryCancel,
                                             MessageBoxIcon.Warning);
+                            if (editorResult == DialogResult.Cancel)
+                            {
+                                throw;
+                            }
                         }
                         else
                         {
