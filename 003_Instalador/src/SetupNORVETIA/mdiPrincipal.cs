@@ -327,6 +327,8 @@ namespace Instalador.SetupNORVETIA
         /// </summary>
         private void SeleccionaTareas()
         {
+            selectedTasks = String.Empty;
+            deselectedTasks = String.Empty;
             // Crear accesos directos
             if (chkDesktopShortcut.Checked)
             {
@@ -646,11 +648,21 @@ namespace Instalador.SetupNORVETIA
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) {
+                // Closing the form after a failed install does not prompt.
+                failedInst = true;
+                Log.AddError(e.Error);
+                MessageBox.Show(
+                    "No se ha podido completar la instalación de NORVETIA.NET en su equipo.\n\n" + e.Error.Message,
+                    "Instalación",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error
+                );
+                return;
+            }
             // Set before firing, so closing the form after completion does not prompt.
             installSuccess = true;
-            // A failed installation is logged and reported on the Finished page.
-            failedInst = e.Error != null;
-            if (e.Error != null) Log.AddError(e.Error);
+            failedInst = false;
             stateMachine.Fire(InstallerTrigger.InstallationFinished);
         }
 
