@@ -46,7 +46,7 @@ namespace NORVETIA.GDALib {
                 return;
             }
 
-            RegistryKey regKeyLectura = Registry.LocalMachine.OpenSubKey(KeyPath, false);
+            RegistryKey regKeyLectura = (Environment.Is64BitOperatingSystem ? RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64) : Registry.LocalMachine).OpenSubKey(KeyPath, false);
           
             if (regKeyLectura != null)
             {
