@@ -207,8 +207,7 @@ namespace NORVETIA.Presentation
 
         
         /// <summary>
-        /// Failures are swallowed. On success, regCDB holds the saved record, including the id
-        /// assigned by the database.
+        /// On success, regCDB holds the saved record, including the id assigned by the database.
         /// </summary>
         void insertConciliacionDocBanco(int docBancoId, int periodo, int mes, int configBancoId)
         {
@@ -227,7 +226,7 @@ namespace NORVETIA.Presentation
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -257,7 +256,7 @@ namespace NORVETIA.Presentation
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -284,7 +283,7 @@ namespace NORVETIA.Presentation
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -301,7 +300,7 @@ namespace NORVETIA.Presentation
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -328,7 +327,7 @@ namespace NORVETIA.Presentation
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
