@@ -76,9 +76,9 @@ namespace NORVETIA.Presentation
 
                 dgvHSBC.DataSource = NoConciliadoBanco;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Error al cargar el estado de cuenta: " + ex.Message, "Conciliación Bancaria", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
