@@ -251,7 +251,7 @@ namespace NORVETIA.Presentation
                     {
                         // The format applies to the whole column, so it covers every data row
                         // written below the header.
-                        excelAppSelect.Columns[i + 1].NumberFormat = "dd/MM/aaaa";
+                        excelAppSelect.Columns[i + 1].NumberFormat = "dd/MM/yyyy";
                     }
                     if (dgvConciliado.Columns[i].HeaderText.Contains("Cargo") || dgvConciliado.Columns[i].HeaderText.Contains("Abono"))
                     {
@@ -270,6 +270,7 @@ namespace NORVETIA.Presentation
                 // left, and "O:Q" would then point at other columns.
                 excelAppSelect.Columns["O:Q"].Delete();
                 excelAppSelect.Columns["A:D"].Delete();
+                var exportado = true;
                 try
                 {
                     (excelAppSelect.ActiveWorkbook as _Workbook).SaveCopyAs(fileName);
@@ -278,6 +279,7 @@ namespace NORVETIA.Presentation
                 }
                 catch (Exception)
                 {
+                    exportado = false;
                     MessageBox.Show("Error al guardar el archivo. Verifique que no se encuentre actualmente en uso.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 wbSelect.Close(0, Missing.Value, Missing.Value);
@@ -287,7 +289,8 @@ namespace NORVETIA.Presentation
                 // process can exit after Quit.
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                MessageBox.Show("Conciliación exportada exitosamente.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (exportado)
+                    MessageBox.Show("Conciliación exportada exitosamente.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

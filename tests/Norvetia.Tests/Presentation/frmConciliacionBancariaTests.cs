@@ -185,6 +185,7 @@ namespace Norvetia.Tests.Presentation
                 IXLRow transferencia = hoja.RowsUsed().Single(r => r.Cell(7).GetString() == "TRANSFERENCIA SPEI 778899");
                 Assert.Equal(new object[] { "E-3", new DateTime(2024, 3, 28), 9999.5, 10000.0 },
                     new object[] { transferencia.Cell(1).GetString(), transferencia.Cell(2).GetDateTime(), transferencia.Cell(5).GetDouble(), transferencia.Cell(8).GetDouble() });
+                Assert.Equal("dd/MM/yyyy", transferencia.Cell(2).Style.NumberFormat.Format);
             }
             using (XLWorkbook libro = new XLWorkbook(reporte))
             {
