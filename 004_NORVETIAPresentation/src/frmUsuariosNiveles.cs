@@ -218,7 +218,7 @@ namespace NORVETIA.Presentation
 
         private void btnVerPassword_Click(object sender, System.EventArgs e)
         {
-            if (Global.SolicitarPermiso("Ver Password"))
+            if (objUsuario != null && Global.SolicitarPermiso("Ver Password"))
             {
                 System.Windows.Forms.MessageBox.Show(this, this.objUsuario.Password,
                 "El Password de " + objUsuario.UsuarioId + "  es : ",

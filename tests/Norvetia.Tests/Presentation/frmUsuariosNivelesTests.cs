@@ -100,6 +100,7 @@ namespace Norvetia.Tests.Presentation
             Sesion.EnPrincipal("ADMIN", principal =>
             {
                 frmUsuariosNiveles forma = Abrir(principal);
+                Clic(forma, "btnVerPassword");
                 Capturar(forma, "BORRAR", "Administrador", "Eva", "clave", "clave");
                 forma.txtIdUsuario.Text = "BORRAR";
                 Clic(forma, "btnOK");
