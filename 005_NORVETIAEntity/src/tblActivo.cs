@@ -466,7 +466,10 @@ namespace NORVETIA.Entity
                  var dbExec = new cDBDataSource();
                  string sql = "";                  
 
-                sql = "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
+                sql = "SET XACT_ABORT ON \n" +
+                "BEGIN TRAN \n" +
+                "EXEC sp_getapplock @Resource = 'tmpPivoteDABienes', @LockMode = 'Exclusive' \n" +
+                "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
                 "\n" +
                 "-- Declaramos las Variables a Utilizar \n" +
                 "DECLARE @ColumnasConAlias AS NVARCHAR(MAX) \n" +
@@ -529,7 +532,8 @@ namespace NORVETIA.Entity
                                       "              AND tblMatrizBienes.ClasificacionBien IN (''MUE'', ''INT'') ' \n" +
                  "\n" +
                   "-- Ejecutamos la Consulta para obtener el resultado \n" +
-                  "EXECUTE(@query)";
+                  "EXECUTE(@query) \n" +
+                  "COMMIT TRAN";
 
                  return dbExec.CreateDataTable(sql, 300);
              }
@@ -555,7 +559,10 @@ namespace NORVETIA.Entity
                 tipoAlta = EscaparTextoSql(EscaparTextoSql(tipoAlta));
                 var dbExec = new cDBDataSource();
                 string sql = "";
-                sql = "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
+                sql = "SET XACT_ABORT ON \n" +
+                "BEGIN TRAN \n" +
+                "EXEC sp_getapplock @Resource = 'tmpPivoteDABienes', @LockMode = 'Exclusive' \n" +
+                "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
                 "\n" +
                 "-- Declaramos las Variables a Utilizar \n" +
                 "DECLARE @ColumnasConAlias AS NVARCHAR(MAX) \n" +
@@ -643,7 +650,8 @@ namespace NORVETIA.Entity
             "\t\t\t\t AND A.TipoAlta LIKE ''" + tipoAlta + "'' \n" +
             "              AND MB.ClasificacionBien IN (''INM'') ' \n" +
             "\n" +
-            "EXECUTE(@query)";
+            "EXECUTE(@query) \n" +
+            "COMMIT TRAN";
                 return dbExec.CreateDataTable(sql, 300);
             }
             catch (global::System.Exception e)
@@ -694,7 +702,10 @@ namespace NORVETIA.Entity
                 var dbExec = new cDBDataSource();
                 string sql = "";
 
-                sql = "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
+                sql = "SET XACT_ABORT ON \n" +
+                "BEGIN TRAN \n" +
+                "EXEC sp_getapplock @Resource = 'tmpPivoteDABienes', @LockMode = 'Exclusive' \n" +
+                "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
                 "\n" +
                 "-- Declaramos las Variables a Utilizar \n" +
                 "DECLARE @ColumnasConAlias AS NVARCHAR(MAX) \n" +
@@ -761,7 +772,8 @@ namespace NORVETIA.Entity
                                       "              AND tblMatrizBienes.ClasificacionBien IN(''MUE'', ''INT'') ' \n" +
                 "\n" +
                  "-- Ejecutamos la Consulta para obtener el resultado \n" +
-                 "EXECUTE(@query)";
+                 "EXECUTE(@query) \n" +
+                 "COMMIT TRAN";
 
                 return dbExec.CreateDataTable(sql, 300);
             }
@@ -788,7 +800,10 @@ namespace NORVETIA.Entity
                 var dbExec = new cDBDataSource();
                 string sql = "";
 
-                sql = "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
+                sql = "SET XACT_ABORT ON \n" +
+                "BEGIN TRAN \n" +
+                "EXEC sp_getapplock @Resource = 'tmpPivoteDABienes', @LockMode = 'Exclusive' \n" +
+                "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
                 "\n" +
                 "-- Declaramos las Variables a Utilizar \n" +
                 "DECLARE @ColumnasConAlias AS NVARCHAR(MAX) \n" +
@@ -883,7 +898,8 @@ namespace NORVETIA.Entity
             "\t\t\t\t AND tblActivo.TipoAlta LIKE ''" + tipoAlta + "'' \n" +
             "              AND tblMatrizBienes.ClasificacionBien IN(''INM'') ' \n" +
             "\n" +
-            "EXECUTE(@query)";
+            "EXECUTE(@query) \n" +
+            "COMMIT TRAN";
 
                 return dbExec.CreateDataTable(sql, 300);
             }
