@@ -145,7 +145,8 @@ namespace NORVETIA.Entity
             {
                 dbContext.tblActivoConfiguracionAdicional.MergeOption = MergeOption.NoTracking;
                 IQueryable<tblActivoConfiguracionAdicional> consulta = dbContext.tblActivoConfiguracionAdicional
-                    .Where(tblConfiguraciones => tblConfiguraciones.Descripcion == descripcion);
+                    .Where(tblConfiguraciones => tblConfiguraciones.Descripcion == descripcion &&
+                                                 tblConfiguraciones.Estatus != "B");
                 dbContext.tblActivoConfiguracionAdicional.MergeOption = MergeOption.AppendOnly;
                 if (DynamicQueryable.Any(consulta))
                 {
