@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -96,11 +97,10 @@ WHERE DepreciacionId = {1}";
                 cDBDataSource DStodo = new cDBDataSource();
                 // Assets already returned by the prior-fiscal-years function are excluded by
                 // inventory number, so an asset never appears in both lists for the same date. The
-                // date is spliced in as text via DateTime's current-culture ToString and then
-                // converted with style 103 (dd/mm/yyyy), so the result depends on the server's
-                // culture settings.
-                string sQuery = "SELECT * FROM fn_ObtenerActivosADepreciar (CONVERT(VARCHAR(10), '" + FechaOperacion.Date + "',103)) " +
-                                "WHERE [Número de Inventario] NOT IN (SELECT [Número de Inventario] FROM fn_ObtenerActivosADepreciarEjerciciosAnteriores (CONVERT(VARCHAR(10),'" + FechaOperacion.Date + "',103)))";
+                // date is spliced in as dd/MM/yyyy text and then converted with style 103
+                // (dd/mm/yyyy).
+                string sQuery = "SELECT * FROM fn_ObtenerActivosADepreciar (CONVERT(VARCHAR(10), '" + FechaOperacion.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "',103)) " +
+                                "WHERE [Número de Inventario] NOT IN (SELECT [Número de Inventario] FROM fn_ObtenerActivosADepreciarEjerciciosAnteriores (CONVERT(VARCHAR(10),'" + FechaOperacion.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "',103)))";
                 // The timeout is 14400 seconds (4 hours) because both table functions run over the
                 // whole asset register.
                 return DStodo.CreateDataTable(sQuery, 14400);
@@ -138,9 +138,7 @@ WHERE DepreciacionId = {1}";
             try
             {
                 cDBDataSource DStodo = new cDBDataSource();
-                // Unlike ObtenerActivosADepreciar, this one passes the full DateTime, time part
-                // included, before style-103 conversion.
-                string sQuery = "SELECT * FROM dbo.fn_ObtenerActivosADepreciarEjerciciosAnteriores(CONVERT(VARCHAR(10), '" + FechaOperacion + "',103))";
+                string sQuery = "SELECT * FROM dbo.fn_ObtenerActivosADepreciarEjerciciosAnteriores(CONVERT(VARCHAR(10), '" + FechaOperacion.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "',103))";
 
                 return DStodo.CreateDataTable(sQuery, 14400);
             }
