@@ -1050,8 +1050,8 @@ namespace NORVETIA.Entity
                 tblCatalogoCuenta = _proveedor.tblCatalogoCuenta;
 
                 // Only these scalar columns are copied. ProveedorId, TipoProveedorId, PaisId,
-                // EstadoId, MunicipioId, TipoOperacionId, TipoComprobanteFiscalId,
-                // CatalogoCuentaId, Origen and RegionFiscalIVA are not assigned here and keep
+                // EstadoId, MunicipioId, TipoOperacionId, TipoComprobanteFiscalId and
+                // CatalogoCuentaId are not assigned here and keep
                 // whatever this instance already held. Every setter used below reports a change
                 // even when the value is equal. If this instance is tracked, these properties end
                 // up marked modified after a reload.
@@ -1070,6 +1070,8 @@ namespace NORVETIA.Entity
                 Contacto1 = _proveedor.Contacto1;
                 Contacto2 = _proveedor.Contacto2;
                 Observaciones = _proveedor.Observaciones;
+                Origen = _proveedor.Origen;
+                RegionFiscalIVA = _proveedor.RegionFiscalIVA;
 
                 // True only when the row was found and its values were copied onto this instance.
                 return true;
