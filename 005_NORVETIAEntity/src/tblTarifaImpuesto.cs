@@ -377,13 +377,18 @@ namespace NORVETIA.Entity
 
                     if (tarifaImpuesto != null)
                     {
-                        // Only the name, exempt flag, rate and the ISR and IVA retention rates are
-                        // copied. Every other field of this instance keeps its current value.
+                        // Every stored column except the key is copied into this instance.
                         Nombre = tarifaImpuesto.Nombre;
                         Excento = tarifaImpuesto.Excento;
                         Porcentaje = tarifaImpuesto.Porcentaje;
                         PorcRetencionISR = tarifaImpuesto.PorcRetencionISR;
                         porcRetencionIVA = tarifaImpuesto.porcRetencionIVA;
+                        porcISH = tarifaImpuesto.porcISH;
+                        IEPS = tarifaImpuesto.IEPS;
+                        porcRetencionCedular = tarifaImpuesto.porcRetencionCedular;
+                        AplicaIvaAlIEPS = tarifaImpuesto.AplicaIvaAlIEPS;
+                        CuentaIvaAcreditablePorPagar = tarifaImpuesto.CuentaIvaAcreditablePorPagar;
+                        CuentaIvaAcreditablePagado = tarifaImpuesto.CuentaIvaAcreditablePagado;
                         // Each assignment goes through the property setters, so change events fire
                         // even when the loaded value equals the current one.
                         return true;
