@@ -291,14 +291,18 @@ namespace NORVETIA.Entity
             try
             {
                 cDBDataSource dataSource = new cDBDataSource();
-                string consulta = "DECLARE @Filtro AS NVARCHAR (MAX)  \n" +
+                string consulta = "SET XACT_ABORT ON \n" +
+                                  "BEGIN TRAN \n" +
+                                  "EXEC sp_getapplock @Resource = 'tmpPivoteDABienes', @LockMode = 'Exclusive' \n" +
+                                  "DECLARE @Filtro AS NVARCHAR (MAX)  \n" +
                                   "\n" +
                                   "SET @Filtro = ' AND MB.ClasificacionBien IN(''MUE'', ''INT'')' \n" +
                                   "\n" +
                                   "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
                                   "\n" +
                                   "EXEC spCrearTablaPivoteDatosAdicionalesBienes 2, " + subCategoriaId + ", " + categoriaId + ", " + grupoId + ", @Filtro  \n" +
-                                  "\n";
+                                  "\n" +
+                                  "COMMIT TRAN";
                 return dataSource.CreateDataTable(consulta, 0);
             }
             catch (Exception ex)
@@ -312,14 +316,18 @@ namespace NORVETIA.Entity
             try
             {
                 cDBDataSource dataSource = new cDBDataSource();
-                string consulta = "DECLARE @Filtro AS NVARCHAR (MAX) \n" +
+                string consulta = "SET XACT_ABORT ON \n" +
+                                  "BEGIN TRAN \n" +
+                                  "EXEC sp_getapplock @Resource = 'tmpPivoteDABienes', @LockMode = 'Exclusive' \n" +
+                                  "DECLARE @Filtro AS NVARCHAR (MAX) \n" +
                                   "\n" +
                                   "SET @Filtro = ' AND MB.ClasificacionBien IN(''INM'')' \n" +
                                   "\n" +
                                   "IF OBJECT_ID('tempdb..##tmpPivoteDABienes') IS NOT NULL DROP TABLE ##tmpPivoteDABienes \n" +
                                   "\n" +
                                   "EXEC spCrearTablaPivoteDatosAdicionalesBienes 2, " + subCategoriaId + ", " + categoriaId + ", " + grupoId + ", @Filtro  \n" +
-                                  "\n";
+                                  "\n" +
+                                  "COMMIT TRAN";
                 return dataSource.CreateDataTable(consulta, 0);
             }
             catch (Exception ex)
