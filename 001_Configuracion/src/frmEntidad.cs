@@ -40,7 +40,7 @@ namespace Configuracion
 		private string filtroDescripcion = string.Empty;
 		private string filtroWhere = string.Empty;
 
-		private DataTable tempDataTable = null;
+		private DataTable datosMostrados = null;
 
 		//Constantes usadas en las llamadas
 		private const string NOMBRE_REPORTE = "rptEntidades.frx";
@@ -62,14 +62,14 @@ namespace Configuracion
 		{
 			//Probar conexion a Bd
 			ProbarConexionYBD();
-			CombrabarColmEjercicio();
+			ComprobarColumnaEjercicio();
 			ActualizaDataGridView();
 			crearMenuContextual();
 
 			PreparaEstatus(cGlobal.catEstatus.Inicio);
 		}
 
-		private void CombrabarColmEjercicio()
+		private void ComprobarColumnaEjercicio()
 		{
 			try
 			{
@@ -80,15 +80,15 @@ namespace Configuracion
 					// Any returned row means Entidad already has the Ejercicio column.
 					string existEjercicioQuery = "SELECT name FROM [SACGSYS].[sys].[columns] WHERE Name = N'Ejercicio' and Object_ID = Object_ID(N'[SACGSYS].[dbo].[Entidad]')";
 
-					string yearNow = dtContext.ExecuteStoreQuery<string>(existEjercicioQuery).FirstOrDefault();
+					string columnaEjercicio = dtContext.ExecuteStoreQuery<string>(existEjercicioQuery).FirstOrDefault();
 
-					if (yearNow != null)
+					if (columnaEjercicio != null)
 					{
 						if (splashScreenManager1.IsSplashFormVisible) { splashScreenManager1.CloseWaitForm(); }
 
 						existEjercicio = true;
 					}
-					else if (yearNow == null)
+					else if (columnaEjercicio == null)
 					{
 						// One-time migration, run only when Entidad has no Ejercicio column. It
 						// adds the column as nullable and, for each EntidadId, reads the newest
@@ -566,7 +566,7 @@ EXEC dbo.sp_executesql @statement
 
 					LimpiarValidador();
 
-					tempDataTable = null;
+					datosMostrados = null;
 					btnOK.Enabled = true;
 
 					txtId.ReadOnly = false;
@@ -719,13 +719,13 @@ EXEC dbo.sp_executesql @statement
 
 				// Creacion del datatable para verificar en caso de que exista modificaciones al momento de salir sin guardar
 				PropertyDescriptorCollection props = TypeDescriptor.GetProperties(typeof(Entidad));
-				tempDataTable = new DataTable();
+				datosMostrados = new DataTable();
 				foreach (PropertyDescriptor prop in props)
 				{
-					tempDataTable.Columns.Add(prop.Name, prop.PropertyType);
+					datosMostrados.Columns.Add(prop.Name, prop.PropertyType);
 				}
 
-				DataRow insert = tempDataTable.NewRow();
+				DataRow insert = datosMostrados.NewRow();
 
 				txtId.Text = obj.EntidadId;
 				insert["EntidadId"] = obj.EntidadId;
@@ -749,7 +749,7 @@ EXEC dbo.sp_executesql @statement
 
 				ConfigurarBtnDataBase(obj.EntidadId.Trim());
 
-				tempDataTable.Rows.Add(insert);
+				datosMostrados.Rows.Add(insert);
 			}
 			else
 			{
@@ -1117,8 +1117,8 @@ EXEC dbo.sp_executesql @statement
 			{
 				// In Modificar, txtId is disabled, so its text normally equals the snapshot key
 				// and the key checks are skipped. Rows[0] exists only if MostrarDatos built
-				// tempDataTable earlier.
-				if (!txtId.Text.Equals(tempDataTable.Rows[0]["EntidadId"].ToString()))
+				// datosMostrados earlier.
+				if (!txtId.Text.Equals(datosMostrados.Rows[0]["EntidadId"].ToString()))
 				{
 					if (txtId.Text.Length < 1)
 					{
@@ -1324,7 +1324,7 @@ EXEC dbo.sp_executesql @statement
 		{
 			// Rechecks the column first so existEjercicio matches the current schema before
 			// validation and saving.
-			CombrabarColmEjercicio();
+			ComprobarColumnaEjercicio();
 
 			if (ValidaCamposObligatorios())
 			{
@@ -1579,8 +1579,6 @@ EXEC dbo.sp_executesql @statement
 			{
 				saveFileDialog.Filter = @"Archivos de copia de seguridad (*.bak, *.tm)|*.bak;*.tm|Todos los archivos (*.*)|*.*";
 
-				DataTable dataTable = new DataTable();
-
 				var objToString = dtContext.ExecuteStoreQuery<string>("SELECT @@VERSION AS VersionSQL").FirstOrDefault();
 
 				char[] delimiterChars = { '\n', ' ' };
@@ -1589,9 +1587,7 @@ EXEC dbo.sp_executesql @statement
 				// "Microsoft SQL Server 2019 (RTM)..." gives "2019".
 				string msSQLVersion = objToString.Split(delimiterChars)[3];
 
-				Entidad obj = new Entidad();
-
-				obj = Consulta();
+				Entidad obj = Consulta();
 				
 				int lastPoliza = dtContext.ExecuteStoreQuery<int>("SELECT COUNT(PolizaId) FROM [NORVETIA" + obj.EntidadId.Replace("]", "]]") + "].[dbo].[tblPoliza]").FirstOrDefault();
 

@@ -24,7 +24,7 @@ namespace Configuracion
         string conn;
         cGlobal.catEstatus EstadoActual;
         /// <summary>
-        /// Target of the context menu actions, set in txt_MouseHover.
+        /// Target of the context menu actions, set in txt_MouseHover or from the menu's source control.
         /// </summary>
         TextBox selectedTextBox;
 
@@ -105,24 +105,24 @@ namespace Configuracion
                 // The key is opened writable because the NORVETIA subkey may be created here and
                 // Guardar later writes to it. Without administrator rights this throws and the
                 // catch below closes the form.
-                RegistryKey key32 = Registry.LocalMachine.OpenSubKey("Software", true);
+                RegistryKey regSoftware = Registry.LocalMachine.OpenSubKey("Software", true);
 
                 // On first run the NORVETIA key is created with default values, so the later GetValue
                 // calls for DataSource, UserID and Password find an entry.
-                if (key32.OpenSubKey("NORVETIA", true) == null)
+                if (regSoftware.OpenSubKey("NORVETIA", true) == null)
                 {
-                    RegistryKey norveTia = key32.CreateSubKey("NORVETIA", true) ;
-                    norveTia.SetValue("Provider", "SQLOLEDB.1");
-                    norveTia.SetValue("UserID", "sa");
-                    norveTia.SetValue("Password", "<ENCRYPTED_PASSWORD>");
-                    norveTia.SetValue("PersistSecurityInfo", "True");
-                    norveTia.SetValue("InitialCatalog", "SACGSYS");
-                    norveTia.SetValue("DataSource", ".\\SQLSAACG");
-                    regSAACG = norveTia;
+                    RegistryKey regNorvetia = regSoftware.CreateSubKey("NORVETIA", true) ;
+                    regNorvetia.SetValue("Provider", "SQLOLEDB.1");
+                    regNorvetia.SetValue("UserID", "sa");
+                    regNorvetia.SetValue("Password", "<ENCRYPTED_PASSWORD>");
+                    regNorvetia.SetValue("PersistSecurityInfo", "True");
+                    regNorvetia.SetValue("InitialCatalog", "SACGSYS");
+                    regNorvetia.SetValue("DataSource", ".\\SQLSAACG");
+                    regSAACG = regNorvetia;
                 }
                 else
                 {
-                    regSAACG = key32.OpenSubKey("NORVETIA", true);
+                    regSAACG = regSoftware.OpenSubKey("NORVETIA", true);
                 }
             }
             catch (Exception ex)

@@ -9,8 +9,8 @@ using Microsoft.Win32;
 
 namespace NORVETIA.GDALib {
     public class cRegistry {
-        private const string rutaInstaladosx86 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
-        private const string rutaInstaladosx64 = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
+        private const string rutaInstalados64 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
+        private const string rutaInstalados32 = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
         private RegistryKey regNORVETIA = Registry.LocalMachine;
         private const string KeyPath = @"Software\NORVETIA";
         private string provider, persistSecurityInfo, userId, decryptedPassword, encryptedPassword, dataSource,
@@ -130,8 +130,7 @@ namespace NORVETIA.GDALib {
             dtRes.Columns.Add("instanceId", typeof(Int32));
             dtRes.Columns.Add("instanceName", typeof(String));
 
-            DataTable dt = new DataTable();
-            dt = SearchLocalDB();
+            DataTable dt = SearchLocalDB();
 
             // The placeholder gets id 0 so that it sorts ahead of the real instances, whose ids
             // start at 1. The loop below relies on it sitting at row 0.
@@ -175,7 +174,7 @@ namespace NORVETIA.GDALib {
                         // Ids are 1-based and follow the order of the value names in the registry
                         // key.
                         dr["instanceId"] = dtNames.Rows.Count + 1;
-                        dr["instanceName"] = s.ToString();
+                        dr["instanceName"] = s;
                         dtNames.Rows.Add(dr);
                     }
                 }
@@ -303,11 +302,11 @@ namespace NORVETIA.GDALib {
                 // yields the entries of 32-bit programs, so both kinds are listed.
                 using (RegistryKey baseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
                 {
-                    using (RegistryKey appsKeyx86 = baseKey.OpenSubKey(rutaInstaladosx86))
-                        ScanKeys(appsKeyx86);
+                    using (RegistryKey appsKey64 = baseKey.OpenSubKey(rutaInstalados64))
+                        ScanKeys(appsKey64);
 
-                    using (RegistryKey appsKeyx64 = baseKey.OpenSubKey(rutaInstaladosx64))
-                        ScanKeys(appsKeyx64);
+                    using (RegistryKey appsKey32 = baseKey.OpenSubKey(rutaInstalados32))
+                        ScanKeys(appsKey32);
                 }
             }
             catch (Exception ex)
@@ -332,18 +331,18 @@ namespace NORVETIA.GDALib {
                     {
                         if (key == null)
                             continue;
-                        var val1 = key.GetValue("Publisher") as string;
-                        var val2 = key.GetValue("DisplayName") as string;
-                        if (!string.IsNullOrEmpty(val2))
+                        var publisher = key.GetValue("Publisher") as string;
+                        var displayName = key.GetValue("DisplayName") as string;
+                        if (!string.IsNullOrEmpty(displayName))
                         {
                             // Only entries whose Publisher contains "Microsoft" (case-sensitive)
                             // are kept, because only Microsoft SQL components are searched for.
                             // Entries with no DisplayName are skipped.
-                            if (val1 != null && val1.Contains("Microsoft"))
+                            if (publisher != null && publisher.Contains("Microsoft"))
                             {
                                 DataRow dr = dt.NewRow();
-                                dr["Name"] = val2;
-                                dr["Vendor"] = val1;
+                                dr["Name"] = displayName;
+                                dr["Vendor"] = publisher;
                                 dt.Rows.Add(dr);
                             }
                         }
@@ -419,8 +418,8 @@ namespace NORVETIA.GDALib {
                     Registry.LocalMachine;
 
                 //CLAVES 
-                RegistryKey regSofware = registryKey.OpenSubKey("Software", true);
-                RegistryKey regMic = regSofware.OpenSubKey("Microsoft", true).OpenSubKey("Windows", true).OpenSubKey("CurrentVersion", true);
+                RegistryKey regSoftware = registryKey.OpenSubKey("Software", true);
+                RegistryKey regMic = regSoftware.OpenSubKey("Microsoft", true).OpenSubKey("Windows", true).OpenSubKey("CurrentVersion", true);
 
                 RegistryKey regAppPath = regMic.OpenSubKey("App Paths", true);
                 // CreateSubKey followed by OpenSubKey works whether or not the key already exists,
@@ -451,8 +450,8 @@ namespace NORVETIA.GDALib {
                 regUninstallExe.SetValue("URLInfoAbout", "www.quarira.gob.mx");
                 regUninstallExe.SetValue("URLUpdateInfo", "www.quarira.gob.mx");
 
-                regSofware.CreateSubKey("NORVETIA", true);
-                RegistryKey regSoftwareNorvetia = regSofware.OpenSubKey("NORVETIA", true);
+                regSoftware.CreateSubKey("NORVETIA", true);
+                RegistryKey regSoftwareNorvetia = regSoftware.OpenSubKey("NORVETIA", true);
                 regSoftwareNorvetia.SetValue("Provider", "SQLOLEDB.1");
                 regSoftwareNorvetia.SetValue("UserID", sqlUser.Trim());
                 // Only the encrypted password is written. ConstruirCadena and GetInstanceName
@@ -572,14 +571,14 @@ namespace NORVETIA.GDALib {
             String versionRegistry = (new cRegistry()).BuscarSAACGNET();
             // An empty installed version means no uninstall entry was found, so "N/A" is returned
             // before any parsing.
-            if (versionRegistry.ToUpper() == String.Empty) return "N/A";
+            if (versionRegistry == String.Empty) return "N/A";
             else {
                 String version = FileVersionInfo.GetVersionInfo(Path.Combine(versionSource, "Norvetia_Net.exe")).ProductVersion;
-                List<int> ver1 = (from x in versionRegistry.Split('.').ToList() select Int32.Parse(x)).ToList<int>();
-                List<int> ver2 = (from x in version.Split('.').ToList() select Int32.Parse(x)).ToList<int>();
+                List<int> versionInstalada = (from x in versionRegistry.Split('.').ToList() select Int32.Parse(x)).ToList<int>();
+                List<int> versionNueva = (from x in version.Split('.').ToList() select Int32.Parse(x)).ToList<int>();
                 for (int i = 0; i < 4; i++) {
-                    if (ver2[i] > ver1[i]) return "Update";
-                    else if (ver2[i] < ver1[i]) return "Downgrade";
+                    if (versionNueva[i] > versionInstalada[i]) return "Update";
+                    else if (versionNueva[i] < versionInstalada[i]) return "Downgrade";
                 }
                 return "Same";
             }
