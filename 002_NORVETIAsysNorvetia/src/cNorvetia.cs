@@ -51,16 +51,14 @@ namespace NORVETIA.sysNorvetia
         public System.Data.DataTable spExecuteSptoDatatable(string nameSp)
         {
             NORVETIA.GDALib.cExecSpSql cExecSpSql = new NORVETIA.GDALib.cExecSpSql();
-            System.Data.DataTable dt = new System.Data.DataTable();
-            dt = cExecSpSql.ExecuteSpDataTable(nameSp);
+            System.Data.DataTable dt = cExecSpSql.ExecuteSpDataTable(nameSp);
             return dt;
         }
 
         public DataTable spRepDIOT(DateTime fechaIni, DateTime fechaFin)
         {
             NORVETIA.GDALib.cExecSpSql cExecSpSql = new NORVETIA.GDALib.cExecSpSql();
-            System.Data.DataTable dt = new System.Data.DataTable();
-            dt = cExecSpSql.ExecuteSpDataTable("spRepDIOT", Convert.ToDateTime(fechaIni), Convert.ToDateTime(fechaFin));
+            System.Data.DataTable dt = cExecSpSql.ExecuteSpDataTable("spRepDIOT", fechaIni, fechaFin);
             return dt;
         }
 
@@ -102,8 +100,7 @@ namespace NORVETIA.sysNorvetia
         public DataTable ReporteSISCEF(string periodo, string ejercicio,string clave)
         {
             NORVETIA.GDALib.cExecSpSql cExecSpSql = new NORVETIA.GDALib.cExecSpSql();
-            System.Data.DataTable dt = new System.Data.DataTable();
-            dt = cExecSpSql.ExecuteSpDataTable("spReporteSISCEF", periodo, ejercicio, clave);
+            System.Data.DataTable dt = cExecSpSql.ExecuteSpDataTable("spReporteSISCEF", periodo, ejercicio, clave);
             return dt;
         }
 
@@ -147,8 +144,7 @@ namespace NORVETIA.sysNorvetia
                 (int AnticipoObraPublicaId, int GastoPagadoId)
         {
             cExecSpSql cExecSpSql = new cExecSpSql();
-            System.Data.DataTable dt = new DataTable();
-            dt = cExecSpSql.ExecuteSpDataTable("spRevisaAvanceDeAnticipo",
+            System.Data.DataTable dt = cExecSpSql.ExecuteSpDataTable("spRevisaAvanceDeAnticipo",
                                                  AnticipoObraPublicaId,
                                                  GastoPagadoId);
             return dt;
@@ -2774,8 +2770,7 @@ namespace NORVETIA.sysNorvetia
                 string ObraPublicaId, int AvanceDeObraId)
         {
             cExecSpSql cSP = new cExecSpSql();
-            System.Data.DataTable dt = new DataTable();
-            dt = cSP.ExecuteSpDataTable("spRevisaAvanceDeObraAcumulado",
+            System.Data.DataTable dt = cSP.ExecuteSpDataTable("spRevisaAvanceDeObraAcumulado",
                                                  ObraPublicaId,
                                                  AvanceDeObraId);
             return dt;

@@ -193,8 +193,7 @@ namespace NORVETIA.sysNorvetia
         {
             try
             {
-                DataTable tbl = new DataTable();
-                tbl = cCatalogo.ObtenerPresupuestoDetE(presupuestoId, cuentaPresupuestalEgrId);
+                DataTable tbl = cCatalogo.ObtenerPresupuestoDetE(presupuestoId, cuentaPresupuestalEgrId);
 
                 if (tbl.Rows.Count > 0)
                 {

@@ -192,8 +192,7 @@ namespace NORVETIA.sysNorvetia
         {
             try
             {
-                DataTable tbl = new DataTable();
-                tbl = cCatalogo.ObtenerPresupuestoDetI(cuentaPresupuestalIng);
+                DataTable tbl = cCatalogo.ObtenerPresupuestoDetI(cuentaPresupuestalIng);
 
                 if (tbl.Rows.Count > 0)
                 {
