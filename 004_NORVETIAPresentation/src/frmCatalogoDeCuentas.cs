@@ -203,22 +203,22 @@ namespace NORVETIA.Presentation
 
 			// The combo items are loaded in the order Acredora, Deudora, so "A" maps to index 0
 			// and every other code maps to 1 (Deudora).
-			this.cmbNaturaleza.SelectedIndex = objCuenta.Naturaleza == "A" ? 0 : 1;
+			this.cmbNaturaleza.SelectedIndex = objCuenta.Naturaleza == "A" ? (int)naturaleza.Acredora : (int)naturaleza.Deudora;
 			// This mapping has to follow the item order set in LlenarCombos: B=0, R=1, P=2, O=3.
 			// If the code is not one of these four, the combo keeps its previous selection.
 			switch (objCuenta.Clasificacion)
 			{
 				case "B":
-					this.cmbClasificacion.SelectedIndex = 0;
+					this.cmbClasificacion.SelectedIndex = (int)clasificacion.Balance;
 					break;
 				case "O":
-					this.cmbClasificacion.SelectedIndex = 3;
+					this.cmbClasificacion.SelectedIndex = (int)clasificacion.Orden;
 					break;
 				case "P":
-					this.cmbClasificacion.SelectedIndex = 2;
+					this.cmbClasificacion.SelectedIndex = (int)clasificacion.Puente;
 					break;
 				case "R":
-					this.cmbClasificacion.SelectedIndex = 1;
+					this.cmbClasificacion.SelectedIndex = (int)clasificacion.Resultado;
 					break;
 			}
 
@@ -423,16 +423,16 @@ namespace NORVETIA.Presentation
 				// (index -1), clasificacion stays empty and is saved that way.
 				switch (cmbClasificacion.SelectedIndex)
 				{
-					case 0:
+					case (int)frmCatalogoDeCuentas.clasificacion.Balance:
 						clasificacion = "B";
 						break;
-					case 3:
+					case (int)frmCatalogoDeCuentas.clasificacion.Orden:
 						clasificacion = "O";
 						break;
-					case 2:
+					case (int)frmCatalogoDeCuentas.clasificacion.Puente:
 						clasificacion = "P";
 						break;
-					case 1:
+					case (int)frmCatalogoDeCuentas.clasificacion.Resultado:
 						clasificacion = "R";
 						break;
 				}
@@ -444,7 +444,7 @@ namespace NORVETIA.Presentation
 					DateTime.Now,
 					nombre,
 					chkHabilitar.Checked ? "S" : "N",
-					cmbNaturaleza.SelectedIndex == 0 ? "A" : "D",
+					cmbNaturaleza.SelectedIndex == (int)naturaleza.Acredora ? "A" : "D",
 					clasificacion,
 					tipoCuenta,
 					0, 0
@@ -477,14 +477,14 @@ namespace NORVETIA.Presentation
 						
 						//vamos a preguntar si la cuenta agregada es de resultados de la cuenta de rubros de ingreso (tabla detallado de presupuesto)
 
-						List<string> y = (from x in dtContext.tblRubroIngreso
+						List<string> cuentasMayorRubros = (from x in dtContext.tblRubroIngreso
 										 where x.RubroIngresoId.StartsWith("8") || x.RubroIngresoId.StartsWith("9")									 
 										 select x).ToList ().Select (x=> x.CuentaMayor).ToList ();
 
 						// The first four characters of the new account are compared with those
 						// mayor accounts. Only registro accounts ("R") are offered the link to the
 						// detailed income report.
-						if (y.Contains(objCuenta.Cuenta.Substring(0, 4)) && objCuenta.TipoCuenta == "R")
+						if (cuentasMayorRubros.Contains(objCuenta.Cuenta.Substring(0, 4)) && objCuenta.TipoCuenta == "R")
 						{
 							DialogResult result = MessageBox.Show(this, 
 								"La cuenta " + objCuenta.Cuenta + " debe ser clasificada para la correcta emisión del Reporte Estado Analítico de Ingresos Detallados de la LDF. \n Deseas realizar la clasificación en este momento? ", "El registro se ha agregado con Exito.", MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
@@ -937,7 +937,7 @@ namespace NORVETIA.Presentation
 
         
 
-		#region Evventos campos en pantalla
+		#region Eventos campos en pantalla
 
         /// <summary>
         /// Accounts of length 4 that start with "3" have their last digit replaced by 0, so "3112"
@@ -1074,21 +1074,21 @@ namespace NORVETIA.Presentation
                         }
                         // A subaccount inherits the parent's naturaleza and clasificacion, and
                         // naturaleza is locked.
-                        cmbNaturaleza.SelectedIndex = objPadreCuenta.Naturaleza == "A" ? 0 : 1;
+                        cmbNaturaleza.SelectedIndex = objPadreCuenta.Naturaleza == "A" ? (int)naturaleza.Acredora : (int)naturaleza.Deudora;
 
                         switch (objPadreCuenta.Clasificacion)
                         {
                             case "B":
-                                cmbClasificacion.SelectedIndex = 0;
+                                cmbClasificacion.SelectedIndex = (int)clasificacion.Balance;
                                 break;
                             case "O":
-                                cmbClasificacion.SelectedIndex = 3;
+                                cmbClasificacion.SelectedIndex = (int)clasificacion.Orden;
                                 break;
                             case "P":
-                                cmbClasificacion.SelectedIndex = 2;
+                                cmbClasificacion.SelectedIndex = (int)clasificacion.Puente;
                                 break;
                             case "R":
-                                cmbClasificacion.SelectedIndex = 1;
+                                cmbClasificacion.SelectedIndex = (int)clasificacion.Resultado;
                                 break;
                         }
 
