@@ -44,7 +44,7 @@ namespace Instalador.SetupNORVETIA
         private bool installSuccess = false;
 
         string destination;
-        string destinantionScripts;
+        string destinationScripts;
         string fileNameLicenseTerms = Path.Combine(Application.StartupPath, "License", "terminos.rtf");
         string fileNameWellcome = Path.Combine(Application.StartupPath, "License", "bienvenida.rtf");
         string defaultInstallRoute = @"C:\QUARIRA\NORVETIA.NET\";
@@ -511,7 +511,7 @@ namespace Instalador.SetupNORVETIA
 
                             txtInstallRoute.Text = Path.Combine(fb.SelectedPath, jaContieneNORVETIA ? string.Empty : "NORVETIA.NET");
                             destination = txtInstallRoute.Text;
-                            destinantionScripts = Path.Combine(destination, "Scripts");
+                            destinationScripts = Path.Combine(destination, "Scripts");
                         }
                     }
                     break;
@@ -572,7 +572,7 @@ namespace Instalador.SetupNORVETIA
 
         private void txtInstallRoute_EditValueChanged(object sender, EventArgs e) {
             destination = txtInstallRoute.Text;
-            destinantionScripts = Path.Combine(destination, "Scripts");
+            destinationScripts = Path.Combine(destination, "Scripts");
             // Called on every edit, so the disk-space warning follows the typed path.
             lblAdvertenciaEspacio.Text = cConfigIni.Setting.RevisaEspacioRuta(destination);
         }
@@ -628,7 +628,7 @@ namespace Instalador.SetupNORVETIA
             /* Instalar el sistema SAACG.NET */
             InstallService.PerformInstallation(
                 programSource, scriptSource,
-                destination, destinantionScripts,
+                destination, destinationScripts,
                 chkNorvetia19.Checked, rdbTerminal.Checked, rdbServer.Checked,
                 selectedInstance, selectedUser, selectedPassword, selectedState,
                 selectedTasks, progressBar1, lblProgressDesc,
@@ -744,7 +744,7 @@ namespace Instalador.SetupNORVETIA
                         selectedState = computerInfo.State;
                         cmbEstado.Text = selectedState;
                         destination = computerInfo.Path;
-                        destinantionScripts = Path.Combine(destination, "Scripts");
+                        destinationScripts = Path.Combine(destination, "Scripts");
                     }
                     break;
                 case InstallerState.HardwareCheck:
@@ -793,7 +793,7 @@ namespace Instalador.SetupNORVETIA
                     // choice.
                     txtInstallRoute.Text = defaultInstallRoute;
                     destination = txtInstallRoute.Text;
-                    destinantionScripts = Path.Combine(destination, "Scripts");
+                    destinationScripts = Path.Combine(destination, "Scripts");
                     lblAdvertenciaEspacio.Text = cConfigIni.Setting.RevisaEspacioRuta(destination);
                     break;
                 case InstallerState.AdditionalTasks:

@@ -13,7 +13,7 @@ namespace Instalador.SetupNORVETIA.Classes
         /// The order matters: files are copied first, then scripts, then registry, then shortcuts,
         /// and the instance is restarted last so that it only happens after everything is in place.
         /// </summary>
-        public static void PerformInstallation(string programSource, string scriptSource, string destination, string destinantionScripts,
+        public static void PerformInstallation(string programSource, string scriptSource, string destination, string destinationScripts,
                                               bool installNorvetia19, bool isTerminal, bool isServer, string instance, string user, string password, string state,
                                               string selectedTasks, ProgressBar progressBar, Label progressLabel, Action<string> onProgressUpdate, Action<string> createShortcutsAction)
         {
@@ -37,9 +37,9 @@ namespace Instalador.SetupNORVETIA.Classes
             fileController.CopyFile(Application.StartupPath, destination, "unins.ico");
 
             onProgressUpdate?.Invoke("Copiando Scripts...");
-            fileController.CopyFile(scriptSource, destinantionScripts, "sp_CreaTablasYSPsBD_SACGAPP.sql");
-            fileController.CopyFile(Path.Combine(programSource, @"norvetia\Scripts"), destinantionScripts, "Update.sql");
-            fileController.CopyFile(Path.Combine(programSource, @"norvetia\Scripts"), destinantionScripts, "UpdateSPsVistas.sql");
+            fileController.CopyFile(scriptSource, destinationScripts, "sp_CreaTablasYSPsBD_SACGAPP.sql");
+            fileController.CopyFile(Path.Combine(programSource, @"norvetia\Scripts"), destinationScripts, "Update.sql");
+            fileController.CopyFile(Path.Combine(programSource, @"norvetia\Scripts"), destinationScripts, "UpdateSPsVistas.sql");
             
             onProgressUpdate?.Invoke("Creando clave de Registro...");
             cRegistry.RegistryEntry.CreateRegistryKeys(destination, instance, user, password, state);
