@@ -38,7 +38,7 @@ namespace Instalador.SetupNORVETIA
         /// The instance and state lists are each loaded only once, so returning to their pages
         /// keeps the user's selection.
         /// </summary>
-        private bool intanciasCargadas = false;
+        private bool instanciasCargadas = false;
         private bool estadosCargados = false;
         private bool sqlInstalado = false;
         private bool installSuccess = false;
@@ -772,9 +772,9 @@ namespace Instalador.SetupNORVETIA
                     currentPage.AllowNext = stateMachine.CanFire(InstallerTrigger.Next);
                     break;
                 case InstallerState.SQLInstance:
-                    if (!intanciasCargadas) {
+                    if (!instanciasCargadas) {
                         CargarComboInstancias();
-                        intanciasCargadas = true;
+                        instanciasCargadas = true;
                     }
                     // successConn is cleared on the SQL page, so the connection must be tested
                     // again after going back there.
