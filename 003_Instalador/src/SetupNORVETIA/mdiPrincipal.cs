@@ -46,7 +46,7 @@ namespace Instalador.SetupNORVETIA
         string destination;
         string destinationScripts;
         string fileNameLicenseTerms = Path.Combine(Application.StartupPath, "License", "terminos.rtf");
-        string fileNameWellcome = Path.Combine(Application.StartupPath, "License", "bienvenida.rtf");
+        string fileNameWelcome = Path.Combine(Application.StartupPath, "License", "bienvenida.rtf");
         string defaultInstallRoute = @"C:\QUARIRA\NORVETIA.NET\";
         string selectedTasks = String.Empty;
         string deselectedTasks = String.Empty;
@@ -848,7 +848,7 @@ namespace Instalador.SetupNORVETIA
                     currentPage.AllowBack = false;
                     currentPage.AllowCancel = false;
 
-                    rtxtInfo.Rtf = cConfigIni.Setting.LeerArchivoRTF(fileNameWellcome);
+                    rtxtInfo.Rtf = cConfigIni.Setting.LeerArchivoRTF(fileNameWelcome);
                     break;
                 case InstallerState.Finished:
                     currentPage.AllowNext = false;
