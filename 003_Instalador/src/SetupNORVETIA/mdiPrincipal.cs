@@ -506,10 +506,10 @@ namespace Instalador.SetupNORVETIA
                         if (fb.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(fb.SelectedPath))
                         {
                             // Verificar si ya contiene "NORVETIA.NET" para evitar duplicados
-                            bool jaContieneNORVETIA = fb.SelectedPath.Split(new[] { '\\' })
+                            bool yaContieneNORVETIA = fb.SelectedPath.Split(new[] { '\\' })
                                                                 .Any(x => x.Equals("NORVETIA.NET", StringComparison.OrdinalIgnoreCase));
 
-                            txtInstallRoute.Text = Path.Combine(fb.SelectedPath, jaContieneNORVETIA ? string.Empty : "NORVETIA.NET");
+                            txtInstallRoute.Text = Path.Combine(fb.SelectedPath, yaContieneNORVETIA ? string.Empty : "NORVETIA.NET");
                             destination = txtInstallRoute.Text;
                             destinationScripts = Path.Combine(destination, "Scripts");
                         }
