@@ -38,15 +38,15 @@ namespace Instalador.SetupNORVETIA
         /// The instance and state lists are each loaded only once, so returning to their pages
         /// keeps the user's selection.
         /// </summary>
-        private bool intanciasCargadas = false;
+        private bool instanciasCargadas = false;
         private bool estadosCargados = false;
         private bool sqlInstalado = false;
         private bool installSuccess = false;
 
         string destination;
-        string destinantionScripts;
+        string destinationScripts;
         string fileNameLicenseTerms = Path.Combine(Application.StartupPath, "License", "terminos.rtf");
-        string fileNameWellcome = Path.Combine(Application.StartupPath, "License", "bienvenida.rtf");
+        string fileNameWelcome = Path.Combine(Application.StartupPath, "License", "bienvenida.rtf");
         string defaultInstallRoute = @"C:\QUARIRA\NORVETIA.NET\";
         string selectedTasks = String.Empty;
         string deselectedTasks = String.Empty;
@@ -506,12 +506,12 @@ namespace Instalador.SetupNORVETIA
                         if (fb.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(fb.SelectedPath))
                         {
                             // Verificar si ya contiene "NORVETIA.NET" para evitar duplicados
-                            bool jaContieneNORVETIA = fb.SelectedPath.Split(new[] { '\\' })
+                            bool yaContieneNORVETIA = fb.SelectedPath.Split(new[] { '\\' })
                                                                 .Any(x => x.Equals("NORVETIA.NET", StringComparison.OrdinalIgnoreCase));
 
-                            txtInstallRoute.Text = Path.Combine(fb.SelectedPath, jaContieneNORVETIA ? string.Empty : "NORVETIA.NET");
+                            txtInstallRoute.Text = Path.Combine(fb.SelectedPath, yaContieneNORVETIA ? string.Empty : "NORVETIA.NET");
                             destination = txtInstallRoute.Text;
-                            destinantionScripts = Path.Combine(destination, "Scripts");
+                            destinationScripts = Path.Combine(destination, "Scripts");
                         }
                     }
                     break;
@@ -572,7 +572,7 @@ namespace Instalador.SetupNORVETIA
 
         private void txtInstallRoute_EditValueChanged(object sender, EventArgs e) {
             destination = txtInstallRoute.Text;
-            destinantionScripts = Path.Combine(destination, "Scripts");
+            destinationScripts = Path.Combine(destination, "Scripts");
             // Called on every edit, so the disk-space warning follows the typed path.
             lblAdvertenciaEspacio.Text = cConfigIni.Setting.RevisaEspacioRuta(destination);
         }
@@ -628,7 +628,7 @@ namespace Instalador.SetupNORVETIA
             /* Instalar el sistema SAACG.NET */
             InstallService.PerformInstallation(
                 programSource, scriptSource,
-                destination, destinantionScripts,
+                destination, destinationScripts,
                 chkNorvetia19.Checked, rdbTerminal.Checked, rdbServer.Checked,
                 selectedInstance, selectedUser, selectedPassword, selectedState,
                 selectedTasks, progressBar1, lblProgressDesc,
@@ -744,7 +744,7 @@ namespace Instalador.SetupNORVETIA
                         selectedState = computerInfo.State;
                         cmbEstado.Text = selectedState;
                         destination = computerInfo.Path;
-                        destinantionScripts = Path.Combine(destination, "Scripts");
+                        destinationScripts = Path.Combine(destination, "Scripts");
                     }
                     break;
                 case InstallerState.HardwareCheck:
@@ -772,9 +772,9 @@ namespace Instalador.SetupNORVETIA
                     currentPage.AllowNext = stateMachine.CanFire(InstallerTrigger.Next);
                     break;
                 case InstallerState.SQLInstance:
-                    if (!intanciasCargadas) {
+                    if (!instanciasCargadas) {
                         CargarComboInstancias();
-                        intanciasCargadas = true;
+                        instanciasCargadas = true;
                     }
                     // successConn is cleared on the SQL page, so the connection must be tested
                     // again after going back there.
@@ -793,7 +793,7 @@ namespace Instalador.SetupNORVETIA
                     // choice.
                     txtInstallRoute.Text = defaultInstallRoute;
                     destination = txtInstallRoute.Text;
-                    destinantionScripts = Path.Combine(destination, "Scripts");
+                    destinationScripts = Path.Combine(destination, "Scripts");
                     lblAdvertenciaEspacio.Text = cConfigIni.Setting.RevisaEspacioRuta(destination);
                     break;
                 case InstallerState.AdditionalTasks:
@@ -848,7 +848,7 @@ namespace Instalador.SetupNORVETIA
                     currentPage.AllowBack = false;
                     currentPage.AllowCancel = false;
 
-                    rtxtInfo.Rtf = cConfigIni.Setting.LeerArchivoRTF(fileNameWellcome);
+                    rtxtInfo.Rtf = cConfigIni.Setting.LeerArchivoRTF(fileNameWelcome);
                     break;
                 case InstallerState.Finished:
                     currentPage.AllowNext = false;
