@@ -90,7 +90,7 @@ namespace NORVETIA.Presentation
             this.btnConfiguracion = new System.Windows.Forms.Button();
             this.btnConciliacionAuto = new System.Windows.Forms.Button();
             this.lblRegistrosBanco = new System.Windows.Forms.Label();
-            this.lblCergoBancoX = new System.Windows.Forms.Label();
+            this.lblCargoBancoX = new System.Windows.Forms.Label();
             this.lblAbonoBancoX = new System.Windows.Forms.Label();
             this.lblRegistrosSaacg = new System.Windows.Forms.Label();
             this.lblCargoSaacgX = new System.Windows.Forms.Label();
@@ -270,7 +270,7 @@ namespace NORVETIA.Presentation
             this.gbxDoctosFuente.Controls.Add(this.btnConfiguracion);
             this.gbxDoctosFuente.Controls.Add(this.btnConciliacionAuto);
             this.gbxDoctosFuente.Controls.Add(this.lblRegistrosBanco);
-            this.gbxDoctosFuente.Controls.Add(this.lblCergoBancoX);
+            this.gbxDoctosFuente.Controls.Add(this.lblCargoBancoX);
             this.gbxDoctosFuente.Controls.Add(this.lblAbonoBancoX);
             this.gbxDoctosFuente.Controls.Add(this.lblRegistrosSaacg);
             this.gbxDoctosFuente.Controls.Add(this.lblCargoSaacgX);
@@ -653,15 +653,15 @@ namespace NORVETIA.Presentation
             this.lblRegistrosBanco.TabIndex = 13;
             this.lblRegistrosBanco.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lblCergoBancoX
+            // lblCargoBancoX
             // 
-            this.lblCergoBancoX.AutoSize = true;
-            this.lblCergoBancoX.Location = new System.Drawing.Point(650, 263);
-            this.lblCergoBancoX.Name = "lblCergoBancoX";
-            this.lblCergoBancoX.Size = new System.Drawing.Size(38, 13);
-            this.lblCergoBancoX.TabIndex = 12;
-            this.lblCergoBancoX.Text = "Cargo:";
-            this.lblCergoBancoX.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblCargoBancoX.AutoSize = true;
+            this.lblCargoBancoX.Location = new System.Drawing.Point(650, 263);
+            this.lblCargoBancoX.Name = "lblCargoBancoX";
+            this.lblCargoBancoX.Size = new System.Drawing.Size(38, 13);
+            this.lblCargoBancoX.TabIndex = 12;
+            this.lblCargoBancoX.Text = "Cargo:";
+            this.lblCargoBancoX.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblAbonoBancoX
             // 
@@ -1099,7 +1099,7 @@ namespace NORVETIA.Presentation
         private System.Windows.Forms.Label lblAbonoSaacg;
         private System.Windows.Forms.Label lblCargoSaacg;
         private System.Windows.Forms.Label lblRegistrosBanco;
-        private System.Windows.Forms.Label lblCergoBancoX;
+        private System.Windows.Forms.Label lblCargoBancoX;
         private System.Windows.Forms.Label lblAbonoBancoX;
         private System.Windows.Forms.Label lblRegistrosSaacg;
         private System.Windows.Forms.Label lblCargoSaacgX;

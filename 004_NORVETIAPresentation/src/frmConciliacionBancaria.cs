@@ -78,7 +78,7 @@ namespace NORVETIA.Presentation
         private Label lblCargoSaacg;
         private Label lblRegistrosSaacg;
         private Label lblRegistrosBanco;
-        private Label lblCergoBancoX;
+        private Label lblCargoBancoX;
         private Label lblCargoBanco;
         private Label lblAbonoBancoX;
         private Label lblAbonoBanco;
