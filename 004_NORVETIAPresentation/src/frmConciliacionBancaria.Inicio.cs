@@ -400,14 +400,14 @@ namespace NORVETIA.Presentation
                             // as this bank row is marked as reconciled.
                             for (j = 0; j < cantRegistrosSaacg; j++)
                             {
-                                if (Convert.ToBoolean(NoConciliadoBanco.ElementAt(i).bConciliado))
+                                if (NoConciliadoBanco.ElementAt(i).bConciliado)
                                     break;
-                                else if (!Convert.ToBoolean(NoConciliadoSaacg.ElementAt(j).Conciliado))
+                                else if (!NoConciliadoSaacg.ElementAt(j).Conciliado)
                                 {
                                     // The ledger concept is reduced the same way as the bank
                                     // concept so that both trimmed tokens can be compared
                                     // directly.
-                                    referenciaSaacg = getNumericReference(NoConciliadoSaacg.ElementAt(j).Concepto.ToString());
+                                    referenciaSaacg = getNumericReference(NoConciliadoSaacg.ElementAt(j).Concepto);
 
                                     if (referenciaSaacg != String.Empty)
                                         referenciaSaacg = referenciaSaacg.Substring(Math.Max(0, referenciaSaacg.Length - 6));
@@ -449,7 +449,7 @@ namespace NORVETIA.Presentation
                                             continue;
                                         }
 
-                                        fechaSaacg = Convert.ToDateTime(NoConciliadoSaacg.ElementAt(j).Fecha).Date;
+                                        fechaSaacg = NoConciliadoSaacg.ElementAt(j).Fecha.Date;
                                         cargoSaacg = NoConciliadoSaacg.ElementAt(j).Cargo;
                                         abonoSaacg = NoConciliadoSaacg.ElementAt(j).Abono;
 
@@ -461,8 +461,7 @@ namespace NORVETIA.Presentation
                                             // last six characters.
                                             if (referenciaBanco == referenciaSaacg || referenciaBanco == saacgCheque || referenciaBanco == saacgDepNota)
                                             {
-                                                DataRow row = tblLocalConciliacionBancaria.NewRow();
-                                                row = registroConciliacion(j, i, true);
+                                                DataRow row = registroConciliacion(j, i, true);
                                                 tblLocalConciliacionBancaria.Rows.Add(row);
 
                                                 // Row 0 of dtReferencia is the bank row i, which was

@@ -212,10 +212,10 @@ namespace NORVETIA.Presentation
                                         range.Cells[row, col] = texto + cEntidadActual.Instance.Nombre;
                                         break;
                                     case "BANCO":
-                                        range.Cells[row, col] = texto + cbxBanco.Text.ToString();
+                                        range.Cells[row, col] = texto + cbxBanco.Text;
                                         break;
                                     case "CUENTA":
-                                        range.Cells[row, col] = texto + cbxCuentasBanco.Text.ToString();
+                                        range.Cells[row, col] = texto + cbxCuentasBanco.Text;
                                         break;
                                     case "TIPOCUENTA":
                                         // Group.Value is never null, so this writes only the
