@@ -78,11 +78,11 @@ namespace NORVETIA.Presentation
                                             // supplier payments and type 24 to paid expenses. A
                                             // null folio stays null and never equals the bank
                                             // reference.
-                                            saacgValPP = (from PR in BD.tblPolizaRef join PP in BD.tblPagoProveedor on PR.Referencia equals PP.PagoProveedorId where PR.TipoMovimientoId == 7 && PR.PolizaId == polizaId select PP.Folio).FirstOrDefault();
+                                            saacgValPP = (from PR in BD.tblPolizaRef join PP in BD.tblPagoProveedor on PR.Referencia equals PP.PagoProveedorId where PR.TipoMovimientoId == (int)SaacgPoliza.TipoMovimientoPoliza.Cheque && PR.PolizaId == polizaId select PP.Folio).FirstOrDefault();
                                             if (saacgValPP != null)
                                                 saacgValPP = saacgValPP.Substring(Math.Max(0, saacgValPP.Length - 6));
 
-                                            saacgValGP = (from PR in BD.tblPolizaRef join GP in BD.tblGastoPagado on PR.Referencia equals GP.GastoPagadoId where PR.TipoMovimientoId == 24 && PR.PolizaId == polizaId select GP.Folio).FirstOrDefault();
+                                            saacgValGP = (from PR in BD.tblPolizaRef join GP in BD.tblGastoPagado on PR.Referencia equals GP.GastoPagadoId where PR.TipoMovimientoId == (int)SaacgPoliza.TipoMovimientoPoliza.DepositoNota && PR.PolizaId == polizaId select GP.Folio).FirstOrDefault();
                                             if (saacgValGP != null)
                                                 saacgValGP = saacgValGP.Substring(Math.Max(0, saacgValGP.Length - 6));
                                         }
