@@ -55,11 +55,11 @@ namespace NORVETIA.Presentation
 
             // Stays true only when the four totals agree; registroConciliacion receives it for
             // every row this match adds.
-            var ajusteDecimal = true;
+            var conciliacionExacta = true;
 
             if (!cifrasIguales(parseDecimal(lblCargoSaacg.Text), parseDecimal(lblAbonoSaacg.Text), parseDecimal(lblCargoBanco.Text), parseDecimal(lblAbonoBanco.Text)))
             {
-                ajusteDecimal = false;
+                conciliacionExacta = false;
 
                 var result = advertencia.Show("Las cifras entre Saacg y Banco no son iguales. ¿ Desea realizar esta conciliación ?");
                 // The dialog result carries two things: a negative value cancels the match, and a
@@ -141,7 +141,7 @@ namespace NORVETIA.Presentation
                     // One row is added for each item on the many side, and each row repeats the
                     // index of the single row on the other side.
                     tblLocalConciliacionBancaria.Rows.Add(
-                        registroConciliacion(RowNumber, rowNumBanco, ajusteDecimal)
+                        registroConciliacion(RowNumber, rowNumBanco, conciliacionExacta)
                     );
                 }
             }
@@ -158,7 +158,7 @@ namespace NORVETIA.Presentation
                     NoConciliadoBanco.ElementAt(RowNumber).bConciliado = true;
 
                     tblLocalConciliacionBancaria.Rows.Add(
-                        registroConciliacion(rowNumSaacg, RowNumber, ajusteDecimal)
+                        registroConciliacion(rowNumSaacg, RowNumber, conciliacionExacta)
                     );
                 }
             }

@@ -216,10 +216,9 @@ namespace NORVETIA.Presentation
                 }
             }
 
-            char[] delim2 = { ' ' };
             // The concatenation ends with a trailing space, so the split yields a final empty
             // token; it never replaces a longer one.
-            foreach (string subString in concat.Split(delim2))
+            foreach (string subString in concat.Split(delim))
             {
                 isLongest = subString.Length > longest.Length;
                 if (isLongest)
@@ -247,7 +246,7 @@ namespace NORVETIA.Presentation
         {
             double totalCargo, totalAbono;
             totalCargo = totalAbono = 0;
-            int temp;
+            int factorMarcado;
             if (dgvChanged.Name == "dgvSaacg")
             {
                 foreach (DataGridViewRow cRow in dgvSaacg.Rows)
@@ -258,11 +257,11 @@ namespace NORVETIA.Presentation
                         // for null, matching how each grid is filled.
                         if (cRow.Cells[0].Value != DBNull.Value)
                         {
-                            temp = bool.Parse(cRow.Cells[0].Value.ToString()) ? 1 : 0;
+                            factorMarcado = bool.Parse(cRow.Cells[0].Value.ToString()) ? 1 : 0;
 
                             // Calcular en base al cuadrito (Ok)
-                            totalCargo += Convert.ToDouble(cRow.Cells["Cargo"].Value) * temp;
-                            totalAbono += Convert.ToDouble(cRow.Cells["Abono"].Value) * temp;
+                            totalCargo += Convert.ToDouble(cRow.Cells["Cargo"].Value) * factorMarcado;
+                            totalAbono += Convert.ToDouble(cRow.Cells["Abono"].Value) * factorMarcado;
                         }
                     }
                 }
@@ -281,10 +280,10 @@ namespace NORVETIA.Presentation
                     {
                         if (cRow.Cells[0].Value != null)
                         {
-                            temp = bool.Parse(cRow.Cells[0].Value.ToString()) ? 1 : 0;
+                            factorMarcado = bool.Parse(cRow.Cells[0].Value.ToString()) ? 1 : 0;
                             // Calcular en base al cuadrito (Ok)
-                            totalCargo += Convert.ToDouble(cRow.Cells["bCargo"].Value) * temp;
-                            totalAbono += Convert.ToDouble(cRow.Cells["bAbono"].Value) * temp;
+                            totalCargo += Convert.ToDouble(cRow.Cells["bCargo"].Value) * factorMarcado;
+                            totalAbono += Convert.ToDouble(cRow.Cells["bAbono"].Value) * factorMarcado;
                         }
                     }
                 }
@@ -312,7 +311,7 @@ namespace NORVETIA.Presentation
         {
             #region Conciliacion x referencia
             int cantRegistrosBanco, cantRegistrosSaacg;
-            int i, j, impar;
+            int i, j, rowNumBanco;
             string referenciaBanco, referenciaSiguienteBanco, referenciaSaacg, saacgCheque, saacgDepNota;
             List<int> listaConsecutivosExistentes = new List<int>();
             
@@ -470,9 +469,9 @@ namespace NORVETIA.Presentation
                                                 // ledger row.
                                                 for (int k = 1; k < dtReferencia.Rows.Count; k++)
                                                 {
-                                                    impar = Convert.ToInt16(dtReferencia.Rows[k]["Row"]);
-                                                    NoConciliadoBanco.ElementAt(impar).bConciliado = true;
-                                                    tblLocalConciliacionBancaria.Rows.Add(registroConciliacion(j, impar , true));
+                                                    rowNumBanco = Convert.ToInt16(dtReferencia.Rows[k]["Row"]);
+                                                    NoConciliadoBanco.ElementAt(rowNumBanco).bConciliado = true;
+                                                    tblLocalConciliacionBancaria.Rows.Add(registroConciliacion(j, rowNumBanco , true));
                                                 }
 
                                                 // Both sides are flagged only after every link row
