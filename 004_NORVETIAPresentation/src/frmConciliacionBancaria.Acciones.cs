@@ -16,11 +16,11 @@ namespace NORVETIA.Presentation
 {
     public partial class frmConciliacionBancaria : Form
     {
-        #region cosas importantes
+        #region Vista de conciliación
         private void fillTblUsuario()
         {
             tblUsuario.Clear();
-            bool newPolizaId;
+            bool repiteAnterior;
             int lastPolizaId, lastRenglon, lastConciliacionDocBancoDetId, rowNumber;
 
             var vusSaacg = (from LCB in tblLocalConciliacionBancaria.AsEnumerable()
@@ -94,15 +94,15 @@ namespace NORVETIA.Presentation
                                 .ToList();
 
 
-            rowNumber = 0; newPolizaId = false; lastPolizaId = lastRenglon = 0;
+            rowNumber = 0; repiteAnterior = false; lastPolizaId = lastRenglon = 0;
             foreach (VistaConciliacion LCB in grupoSaacg)
             {
                 if (rowNumber > 0)
                 {
-                    newPolizaId = LCB.PolizaId == lastPolizaId && LCB.Renglon == lastRenglon;
+                    repiteAnterior = LCB.PolizaId == lastPolizaId && LCB.Renglon == lastRenglon;
                 }
 
-                if (!newPolizaId)
+                if (!repiteAnterior)
                 {
                     tblUsuario.Rows.Add(
                         false
@@ -120,7 +120,7 @@ namespace NORVETIA.Presentation
                         , LCB.Abono_Banco
                         , LCB.Comentario
                         , rowNumber
-                        , newPolizaId
+                        , repiteAnterior
                         , LCB.ConciliacionExacta);
                 }
                 else
@@ -141,7 +141,7 @@ namespace NORVETIA.Presentation
                         , LCB.Abono_Banco
                         , LCB.Comentario
                         , rowNumber
-                        , newPolizaId
+                        , repiteAnterior
                         , LCB.ConciliacionExacta);
                 }
                 lastPolizaId = LCB.PolizaId;
@@ -149,15 +149,15 @@ namespace NORVETIA.Presentation
                 rowNumber++;
             }
 
-            newPolizaId = false;
+            repiteAnterior = false;
             lastConciliacionDocBancoDetId = 0;
             foreach (VistaConciliacion LCB in grupoBanco2)
             {
                 if (rowNumber > 0)
                 {
-                    newPolizaId = LCB.ConciliacionDocBancoDetId == lastConciliacionDocBancoDetId;
+                    repiteAnterior = LCB.ConciliacionDocBancoDetId == lastConciliacionDocBancoDetId;
                 }
-                if (!newPolizaId)
+                if (!repiteAnterior)
                 {
                     tblUsuario.Rows.Add(
                         false
@@ -175,7 +175,7 @@ namespace NORVETIA.Presentation
                         , LCB.Abono_Banco
                         , LCB.Comentario,
                         rowNumber
-                        , newPolizaId
+                        , repiteAnterior
                         , LCB.ConciliacionExacta);
                 }
                 else
@@ -196,7 +196,7 @@ namespace NORVETIA.Presentation
                         , null
                         , LCB.Comentario,
                         rowNumber
-                        , newPolizaId
+                        , repiteAnterior
                         , LCB.ConciliacionExacta);
                 }
                 lastConciliacionDocBancoDetId = LCB.ConciliacionDocBancoDetId;
@@ -221,7 +221,7 @@ namespace NORVETIA.Presentation
                 range.Cells[row, col] = "";
             }
         }
-        #endregion cosas importantes
+        #endregion Vista de conciliación
         #region comparacion de cifras
 
         private bool cifrasIguales(decimal cS, decimal aS, decimal cB, decimal aB)
@@ -467,17 +467,17 @@ namespace NORVETIA.Presentation
                 return;
             frmConciliacionCarga form = new frmConciliacionCarga();
 
-            int conciliacionDocIdeTest = conciliacionDocId = form.CargaConciliacion();
+            int docBancoIdCargado = conciliacionDocId = form.CargaConciliacion();
 
-            if (conciliacionDocIdeTest < 0)
+            if (docBancoIdCargado < 0)
             {
                 return;
             }
             this.Cursor = Cursors.WaitCursor;
 
-            cargaSaacg(conciliacionDocIdeTest);
-            cargaBanco(conciliacionDocIdeTest);
-            cargaConciliacion(conciliacionDocIdeTest);
+            cargaSaacg(docBancoIdCargado);
+            cargaBanco(docBancoIdCargado);
+            cargaConciliacion(docBancoIdCargado);
 
             using (NORVETIAEntity ent = new NORVETIAEntity())
             {
