@@ -151,21 +151,20 @@ namespace NORVETIA.Presentation
 
 
 
-                    // Despite the names, these four are counts. Bank charges not reconciled have
-                    // Abono 0; bank credits not reconciled have Cargo 0; ledger lines split the
-                    // same way. Each query is re-enumerated on every use, so they are recomputed
-                    // each time.
-                    var registrosConciliados = documentos.Where(w => !w.Conciliado && w.Abono == 0).Count();
-                    var registrosNoConciliados = registros.Where(w => w.Abono == 0).Count();
+                    // Bank charges not reconciled have Abono 0; bank credits not reconciled have
+                    // Cargo 0; ledger lines split the same way. Each query is re-enumerated on
+                    // every use, so they are recomputed each time.
+                    var cargosBancoNoConciliados = documentos.Where(w => !w.Conciliado && w.Abono == 0).Count();
+                    var cargosSaacgNoConciliados = registros.Where(w => w.Abono == 0).Count();
 
-                    var registrosConciliadosAbono = documentos.Where(w => !w.Conciliado && w.Cargo == 0).Count();
-                    var registrosNoConciliadosAbono = registros.Where(w => w.Cargo == 0).Count();
+                    var abonosBancoNoConciliados = documentos.Where(w => !w.Conciliado && w.Cargo == 0).Count();
+                    var abonosSaacgNoConciliados = registros.Where(w => w.Cargo == 0).Count();
 
                     // In PARES mode each block is sized to the larger of two opposite counts, so
                     // facing blocks get the same number of rows. For example, 3 bank charges and 5
                     // ledger credits give 5.
-                    var nrMaxAbono = registrosConciliadosAbono > registrosNoConciliados ? registrosConciliadosAbono : registrosNoConciliados;
-                    var nrMaxCargo = registrosConciliados > registrosNoConciliadosAbono ? registrosConciliados : registrosNoConciliadosAbono;
+                    var nrMaxAbono = abonosBancoNoConciliados > cargosSaacgNoConciliados ? abonosBancoNoConciliados : cargosSaacgNoConciliados;
+                    var nrMaxCargo = cargosBancoNoConciliados > abonosSaacgNoConciliados ? cargosBancoNoConciliados : abonosSaacgNoConciliados;
 
                     // Book balance computed in SQL as the sum of Cargo - Abono over the same lines
                     // as registros, including reconciled ones. There is a single account, so at
@@ -300,7 +299,7 @@ namespace NORVETIA.Presentation
                                         // The loop runs count - 1 times, so it inserts one row
                                         // fewer than the number of items. With 4 unreconciled bank
                                         // charges in the non-PARES mode, 3 rows are inserted.
-                                        for (int k = 1; k < (m == DocumentMode.PARES ? nrMaxCargo : registrosConciliados); k++)
+                                        for (int k = 1; k < (m == DocumentMode.PARES ? nrMaxCargo : cargosBancoNoConciliados); k++)
                                         {
                                             row1.Insert();
                                         }
@@ -345,7 +344,7 @@ namespace NORVETIA.Presentation
                                         // The credit block mirrors the charge block. It is a
                                         // separate pass because the charge insertions have already
                                         // moved it.
-                                        for (int k = 1; k < (m == DocumentMode.PARES ? nrMaxAbono : registrosConciliadosAbono); k++)
+                                        for (int k = 1; k < (m == DocumentMode.PARES ? nrMaxAbono : abonosBancoNoConciliados); k++)
                                         {
                                             row1.Insert();
                                         }
@@ -390,7 +389,7 @@ namespace NORVETIA.Presentation
                                             // This uses the ledger count alone, while the bank
                                             // charge block used nrMaxCargo. The two sides are
                                             // sized from different counts.
-                                            for (int k = 1; k < registrosNoConciliados; k++)
+                                            for (int k = 1; k < cargosSaacgNoConciliados; k++)
                                             {
                                                 row1.Insert();
                                             }
@@ -430,7 +429,7 @@ namespace NORVETIA.Presentation
                                         Excel.Range row1 = xWorksheet.Rows[range.Row + row];
                                         if (m == DocumentMode.PARES)
                                         {
-                                            for (int k = 1; k < registrosNoConciliadosAbono; k++)
+                                            for (int k = 1; k < abonosSaacgNoConciliados; k++)
                                             {
                                                 row1.Insert();
                                             }
