@@ -10,10 +10,10 @@ programa=${1:-config}
 dotnet build "$raiz/Norvetia.slnx" -nologo -v q >/dev/null
 bash "$raiz/stubs/SqlServer/start.sh"
 trabajo=${NORVETIA_TRABAJO:-/var/tmp/norvetia}
-bash "$raiz/001_Configuracion/Scripts/colocar.sh" "$trabajo"
+bash "$raiz/Configuracion/Scripts/colocar.sh" "$trabajo"
 export LANG=es_MX.UTF-8
 case "$programa" in
-  config) exe="$raiz/001_Configuracion/bin/Debug/Config.exe" ;;
+  config) exe="$raiz/Configuracion/bin/Debug/Config.exe" ;;
   main) exe="$raiz/004_NORVETIAPresentation/bin/Debug/Norvetia_Net.exe" ;;
   setup) exec bash "$raiz/003_Instalador/start.sh" ;;
   *) echo "uso: bash run.sh config | main | setup" >&2; exit 2 ;;

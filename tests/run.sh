@@ -8,7 +8,7 @@ bash stubs/SqlServer/start.sh || exit 1
 paquetes=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 consola="$paquetes/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 resultado=$(mktemp --suffix=.xml)
-bash 001_Configuracion/Scripts/colocar.sh tests/Norvetia.Tests/bin/Debug
+bash Configuracion/Scripts/colocar.sh tests/Norvetia.Tests/bin/Debug
 cd tests/Norvetia.Tests/bin/Debug
 LANG=es_MX.UTF-8 MONO_IOMAP=all xvfb-run -a mono "$consola" Norvetia.Tests.dll -parallel none -noshadow -xml "$resultado" "$@"
 status=$?

@@ -23,7 +23,7 @@ namespace Norvetia.Tests.Presentation
         {
             if (Convert.ToInt32(Consultar("master", "select COUNT(*) from master.dbo.sysdatabases where name='SACGSYS'")) == 0)
                 Ejecutar(new SqlConnectionStringBuilder(new cRegistry().CadenaSqlConexion) { InitialCatalog = "master" }.ConnectionString,
-                    File.ReadAllText(Path.Combine(Raiz(), "001_Configuracion", "Scripts", "sp_CreaBD_SACGSYS.sql")));
+                    File.ReadAllText(Path.Combine(Raiz(), "Configuracion", "Scripts", "sp_CreaBD_SACGSYS.sql")));
             Consultar("SACGSYS", "DELETE FROM Entidad WHERE EntidadId = '" + EntidadId + "'");
             Consultar("SACGSYS", "INSERT INTO Entidad VALUES ('" + EntidadId + "', 'Ente de prueba', 'Jalisco', 'x', " + Ejercicio + ")");
         }

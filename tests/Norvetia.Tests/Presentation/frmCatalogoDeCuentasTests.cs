@@ -28,7 +28,7 @@ namespace Norvetia.Tests.Presentation
 		{
 			RegistrarConexion();
 			cEntidadActual.Instance.EntidadId = EntidadId;
-			string scripts = Path.Combine(Raiz(), "001_Configuracion", "Scripts");
+			string scripts = Path.Combine(Raiz(), "Configuracion", "Scripts");
 			string master = new SqlConnectionStringBuilder(new cRegistry().CadenaSqlConexion) { InitialCatalog = "master" }.ConnectionString;
 			if (Convert.ToInt32(Consultar("master", "select COUNT(*) from master.dbo.sysdatabases where name='SACGSYS'")) == 0)
 				Ejecutar(master, File.ReadAllText(Path.Combine(scripts, "sp_CreaBD_SACGSYS.sql")));

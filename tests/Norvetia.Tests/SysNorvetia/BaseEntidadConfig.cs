@@ -14,7 +14,7 @@ namespace Norvetia.Tests.SysNorvetia
 {
     /// <summary>
     /// Base de datos de la entidad de prueba NORVETIAT02 (u otra clave), hecha como la hace "Generar Base de Datos" de
-    /// Config.exe con los scripts de 001_Configuracion/Scripts y el ejercicio <see cref="Ejercicio"/>.
+    /// Config.exe con los scripts de Configuracion/Scripts y el ejercicio <see cref="Ejercicio"/>.
     /// </summary>
     public class BaseEntidadConfig
     {
@@ -31,7 +31,7 @@ namespace Norvetia.Tests.SysNorvetia
             UsarEntidad();
 
             string raiz = Configuracion.Pantalla.Raiz();
-            string scripts = Path.Combine(raiz, "001_Configuracion", "Scripts");
+            string scripts = Path.Combine(raiz, "Configuracion", "Scripts");
             string baseDatos = "NORVETIA" + entidadId;
             string master = new SqlConnectionStringBuilder(new cRegistry().CadenaSqlConexion) { InitialCatalog = "master" }.ConnectionString;
 
