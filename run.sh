@@ -14,8 +14,8 @@ bash "$raiz/Configuracion/Scripts/colocar.sh" "$trabajo"
 export LANG=es_MX.UTF-8
 case "$programa" in
   config) exe="$raiz/Configuracion/bin/Debug/Config.exe" ;;
-  main) exe="$raiz/004_NORVETIAPresentation/bin/Debug/Norvetia_Net.exe" ;;
-  setup) exec bash "$raiz/003_Instalador/start.sh" ;;
+  main) exe="$raiz/NORVETIA.Presentation/bin/Debug/Norvetia_Net.exe" ;;
+  setup) exec bash "$raiz/Instalador/start.sh" ;;
   *) echo "uso: bash run.sh config | main | setup" >&2; exit 2 ;;
 esac
 cd "$trabajo"

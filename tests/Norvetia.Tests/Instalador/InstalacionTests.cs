@@ -49,7 +49,7 @@ namespace Norvetia.Tests.Instalador
         }
 
         /// <summary>Carpeta donde la compilación del asistente deja SetupNORVETIA.exe, uninstall.exe, version\ y Estados\.</summary>
-        private static readonly string Asistente = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "003_Instalador", "bin", "Debug"));
+        private static readonly string Asistente = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "Instalador", "bin", "Debug"));
 
         /// <summary>Carpeta del menú Inicio donde la instalación deja sus accesos directos.</summary>
         private static readonly string MenuInicio = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.StartMenu), "Programs", "Quarira");
