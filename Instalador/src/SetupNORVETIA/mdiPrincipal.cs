@@ -112,8 +112,10 @@ namespace Instalador.SetupNORVETIA
             stateMachine.StateChanged += StateMachine_StateChanged;
 
             // chkCambiarEstado is a RadioButton. It shares this handler so that choosing it sets
-            // ChangeStateRequested.
+            // ChangeStateRequested, and choosing rdbActualizar or rdbReinstalar clears it.
             chkCambiarEstado.CheckedChanged += radioButton_CheckedChanged;
+            rdbActualizar.CheckedChanged += radioButton_CheckedChanged;
+            rdbReinstalar.CheckedChanged += radioButton_CheckedChanged;
         }
 
         /// <summary>
@@ -617,14 +619,6 @@ namespace Instalador.SetupNORVETIA
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (rdbTerminal.Checked) {
-                // A client install connects to the SQLSAACG instance on the server entered on the
-                // hardware page.
-                selectedInstance = txtServer.Text + @"\SQLSAACG";
-                selectedUser = "sa";
-                selectedPassword = "<SA_PASSWORD>";
-            }
-
             /* Instalar el sistema SAACG.NET */
             InstallService.PerformInstallation(
                 programSource, scriptSource,
@@ -823,6 +817,13 @@ namespace Instalador.SetupNORVETIA
                             "proceso o haga clic en \"Atrás\", si desea revisar\no cambiar alguna" +
                             " configuración.";
 
+                        if (rdbTerminal.Checked) {
+                            // A client install connects to the SQLSAACG instance on the server
+                            // entered on the hardware page.
+                            selectedInstance = txtServer.Text + @"\SQLSAACG";
+                            selectedUser = "sa";
+                            selectedPassword = "<SA_PASSWORD>";
+                        }
                         selectedState = cmbEstado.Text;
                         SeleccionaTareas();
                         CargarResumen();

@@ -4,10 +4,14 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraWizard;
+using Instalador.SetupNORVETIA;
 using Instalador.SetupNORVETIA.Classes;
 using Microsoft.Win32;
 using NORVETIA.GDALib;
 using Xunit;
+using static Norvetia.Tests.Configuracion.Pantalla;
 
 namespace Norvetia.Tests.Instalador
 {
@@ -55,21 +59,40 @@ namespace Norvetia.Tests.Instalador
         private static readonly string MenuInicio = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.StartMenu), "Programs", "Quarira");
 
         /// <summary>
+        /// Pone junto al programa en ejecución, que aquí es el ejecutor de pruebas, los archivos y carpetas de la
+        /// carpeta del asistente que éste toma de la suya y que no están ya ahí; devuelve lo puesto.
+        /// </summary>
+        private static List<string> PonerJuntoAlEjecutor(params string[] nombres)
+        {
+            var puestos = new List<string>();
+            foreach (string nombre in nombres)
+            {
+                string origen = Path.Combine(Asistente, nombre), junto = Path.Combine(Application.StartupPath, nombre);
+                if (File.Exists(junto) || Directory.Exists(junto)) continue;
+                puestos.Add(junto);
+                if (File.Exists(origen)) File.Copy(origen, junto);
+                else foreach (string archivo in Directory.GetFiles(origen, "*", SearchOption.AllDirectories))
+                {
+                    string copia = junto + archivo.Substring(origen.Length);
+                    Directory.CreateDirectory(Path.GetDirectoryName(copia));
+                    File.Copy(archivo, copia);
+                }
+            }
+            return puestos;
+        }
+
+        private static void Quitar(List<string> puestos) =>
+            puestos.ForEach(p => { if (Directory.Exists(p)) Directory.Delete(p, true); else File.Delete(p); });
+
+        /// <summary>
         /// Instala el paquete que armó la compilación del asistente en raiz\NORVETIA.NET con PerformInstallation, como
         /// lo hace la página de instalación. PerformInstallation toma uninstall.exe y unins.ico de la carpeta del
-        /// programa en ejecución, que aquí es la del ejecutor de pruebas: se ponen ahí mientras dura la instalación.
+        /// programa en ejecución: se ponen ahí mientras dura la instalación.
         /// </summary>
         private static string Instalar(string raiz)
         {
             string destino = Path.Combine(raiz, "NORVETIA.NET");
-            var puestos = new List<string>();
-            foreach (string archivo in new[] { "uninstall.exe", "unins.ico" })
-            {
-                string junto = Path.Combine(Application.StartupPath, archivo);
-                if (File.Exists(junto)) continue;
-                File.Copy(Path.Combine(Asistente, archivo), junto);
-                puestos.Add(junto);
-            }
+            List<string> puestos = PonerJuntoAlEjecutor("uninstall.exe", "unins.ico");
             try
             {
                 InstallService.PerformInstallation(Path.Combine(Asistente, "version"), Path.Combine(Asistente, "Estados", "CAMPECHE"),
@@ -78,7 +101,7 @@ namespace Norvetia.Tests.Instalador
             }
             finally
             {
-                puestos.ForEach(File.Delete);
+                Quitar(puestos);
             }
             return destino;
         }
@@ -128,6 +151,75 @@ namespace Norvetia.Tests.Instalador
                 // Sin instalación registrada no hay versión que comparar.
                 Registry.LocalMachine.DeleteSubKeyTree(ClavesInstalacion[1]);
                 Assert.Equal(VersionService.VersionStatus.NotApplicable, VersionService.GetActualizaVersion(Path.Combine(Asistente, "version")));
+            }
+            Directory.Delete(raiz, true);
+        }
+
+        /// <summary>Pulsa Siguiente o Atrás del asistente.</summary>
+        private static void Pulsar(mdiPrincipal asistente, string boton) =>
+            Campo<Button>(Campo<WizardControl>(asistente, "wizardControl1"), boton).PerformClick();
+
+        [Fact]
+        public void Asistente_RepararTrasCambiarVaALasTareasYElResumenDelClienteNombraSuInstancia()
+        {
+            string raiz = Path.Combine(Path.GetTempPath(), "instalador-" + Guid.NewGuid().ToString("N"));
+            // El asistente lee su licencia, sus estados y el paquete de la carpeta del programa; el equipo cumple los
+            // requisitos con el sistema operativo que pide.
+            List<string> puestos = PonerJuntoAlEjecutor("License", "Estados", "version");
+            Environment.SetEnvironmentVariable("WMI_OS_CAPTION", "Microsoft Windows 10 Pro");
+            try
+            {
+                using (new RespaldoRegistro())
+                {
+                    Instalar(raiz);
+                    EnHilo(() =>
+                    {
+                        using (var asistente = new mdiPrincipal())
+                        {
+                            asistente.Show();
+                            var maquina = Campo<InstallerStateMachine>(asistente, "stateMachine");
+                            Pulsar(asistente, "btnNext");
+                            Campo<CheckBox>(asistente, "chkAcceptTerms").CheckState = CheckState.Checked;
+                            Pulsar(asistente, "btnNext");
+                            Campo<RadioButton>(asistente, "chkCambiarEstado").Checked = true;
+                            Pulsar(asistente, "btnNext");
+                            Assert.Equal(InstallerState.PathSelection, maquina.CurrentState);
+                            Pulsar(asistente, "btnBack");
+                            Campo<RadioButton>(asistente, "rdbReinstalar").Checked = true;
+                            Pulsar(asistente, "btnNext");
+                            Assert.Equal(InstallerState.AdditionalTasks, maquina.CurrentState);
+                            asistente.Close();
+                        }
+                    });
+
+                    // Instalación en cliente en un equipo donde el sistema no está instalado.
+                    Registry.LocalMachine.DeleteSubKeyTree(ClavesInstalacion[1]);
+                    EnHilo(() =>
+                    {
+                        using (var asistente = new mdiPrincipal())
+                        {
+                            asistente.Show();
+                            Pulsar(asistente, "btnNext");
+                            Campo<CheckBox>(asistente, "chkAcceptTerms").CheckState = CheckState.Checked;
+                            Pulsar(asistente, "btnNext");
+                            Campo<RadioButton>(asistente, "rdbTerminal").Checked = true;
+                            Escribir(asistente, "txtServer", "localhost");
+                            Clic(asistente, "btnCheckIP");
+                            Pulsar(asistente, "btnNext");
+                            Campo<LookUpEdit>(asistente, "cmbEstado").Text = "CAMPECHE";
+                            Pulsar(asistente, "btnNext");
+                            Pulsar(asistente, "btnNext");
+                            Assert.Equal(InstallerState.Summary, Campo<InstallerStateMachine>(asistente, "stateMachine").CurrentState);
+                            Assert.Contains(@"Instancia de SQL Server: localhost\SQLSAACG", Campo<RichTextBox>(asistente, "txtResumen").Text);
+                            asistente.Close();
+                        }
+                    });
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("WMI_OS_CAPTION", null);
+                Quitar(puestos);
             }
             Directory.Delete(raiz, true);
         }
