@@ -455,6 +455,9 @@ namespace NORVETIA.Presentation
             }
             catch (Exception ex)
             {
+                MessageBox.Show("Error al guardar el archivo.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                app.Quit();
+                return;
             }
             finally
             {
@@ -465,8 +468,7 @@ namespace NORVETIA.Presentation
 
 #pragma warning restore 168
 
-            // Runs even when filling failed, because the catch above swallows every error. In that
-            // case a partly filled sheet is saved.
+            // Runs only when filling succeeded; a failed fill returns above without saving.
             try
             {
                 // The template opened from fileOrigen is never overwritten. The result goes only

@@ -160,8 +160,10 @@ namespace Norvetia.Tests.Presentation
         public void ExportarYReporte_EscribenLosMovimientosEnLibros()
         {
             string exportado = Path.Combine(Path.GetTempPath(), "ConciliadoT12.xlsx"), reporte = Path.Combine(Path.GetTempPath(), "ReporteT12.xlsx");
+            string incompleto = Path.Combine(Path.GetTempPath(), "ReporteIncompletoT12.xlsx");
             File.Delete(exportado);
             File.Delete(reporte);
+            File.Delete(incompleto);
             Sesion.EnPrincipal("ADMIN", principal =>
             {
                 frmConciliacionBancaria forma = Nueva(principal);
@@ -172,9 +174,15 @@ namespace Norvetia.Tests.Presentation
                 Clic(forma, "btnExportarExcel");
                 AlAbrirDialogo = d => { Escribir(d, "txtDestino", reporte); Clic(d, "btnAceptar"); };
                 Clic(forma, "btnConciliacionExcel");
+
+                // Un movimiento guardado sin saldo hace fallar el llenado: no se guarda un reporte a medias.
+                Consultar(BaseConciliacion.BaseDatos, "UPDATE tblConciliacionDocBancoDet SET Saldo = NULL WHERE Concepto = 'INTERESES'");
+                AlAbrirDialogo = d => { Escribir(d, "txtDestino", incompleto); Clic(d, "btnAceptar"); };
+                Clic(forma, "btnConciliacionExcel");
             });
             Assert.Equal(new[] { "Conciliación exportada exitosamente.", "Para realizar esta operación se requiere guardar la conciliación. ¿Desea guardar ahora?",
-                "Conciliación bancaria ha sido guardada.", "Archivo guardado con éxito." }, Mensajes);
+                "Conciliación bancaria ha sido guardada.", "Archivo guardado con éxito.", "Error al guardar el archivo." }, Mensajes);
+            Assert.False(File.Exists(incompleto));
 
             using (XLWorkbook libro = new XLWorkbook(exportado))
             {
