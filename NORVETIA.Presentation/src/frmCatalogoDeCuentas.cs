@@ -290,6 +290,7 @@ namespace NORVETIA.Presentation
 					Global.TextBoxReadOnly(this, false);
 					Global.LimpiaCampos(this);
 					chkRegistro.Enabled = true;
+					chkHabilitar.Enabled = true;
 					cmbNaturaleza.Enabled = true;
 					cmbClasificacion.Enabled = true;
 					txtSaldoInicial.Text = string.Format(FORMATO_SALDO, 0);
@@ -319,6 +320,7 @@ namespace NORVETIA.Presentation
 
 					
 					chkRegistro.Enabled = true;
+					chkHabilitar.Enabled = true;
 					txtSaldoActual.ReadOnly = true;
 					txtSaldoInicial.ReadOnly = true;
 					txtCuenta.ReadOnly = true;
@@ -584,15 +586,20 @@ namespace NORVETIA.Presentation
 
 					if (resultado == DialogResult.Yes)
 					{
-                        if (IngDet)
+                        // The stored procedure returns null when the account was deleted.
+                        // Otherwise it returns text naming where budget movements were found, and
+                        // that text is shown to the user.
+                        var resp = dtContext.spEliminaCuentaIngr(objCuenta.Cuenta);
+                        var err = resp.SingleOrDefault();                        
+                        if (IngDet && err == null)
                         {
                             try
                             {
                                 using (NORVETIAEntity contexto = new NORVETIAEntity())
                                 {
-                                    // The detailed-income classification row is removed first and
-                                    // in its own context. If that fails, only a warning is shown
-                                    // and the account delete still goes on.
+                                    // The detailed-income classification row is removed only once
+                                    // the account is deleted, in its own context. If that fails,
+                                    // only a warning is shown.
                                     var detallado = contexto.tblIngresoDetallado.Where(x => x.CatalogoCuentaId == objCuenta.CatalogoCuentaId).FirstOrDefault();
                                     contexto.tblIngresoDetallado.DeleteObject(detallado);
                                     contexto.SaveChanges();
@@ -603,11 +610,6 @@ namespace NORVETIA.Presentation
                                 MessageBox.Show(this, "No es posible eliminar la claficacion de LDF", "Catalogo de cuentas ", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);                                
                             }
                         }
-                        // The stored procedure returns null when the account was deleted.
-                        // Otherwise it returns text naming where budget movements were found, and
-                        // that text is shown to the user.
-                        var resp = dtContext.spEliminaCuentaIngr(objCuenta.Cuenta);
-                        var err = resp.SingleOrDefault();                        
 						if(err != null)
 						{
                             MessageBox.Show(this, 
@@ -800,6 +802,9 @@ namespace NORVETIA.Presentation
 		private void mnuGuardar_Click(object sender, EventArgs e)
 		{
 			Guardar();
+			// A capture that failed validation stays in Nuevo or Modificar with the user's data.
+			if (EstadoActual == Global.catEstatus.Nuevo || EstadoActual == Global.catEstatus.Modificar)
+				return;
 			// Guardar leaves cuentaId set to the saved account, so Consulta reloads it before the
 			// node is selected.
 			Consulta();

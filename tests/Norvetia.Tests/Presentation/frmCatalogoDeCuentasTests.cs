@@ -132,6 +132,7 @@ namespace Norvetia.Tests.Presentation
 				Capturar(forma, "7200", "Repetida", false);
 				Clic(forma, "mnuNuevo");
 				Capturar(forma, "72", "Corta", false);
+				Assert.Equal("Corta", Campo<TextBox>(forma, "txtNombre").Text);
 				Clic(forma, "mnuNuevo");
 				Escribir(forma, "txtCuenta", "1200");
 				Llamar(forma, "txtCuenta_Leave");
@@ -178,9 +179,21 @@ namespace Norvetia.Tests.Presentation
 		public void Modificar_GuardaElNombreDeLaCuenta()
 		{
 			Sql("DELETE FROM tblCatalogoCuenta WHERE Cuenta LIKE '7500%'");
-			Cuentas("7500 D O A");
+			Cuentas("7500 D O A", "7500-01 D O R");
+			Sql("INSERT INTO tblPoliza (Poliza, Fecha, Status) VALUES ('D-7500', GETDATE(), 'A') " +
+				"INSERT INTO tblPolizaDet (PolizaId, CatalogoCuentaId, Renglon, Cargo, Abono) SELECT P.PolizaId, C.CatalogoCuentaId, 1, 100, 0 " +
+				"FROM tblPoliza P, tblCatalogoCuenta C WHERE P.Poliza = 'D-7500' AND C.Cuenta = '7500-01'");
 			EnPlanDeCuentas(forma =>
 			{
+				// Una cuenta con movimientos no se deshabilita; la cuenta nueva que sigue sí puede.
+				ConsultarCuenta(forma, "7500-01");
+				Clic(forma, "mnuModificar");
+				Assert.False(Campo<CheckBox>(forma, "chkHabilitar").Enabled);
+				Clic(forma, "mnuCancelar");
+				Clic(forma, "mnuNuevo");
+				Assert.True(Campo<CheckBox>(forma, "chkHabilitar").Enabled);
+				Clic(forma, "mnuCancelar");
+
 				ConsultarCuenta(forma, "7500");
 				Clic(forma, "mnuModificar");
 				Escribir(forma, "txtNombre", "Otro nombre");
@@ -231,6 +244,20 @@ namespace Norvetia.Tests.Presentation
 			Assert.Equal("El registro en el catalogo de cuentas se ha ELIMINADO con Exito.", Mensajes.Last());
 			Assert.Equal(0, Sql("SELECT COUNT(*) FROM tblCatalogoCuenta WHERE Cuenta = '4110-01'"));
 			Assert.Equal(0, Sql("SELECT COUNT(*) FROM tblIngresoDetallado"));
+
+			// Si el procedimiento rechaza la cuenta por sus movimientos, conserva su clasificación.
+			Cuentas("4110-02 A R A");
+			Sql("INSERT INTO tblIngresoDetallado SELECT CatalogoCuentaId, 'A' FROM tblCatalogoCuenta WHERE Cuenta = '4110-02' " +
+				"INSERT INTO tblPoliza (Poliza, Fecha, Status) VALUES ('I-4110', GETDATE(), 'A') " +
+				"INSERT INTO tblPolizaDet (PolizaId, CatalogoCuentaId, Renglon, Cargo, Abono) SELECT P.PolizaId, C.CatalogoCuentaId, 1, 0, 100 " +
+				"FROM tblPoliza P, tblCatalogoCuenta C WHERE P.Poliza = 'I-4110' AND C.Cuenta = '4110-02'");
+			EnPlanDeCuentas(forma =>
+			{
+				ConsultarCuenta(forma, "4110-02");
+				Clic(forma, "mnuEliminar");
+			});
+			Assert.StartsWith("No es posible eliminar la cuenta 4110-02", Mensajes.Last());
+			Assert.Equal(1, Sql("SELECT COUNT(*) FROM tblIngresoDetallado"));
 		}
 
 		[Fact]
