@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Microsoft.Win32;
 
 namespace NORVETIA.GDALib {
@@ -202,13 +203,15 @@ namespace NORVETIA.GDALib {
                 bool foundReq = false;
                 programNames prog = null;
                 // The list runs from newest to oldest and the first hit wins, so the newest
-                // matching version is reported. The match is a case-insensitive substring test on
-                // the display name.
+                // matching version is reported. The match is case-insensitive and takes only the
+                // server's own name, with nothing after the version (or its R2) but " (...)", as in
+                // "Microsoft SQL Server 2019 (64-bit)"; components such as "SQL Server 2019 Shared
+                // Management Objects" or "Microsoft System CLR Types for SQL Server 2019" do not count.
                 for (int i = 0; i < group1.Count; i++)
                 {
                     var searchName = group1[i].displayName.ToUpper();
                     if (listAux.AsEnumerable().Where(myRow => {
-                                                    return myRow.Field<string>("Name") != null && myRow.Field<string>("Name").ToUpper().Contains(searchName);
+                                                    return myRow.Field<string>("Name") != null && Regex.IsMatch(myRow.Field<string>("Name").ToUpper(), "^(MICROSOFT )?" + Regex.Escape(searchName) + @"( R2)?( \(|$)");
                     }).Any())
                     {
                         foundReq = true;

@@ -133,13 +133,9 @@ namespace NORVETIA.sysNorvetia
             importe = Importe;
             presupuestoId = PresupuestoId;
         }
-        /// <summary>
-        /// This constructor has no September parameter, so September keeps 0 and SumaCorrecta
-        /// compares against eleven given months.
-        /// </summary>
         public cPresupuestoDetI(int PresupuestoId, string CuentaPresupuestalIng, double Importe, double Enero,
                                 double Febrero, double Marzo, double Abril, double Mayo, double Junio, double Julio,
-                                double Agosto, double Octubre, double Noviembre, double Diciembre)
+                                double Agosto, double Septiembre, double Octubre, double Noviembre, double Diciembre)
         {
             presupuestoId = PresupuestoId;
             cuentaPresupuestalIng = CuentaPresupuestalIng;
@@ -152,6 +148,7 @@ namespace NORVETIA.sysNorvetia
             junio = Junio;
             julio = Julio;
             agosto = Agosto;
+            septiembre = Septiembre;
             octubre = Octubre;
             noviembre = Noviembre;
             diciembre = Diciembre;
@@ -162,7 +159,7 @@ namespace NORVETIA.sysNorvetia
         /// </summary>
         public cPresupuestoDetI(int PresupuestoId, string CuentaPresupuestalIng, double Importe, double Enero,
                                 double Febrero, double Marzo, double Abril, double Mayo, double Junio, double Julio,
-                                double Agosto, double Octubre, double Noviembre, double Diciembre, cRubroIngreso ObjRubroIngreso)
+                                double Agosto, double Septiembre, double Octubre, double Noviembre, double Diciembre, cRubroIngreso ObjRubroIngreso)
         {
             presupuestoId = PresupuestoId;
             cuentaPresupuestalIng = CuentaPresupuestalIng;
@@ -175,6 +172,7 @@ namespace NORVETIA.sysNorvetia
             junio = Junio;
             julio = Julio;
             agosto = Agosto;
+            septiembre = Septiembre;
             octubre = Octubre;
             noviembre = Noviembre;
             diciembre = Diciembre;

@@ -2,6 +2,7 @@ using System.Data;
 using System.Linq;
 using global::Instalador;
 using Instalador.SetupNORVETIA.Classes;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Norvetia.Tests.Instalador
@@ -40,6 +41,24 @@ namespace Norvetia.Tests.Instalador
 
             equipo.Rows[0]["OsName"] = "Debian GNU/Linux 12 (bookworm) - 64 bits";
             Assert.False(HardwareService.CheckRequirements(requisitos.cargarRequisitosH(equipo, requisitos.CargarRequisitosMinimos(2))));
+        }
+
+        [Fact]
+        public void RevisionDeSql_ReconoceElServidorPorSuNombreYNoPorSusComplementos()
+        {
+            Assert.True(SqlService.CheckSqlAvailability().Success);
+            // El equipo sin el servidor, sólo con Management Objects y CLR Types (los registra el sustituto).
+            using (RegistryKey servidor = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{6AD2A4E6-3F38-4B0E-9D1B-7F3B5C2E1901}", true))
+            {
+                servidor.SetValue("DisplayName", "Otro programa");
+                try
+                {
+                    SqlCheckResult resultado = SqlService.CheckSqlAvailability();
+                    Assert.False(resultado.SqlInstalled);
+                    Assert.True(resultado.SmoInstalled);
+                }
+                finally { servidor.SetValue("DisplayName", "Microsoft SQL Server 2019 (64-bit)"); }
+            }
         }
     }
 }
